@@ -1,0 +1,6 @@
+namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
+{
+    public partial class Proveedor
+    {
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GestionConcesionarios.Dominio.ModuloPrincipal.PaquetesDeServicio;
+using GestionConcesionarios.Infraestructura.Data.Core;
+using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo;
+using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.UnitOfWork;
+using GestionConcesionarios.Dominio.Core.Specification;
+using GestionConcesionarios.Infraestructura.Data.Core.Extensiones;
+using System.Globalization;
+using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Resources;
+
+namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Repositorios
+{
+    /// <summary>
+    /// Repository for service packages whose query loads the Articulo and ManoDeObra relations
+    /// reached through Paquete.
+    /// </summary>
+    public class PaqueteDeServicioRepository : Repository<PaqueteDeServicio>, IPaqueteDeServicioRepository
+    {
+
+        #region Constructors & Destructor
+
+        public PaqueteDeServicioRepository(IMainModuleUnitOfWork unitOfWork)
+            : base(unitOfWork)
+        {
+        }
+
+        #endregion
+
+                
+        #region IPaqueteDeServicioRepository Members
+
+        /// <summary>
+        /// The result can hold each matching package twice, once from the Articulo query and once
+        /// from the ManoDeObra query, so its count need not equal the number of distinct packages.
+        /// </summary>
+        public List<PaqueteDeServicio> BuscarPaqueteDeServicio(ISpecification<PaqueteDeServicio> specification)
+        {
+            if (specification == null)
+            {
+                throw new ArgumentNullException("specification");
+            }
+
+            IMainModuleUnitOfWork unitOfWorkStore = this.UnitOfWork as IMainModuleUnitOfWork;
+            if (unitOfWorkStore != null)
+            {
+                //Cargar manualmente los conjuntos de relaciones articulo
+                var resultado = unitOfWorkStore.PaquetesDeServicios
+
+                .Include("Paquete.Articulo")
+                .Where(specification.SatisfiedBy())
+                .ToList();
+
+                // A second query over the same specification loads the ManoDeObra path; its rows
+                // are appended, not merged with the first list.
+                resultado.AddRange(
+                    unitOfWorkStore.PaquetesDeServicios
+
+                    .Include("Paquete.ManoDeObra")
+                    .Where(specification.SatisfiedBy())
+                    .ToList()
+                );
+
+                // Empty only when the specification matches no package in either query.
+                return resultado;
+                
+            }
+
+            throw new InvalidOperationException(string.Format(CultureInfo.InvariantCulture, Messages.exception_InvalidStoreContext, this.GetType().Name));
+        }
+
+        #endregion
+    }
+}
