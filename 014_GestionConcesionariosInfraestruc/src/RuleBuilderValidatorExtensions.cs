@@ -162,12 +162,12 @@ namespace GestionConcesionarios.Infraestructura.Helpers
         {
             // The rule's failure argument is dropped, so the callback cannot see which instance or
             // value failed.
-            return ruleBuilder.Configure(pr => pr.OnFailure = _ => action());
+            return ruleBuilder.Configure(pr => pr.OnFailure = (_, __) => action());
         }
 
         public static IRuleBuilderInitial<T, TProperty> OnFailure<T, TProperty>(this IRuleBuilderInitial<T, TProperty> ruleBuilder, Action action)
         {
-            return ruleBuilder.Configure(pr => pr.OnFailure = _ => action());
+            return ruleBuilder.Configure(pr => pr.OnFailure = (_, __) => action());
         }
         #endregion
 

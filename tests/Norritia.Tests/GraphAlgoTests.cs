@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using Norritia.GraphAlgo;
+using Xunit;
+
+namespace Norritia.Tests
+{
+	public class GraphAlgoTests
+	{
+		static readonly Dictionary<string, int> Costs = new Dictionary<string, int>
+		{
+			{ "ab", 1 }, { "bc", 2 }, { "ac", 5 }, { "cd", 1 }, { "ef", 1 },
+		};
+
+		// a-b-c-d with a dearer shortcut a-c, and e-f apart from the rest.
+		static List<string> PathTree(string root)
+		{
+			Graph g = new Graph();
+			var v = new Dictionary<char, Vertex>();
+			foreach (char name in "abcdef") v[name] = g.AddVertex(name);
+			foreach (var edge in Costs)
+				g.AddEdge(v[edge.Key[0]], v[edge.Key[1]], edge.Key, edge.Value).Tag = edge.Key;
+			g.FindShortestPath(v[root[0]]);
+			var marked = new List<string>();
+			foreach (Edge e in g.Edges)
+				if (e.InPathTree) marked.Add((string)e.Tag);
+			return marked;
+		}
+
+		[Fact]
+		public void ShortestPathFollowsTheCheapestEdges()
+		{
+			List<string> tree = PathTree("a");
+			// a to d costs ab + bc + cd = 4; the shortcut a-c (5) is dearer than ab + bc (3).
+			Assert.Equal(new[] { "ab", "bc", "cd" }, tree);
+			int cost = 0;
+			foreach (string e in tree) cost += Costs[e];
+			Assert.Equal(4, cost);
+		}
+
+		[Fact]
+		public void AnUnreachableVertexGetsNoPath()
+		{
+			Assert.DoesNotContain("ef", PathTree("a"));
+			Assert.Equal(new[] { "ef" }, PathTree("e"));
+		}
+	}
+}
