@@ -32,8 +32,8 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Repositorio
         #region IPaqueteDeServicioRepository Members
 
         /// <summary>
-        /// The result can hold each matching package twice, once from the Articulo query and once
-        /// from the ManoDeObra query, so its count need not equal the number of distinct packages.
+        /// Two queries load the Articulo and the ManoDeObra paths; each matching package is returned
+        /// once.
         /// </summary>
         public List<PaqueteDeServicio> BuscarPaqueteDeServicio(ISpecification<PaqueteDeServicio> specification)
         {
@@ -52,8 +52,8 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Repositorio
                 .Where(specification.SatisfiedBy())
                 .ToList();
 
-                // A second query over the same specification loads the ManoDeObra path; its rows
-                // are appended, not merged with the first list.
+                // A second query over the same specification loads the ManoDeObra path; the context
+                // returns the same package objects, which Distinct keeps once.
                 resultado.AddRange(
                     unitOfWorkStore.PaquetesDeServicios
 
@@ -63,7 +63,7 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Repositorio
                 );
 
                 // Empty only when the specification matches no package in either query.
-                return resultado;
+                return resultado.Distinct().ToList();
                 
             }
 

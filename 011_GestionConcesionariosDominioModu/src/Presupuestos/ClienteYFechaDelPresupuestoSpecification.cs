@@ -23,8 +23,8 @@ namespace GestionConcesionarios.Dominio.ModuloPrincipal.Presupuestos
         {
             Specification<Presupuesto> specification = new TrueSpecification<Presupuesto>();
 
-            // Only a customer identifier different from Guid.Empty adds the customer condition.
-            if (_idCliente != Guid.Empty)
+            // Only a customer identifier, not null and different from Guid.Empty, adds the customer condition.
+            if (_idCliente.HasValue && _idCliente != Guid.Empty)
             {
                 Expression<Func<Presupuesto, bool>> expression = presupuesto => presupuesto.IdCliente == _idCliente;
                 specification &= new DirectSpecification<Presupuesto>(expression);

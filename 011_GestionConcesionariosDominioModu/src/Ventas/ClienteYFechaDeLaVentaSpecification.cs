@@ -27,8 +27,8 @@ namespace GestionConcesionarios.Dominio.ModuloPrincipal.Ventas
         public override Expression<Func<Venta, bool>> SatisfiedBy()
         {
             Specification<Venta> specification = new TrueSpecification<Venta>();
-            // Guid.Empty is the "no customer" marker for this test.
-            if (_idCliente != Guid.Empty)
+            // Null and Guid.Empty both mean "no customer" for this test.
+            if (_idCliente.HasValue && _idCliente != Guid.Empty)
             {
                 Expression<Func<Venta, bool>> filtroSpecificationCliente = 
                     venta => 
