@@ -9,7 +9,7 @@ namespace GestionConcesionarios.Aplicacion.Core.Container
     /// <summary>
     /// Registers every IAplicacionService type from the scanned assemblies and namespaces.
     /// </summary>
-    public class ApplicationModule : Module
+    public class ApplicationModule : Autofac.Module
     {
         private readonly string[] _namespacesToScan;
         private readonly Assembly[] _assembliesToScan;

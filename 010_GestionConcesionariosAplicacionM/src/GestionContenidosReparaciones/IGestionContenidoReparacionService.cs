@@ -13,7 +13,7 @@ namespace GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionContenidosRepa
 
         void AddContenidoReparacion(ContenidoReparacion contenidoReparacion);
 
-        void AddContenidoReparacion();
+        void AddContenidoReparacion(Guid idGuid);
 
         void ChangeContenidoReparacion(ContenidoReparacion contenidoReparacion);
 

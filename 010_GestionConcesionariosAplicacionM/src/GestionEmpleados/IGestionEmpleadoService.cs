@@ -13,7 +13,7 @@ namespace GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionEmpleados
         #region Métodos públicos
         void AddEmpleado(Empleado empleado);
 
-        void AddEmpleado();
+        void AddEmpleado(Guid idGuid);
 
         void ChangeEmpleado(Empleado empleado);
 

@@ -7,7 +7,6 @@ using GestionConcesionarios.Dominio.ModuloPrincipal.Talleres;
 using GestionConcesionarios.Dominio.Core.Specification;
 using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo;
 using GestionConcesionarios.Dominio.ModuloPrincipal.Clientes;
-using GestionConcesionarios.Dominio.ModuloPrincipal.BonosDescuentos;
 using GestionConcesionarios.Dominio.ModuloPrincipal.Reparaciones;
 
 namespace GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionReparaciones

@@ -20,7 +20,7 @@ namespace GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionReparaciones
         /// <summary>
         /// Método que añade una reparacion.
         /// </summary>
-        void AddReparacion();
+        void AddReparacion(Guid idGuid);
         #endregion
         
         #region Métodos Change

@@ -20,7 +20,7 @@ namespace GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionTalleres
         /// <summary>
         /// Método que añade un taller.
         /// </summary> 
-        void AddTaller();
+        void AddTaller(string idGuid);
         #endregion
         
         #region Métodos Change
