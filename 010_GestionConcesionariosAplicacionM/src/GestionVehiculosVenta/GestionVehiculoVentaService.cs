@@ -212,7 +212,7 @@ namespace GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionVehiculosVenta
         }
 
         /// <summary>
-        /// Copies only the identifying data; the plate copied here is what
+        /// Gives the vehicle a new key and copies only the identifying data; the plate copied here is what
         /// HayUnVehiculoParaElVehiculoDeVenta searches on later.
         /// </summary>
         private Vehiculo CrearVehiculo(VehiculoVenta vehiculoVenta)
@@ -221,6 +221,7 @@ namespace GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionVehiculosVenta
 
             vehiculoAAñadir = new Vehiculo
              {
+                 Id = Guid.NewGuid(),
                  Matricula = vehiculoVenta.Matricula,
                  Marca = vehiculoVenta.Marca,
                  Modelo = vehiculoVenta.Modelo,

@@ -32,7 +32,8 @@ namespace GestionConcesionarios.Infraestructura.Data.Core
             {
                 throw new ArgumentNullException("item");
             }
-            _unitOfWork.CreateSet<TEntity>().AddObject(item);
+            // A new entity's tracker says Added; the entities it points to keep their own state.
+            _unitOfWork.RegisterChanges(item);
         }
 
         public virtual void Modify(TEntity item)
