@@ -12,7 +12,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Container
     /// Autofac module that registers every presenter type in the given assemblies, plus the
     /// mediator infrastructure the presenters are wired into.
     /// </summary>
-    public class PresenterModule : Module
+    public class PresenterModule : Autofac.Module
     {
         private readonly Assembly[] _presenterAssemblies;
 

@@ -13,7 +13,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Container
     /// Registers the shared UI services and every view and view configurator found in the given
     /// assemblies, filtered by namespace.
     /// </summary>
-    public class ViewModule : Module
+    public class ViewModule : Autofac.Module
     {
 
         private readonly Assembly[] _assemblies;
