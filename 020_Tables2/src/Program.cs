@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+
+namespace Tables2
+{
+    /// <summary>
+    /// Start of the program: runs its main form.
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new Tables2());
+        }
+    }
+}
