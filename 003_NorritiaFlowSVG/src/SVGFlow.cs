@@ -375,9 +375,9 @@ namespace Norritia.Flow.SVG
 						rci.Y  = (float)Math.Min(Math.Max(rci.Y, rcv.Top), rcv.Bottom);
 					}
 					break;
-				case Alignment.MiddelLeft:
+				case Alignment.MiddleLeft:
 				case Alignment.MiddleCenter:
-				case Alignment.MiddelRight: 
+				case Alignment.MiddleRight: 
 				{
 					// When the image is centred in a fixed-size node, its height is added before
 					// halving, so the text block is pushed down by half the image height to leave
@@ -508,7 +508,7 @@ namespace Norritia.Flow.SVG
 					str = "text-anchor:middle;";
 					break;
 				case Alignment.TopRight:
-				case Alignment.MiddelRight:
+				case Alignment.MiddleRight:
 				case Alignment.BottomRight:
 					str = "text-anchor:end;";
 					break;
@@ -516,7 +516,7 @@ namespace Norritia.Flow.SVG
 				// at the start.
 				default:
 				case Alignment.TopLeft:
-				case Alignment.MiddelLeft:
+				case Alignment.MiddleLeft:
 				case Alignment.BottomLeft:
 					str = "text-anchor:start;";
 					break;
@@ -538,13 +538,13 @@ namespace Norritia.Flow.SVG
 					pt.X += rc.Size.Width/2;
 					break;
 				case Alignment.TopRight:
-				case Alignment.MiddelRight:
+				case Alignment.MiddleRight:
 				case Alignment.BottomRight:
 					pt.X += rc.Size.Width;
 					break;
 				default:
 				case Alignment.TopLeft:
-				case Alignment.MiddelLeft:
+				case Alignment.MiddleLeft:
 				case Alignment.BottomLeft:
 					break;
 			}
@@ -681,9 +681,9 @@ namespace Norritia.Flow.SVG
 			// récupère le rectangle en fonction du alignement
 			switch(node.Alignment)
 			{
-				case Alignment.MiddelLeft:
+				case Alignment.MiddleLeft:
 				case Alignment.MiddleCenter:
-				case Alignment.MiddelRight:
+				case Alignment.MiddleRight:
 					// Middle alignment centres the measured text height in the area and never
 					// starts above its top; top alignment keeps the whole area.
 					rcMargin.Y = Math.Max((rcMargin.Top+rcMargin.Bottom-texth)/2, rcMargin.Top);
@@ -713,7 +713,7 @@ namespace Norritia.Flow.SVG
 					f.Alignment = StringAlignment.Near; 
 					f.LineAlignment = StringAlignment.Near;
 					break;
-				case Alignment.MiddelLeft:
+				case Alignment.MiddleLeft:
 					f.Alignment = StringAlignment.Near; 
 					f.LineAlignment = StringAlignment.Center;
 					break;
@@ -725,7 +725,7 @@ namespace Norritia.Flow.SVG
 					f.Alignment = StringAlignment.Far; 
 					f.LineAlignment = StringAlignment.Near;
 					break;
-				case Alignment.MiddelRight:
+				case Alignment.MiddleRight:
 					f.Alignment = StringAlignment.Far; 
 					f.LineAlignment = StringAlignment.Center;
 					break;
@@ -775,12 +775,12 @@ namespace Norritia.Flow.SVG
                 CreateLineElement(doc, elemlink, link, true);
                 // Arrows are emitted only for flat line ends, so a link with another cap style
                 // gets no end arrow in the output.
-                if (link.EndCap == LineCapStyle.Flat)
+                if (link.EndCap == LineCap.Flat)
                 {
                     if (link.ArrowDst.Style != ArrowStyle.None)
                         CreateLinkDstArrowElement(doc, elemlink, link, true);
                 }
-                if (link.StartCap == LineCapStyle.Flat)
+                if (link.StartCap == LineCap.Flat)
                 {
                     if (link.ArrowOrg.Style != ArrowStyle.None)
                         CreateLinkOrgArrowElement(doc, elemlink, link, true);
@@ -794,12 +794,12 @@ namespace Norritia.Flow.SVG
 
             // création de la balise de line (bezier ou non)
             CreateLineElement(doc, elemlink, link, false);
-            if (link.EndCap == LineCapStyle.Flat)
+            if (link.EndCap == LineCap.Flat)
             {
                 if (link.ArrowDst.Style != ArrowStyle.None)
                     CreateLinkDstArrowElement(doc, elemlink, link, false);
             }
-            if (link.StartCap == LineCapStyle.Flat)
+            if (link.StartCap == LineCap.Flat)
             {
                 if (link.ArrowOrg.Style != ArrowStyle.None)
                     CreateLinkOrgArrowElement(doc, elemlink, link, false);
