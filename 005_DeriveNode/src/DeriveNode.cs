@@ -219,15 +219,15 @@ public class DeriveNode: Form
 	}
 	void MenuItemEditSelectMode_Click(System.Object sender, System.EventArgs e)
 	{
-		if (AddFlow1.MouseAction == MouseAction.SelectMode)
+		if (AddFlow1.MouseAction == MouseAction.Select)
 		{
-			AddFlow1.MouseAction = MouseAction.Default;
+			AddFlow1.MouseAction = MouseAction.Edit;
 		}
 		else
 		{
-			AddFlow1.MouseAction = MouseAction.SelectMode;
+			AddFlow1.MouseAction = MouseAction.Select;
 		}
-		MenuItemEditSelectMode.Checked = AddFlow1.MouseAction == MouseAction.SelectMode;
+		MenuItemEditSelectMode.Checked = AddFlow1.MouseAction == MouseAction.Select;
 	}
 	void MenuItemData_Popup(System.Object sender, System.EventArgs e)
 	{

@@ -631,12 +631,12 @@ namespace GraphTest
 
 		private void MenuItemEditSelectMode_Click(object sender, System.EventArgs e)
 		{
-			if (AddFlow1.MouseAction == Norritia.Flow.MouseAction.Selection)
-				AddFlow1.MouseAction = Norritia.Flow.MouseAction.Browse;
+			if (AddFlow1.MouseAction == Norritia.Flow.MouseAction.Select)
+				AddFlow1.MouseAction = Norritia.Flow.MouseAction.Edit;
 			else
-				AddFlow1.MouseAction = Norritia.Flow.MouseAction.Selection;
+				AddFlow1.MouseAction = Norritia.Flow.MouseAction.Select;
 			// The check mark follows the mouse action that has just been set.
-			MenuItemEditSelectMode.Checked = (AddFlow1.MouseAction == Norritia.Flow.MouseAction.Selection);
+			MenuItemEditSelectMode.Checked = (AddFlow1.MouseAction == Norritia.Flow.MouseAction.Select);
 		}
 
 		private void menuItemConnectedParts_Click(object sender, System.EventArgs e)

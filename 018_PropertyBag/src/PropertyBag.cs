@@ -413,7 +413,7 @@ namespace PropertyBag {
                 System.IO.MemoryStream stream = (System.IO.MemoryStream)data.GetData("AddFlow.XMLFormat");
                 // Everything up to EndAction is recorded under the paste id, including the offset
                 // moves below.
-                AddFlow1.BeginAction(UndoActionId.idPaste);
+                AddFlow1.BeginAction((int)Norritia.Flow.Action.node_paste);
 
                 XmlTextReader rd = new XmlTextReader(stream);
                 rd.XmlResolver = null;
@@ -463,14 +463,14 @@ namespace PropertyBag {
         }
 
         private void MenuItemEditSelectMode_Click(object sender, EventArgs e) {
-            if (AddFlow1.MouseAction == MouseAction.maSelect) {
-                AddFlow1.MouseAction = MouseAction.maNone;
+            if (AddFlow1.MouseAction == MouseAction.Select) {
+                AddFlow1.MouseAction = MouseAction.Edit;
             } else {
-                AddFlow1.MouseAction = MouseAction.maSelect;
+                AddFlow1.MouseAction = MouseAction.Select;
             }
             // The checkmark is set from the resulting mouse action rather than toggled, so it
             // cannot drift from the real state.
-            MenuItemEditSelectMode.Checked = AddFlow1.MouseAction == MouseAction.maSelect;
+            MenuItemEditSelectMode.Checked = AddFlow1.MouseAction == MouseAction.Select;
         }
 
         private void MenuItemData_Popup(object sender, EventArgs e) {

@@ -290,15 +290,15 @@ namespace RouteLink
 
 		private void MenuItemEditSelectMode_Click(System.Object sender, System.EventArgs e)
 		{
-			if (AddFlow1.MouseAction == MouseAction.Selection) 
+			if (AddFlow1.MouseAction == MouseAction.Select) 
 			{
-				AddFlow1.MouseAction = MouseAction.Default;
+				AddFlow1.MouseAction = MouseAction.Edit;
 			}
 			else 
 			{
-				AddFlow1.MouseAction = MouseAction.Selection;
+				AddFlow1.MouseAction = MouseAction.Select;
 			}
-			MenuItemEditSelectMode.Checked = (AddFlow1.MouseAction == MouseAction.Selection);
+			MenuItemEditSelectMode.Checked = (AddFlow1.MouseAction == MouseAction.Select);
 		}
 
 		private bool m_sendStepEvent;

@@ -152,17 +152,17 @@ namespace Tables2
             link.ArrowDst.Angle = ArrowAngle.Oblique;
 
             link = toDept.Children[4].OutLinks.Add(toJobHist.Children[6]);
-            link.ArrowDst.Style = ArrowStyle.NoArrow;
+            link.ArrowDst.Style = ArrowStyle.None;
             
             link = toDept.Children[3].OutLinks.Add(toSalGrade.Children[1]);
             link.ArrowDst.Style = ArrowStyle.Diamond3;
             link.ArrowDst.Angle = ArrowAngle.Oblique;
             
             link = toEmp.Children[2].OutLinks.Add(toJobHist.Children[4]);
-            link.ArrowDst.Style = ArrowStyle.NoArrow;
+            link.ArrowDst.Style = ArrowStyle.None;
             
             link = toJobHist.Children[4].OutLinks.Add(toJob.Children[1]);
-            link.ArrowDst.Style = ArrowStyle.NoArrow;
+            link.ArrowDst.Style = ArrowStyle.None;
 			
 			// The sample's construction is cleared from the undo history so it cannot be undone
 			// step by step.
@@ -431,12 +431,12 @@ namespace Tables2
 		private void MenuItemEditSelectMode_Click(object sender, System.EventArgs e)
 		{
 			// permutation: checked or not
-			if (AddFlow1.MouseAction == MouseAction.ddSelect)
-				AddFlow1.MouseAction = MouseAction.ddMove;
+			if (AddFlow1.MouseAction == MouseAction.Select)
+				AddFlow1.MouseAction = MouseAction.Edit;
 			else
-				AddFlow1.MouseAction = MouseAction.ddSelect;
+				AddFlow1.MouseAction = MouseAction.Select;
 
-			MenuItemEditSelectMode.Checked = AddFlow1.MouseAction==MouseAction.ddSelect;
+			MenuItemEditSelectMode.Checked = AddFlow1.MouseAction==MouseAction.Select;
 		}
 
 		/// <summary>

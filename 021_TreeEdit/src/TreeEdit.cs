@@ -463,14 +463,14 @@ namespace TreeEdit
 
 		private void MenuItemEditSelectMode_Click(object sender, System.EventArgs e)
 		{
-			// Toggles between MoveAllGraph and MoveAuto. The check mark shows when MoveAllGraph is
+			// Toggles between Select and Edit. The check mark shows when Select is
 			// active.
-			if (AddFlow1.MouseAction == MouseAction.MoveAllGraph)
+			if (AddFlow1.MouseAction == MouseAction.Select)
 			{
-				AddFlow1.MouseAction = MouseAction.MoveAuto;
+				AddFlow1.MouseAction = MouseAction.Edit;
 			}
-			else AddFlow1.MouseAction = MouseAction.MoveAllGraph;
-			MenuItemEditSelectMode.Checked = (AddFlow1.MouseAction == MouseAction.MoveAllGraph);
+			else AddFlow1.MouseAction = MouseAction.Select;
+			MenuItemEditSelectMode.Checked = (AddFlow1.MouseAction == MouseAction.Select);
 		}
 
 		#endregion

@@ -89,6 +89,14 @@ namespace Norritia.Flow
 			}
 		}
 
+		/// <summary>Adds an inner point, before the destination end.</summary>
+		public void Add(PointF point)
+		{
+			List<PointF> pts = new List<PointF>(link.points);
+			pts.Insert(pts.Count - 1, point);
+			link.SetPoints(pts);
+		}
+
 		/// <summary>Drops the inner points: the link goes straight from node to node.</summary>
 		public void Clear() { link.SetPoints(new List<PointF>()); }
 	}
