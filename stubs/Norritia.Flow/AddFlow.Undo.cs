@@ -69,7 +69,7 @@ namespace Norritia.Flow
 		public void EndAction()
 		{
 			if (depth == 0 || --depth > 0) return;
-			if (!reopened && current.Tasks.Count > 0) Push(undoList, current);
+			if (!reopened && current.Tasks.Count > 0) undoList.Add(current);
 			current = null;
 		}
 
@@ -86,16 +86,11 @@ namespace Norritia.Flow
 			if (replaying || SkipUndo) return;
 			changed = true;
 			if (!CanUndoRedo) return;
+			redoList.Clear();
 			if (current != null) { current.Tasks.Add(task); return; }
 			UndoAction action = new UndoAction(code);
 			action.Tasks.Add(task);
-			Push(undoList, action);
-		}
-
-		void Push(List<UndoAction> list, UndoAction action)
-		{
-			list.Add(action);
-			if (list == undoList && !replaying) redoList.Clear();
+			undoList.Add(action);
 		}
 
 		public void Undo() { Replay(undoList, redoList, true); }

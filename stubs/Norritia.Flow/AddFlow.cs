@@ -71,7 +71,12 @@ namespace Norritia.Flow
 		public Grid Grid { get; private set; }
 		public Grid PageGrid { get; private set; }
 		public ImageCollection Images { get; private set; }
-		public Zoom Zoom { get; set; }
+		public Zoom Zoom
+		{
+			get { return zoom; }
+			set { zoom = value; Invalidate(); }
+		}
+		Zoom zoom;
 		public GraphicsUnit PageUnit { get; set; }
 		public float PageScale { get; set; }
 		public MouseAction MouseAction { get; set; }
