@@ -239,8 +239,9 @@ namespace Norritia.Flow
 			{
 				if (value == parent) return;
 				Item old = parent;
-				if (flow != null) flow.Record(Action.node_props, () => SetParentRaw(old), () => SetParentRaw(value));
-				SetParentRaw(value);
+				int index = old == null ? -1 : old.children.list.IndexOf(this);
+				if (flow != null) flow.Record(Action.node_props, () => SetParentRaw(old, index), () => SetParentRaw(value, -1));
+				SetParentRaw(value, -1);
 			}
 		}
 
@@ -339,12 +340,13 @@ namespace Norritia.Flow
 			if (flow != null) flow.Invalidate();
 		}
 
-		internal void SetParentRaw(Item value)
+		/// <summary>Makes the node a child of value, at 'index' among its children (-1: last).</summary>
+		internal void SetParentRaw(Item value, int index)
 		{
 			Node old = parent as Node;
 			if (parent != null) parent.children.list.Remove(this);
 			parent = value;
-			if (parent != null) parent.children.list.Add(this);
+			if (parent != null) parent.children.list.Insert(index < 0 ? parent.children.list.Count : index, this);
 			if (old != null) old.LayoutChildren();
 			if (parent is Node) ((Node)parent).LayoutChildren();
 		}

@@ -158,5 +158,27 @@ namespace Norritia.Tests
 			Assert.Equal(new[] { child, other }, flow.Nodes.Cast<Node>());
 			Assert.Null(child.Parent);
 		}
+
+		[Fact]
+		public void DockedChildrenStackInTheirParentAndKeepTheirPlaceThroughUndo()
+		{
+			AddFlow flow = new AddFlow();
+			flow.DefNodeProp.Dock = System.Windows.Forms.DockStyle.Top;
+			Node table = flow.Nodes.Add(0, 0, 100, 100);
+			Node[] rows = new Node[3];
+			for (int i = 0; i < 3; i++)
+			{
+				rows[i] = flow.Nodes.Add(0, 0, 20, 20);
+				rows[i].Parent = table;
+			}
+			table.Rect = new RectangleF(10, 30, 80, 100);
+			Assert.Equal(new RectangleF(10, 50, 80, 20), rows[1].Rect);
+
+			flow.Nodes.Remove(rows[1]);
+			Assert.Equal(new RectangleF(10, 50, 80, 20), rows[2].Rect);
+			flow.Undo();
+			Assert.Equal(rows, table.Children.Cast<Node>());
+			Assert.Equal(new RectangleF(10, 70, 80, 20), rows[2].Rect);
+		}
 	}
 }
