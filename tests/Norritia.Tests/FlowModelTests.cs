@@ -17,6 +17,16 @@ namespace Norritia.Tests
 			public string Note;
 		}
 
+		class SwapTask : Task
+		{
+			public readonly Node Node;
+			string saved;
+			public SwapTask(Node node) { Node = node; saved = (string)node.Properties["Note"].Value; }
+			void Swap() { string s = (string)Node.Properties["Note"].Value; Node.Properties["Note"].Value = saved; saved = s; }
+			public override void Undo() { Swap(); }
+			public override void Redo() { Swap(); }
+		}
+
 		static string Write(AddFlow flow, bool selectionOnly)
 		{
 			StringWriter text = new StringWriter();
@@ -54,9 +64,17 @@ namespace Norritia.Tests
 			Assert.Equal(new PointF(0, 50), a.Location);
 			Assert.False(flow.CanRedo);
 
+			flow.SubmitTask(new SwapTask(b));
+			b.Properties["Note"].Value = "new";
+			flow.Undo();
+			Assert.Null(b.Properties["Note"].Value);
+			flow.Redo();
+			Assert.Equal("new", b.Properties["Note"].Value);
+
 			flow.SkipUndo = true;
 			b.Text = "not recorded";
 			flow.SkipUndo = false;
+			flow.Undo();
 			flow.Undo();
 			flow.Undo();
 			Assert.False(flow.CanUndo);
