@@ -10,7 +10,7 @@ namespace Norritia.DlgFlow
 	/// <summary>
 	/// Used to edit link properties
 	/// </summary>
-	internal class LinkPropertyPage : System.Windows.Forms.Form
+	public class LinkPropertyPage : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Button button1;
 		private System.Windows.Forms.Button button2;

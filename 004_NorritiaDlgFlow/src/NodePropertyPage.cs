@@ -13,7 +13,7 @@ namespace Norritia.DlgFlow
 	/// set, into controls. It writes them back only on OK. Until then, colours live in swatch label
 	/// backgrounds and the font lives in the text box.
 	/// </summary>
-	internal class NodePropertyPage : System.Windows.Forms.Form
+	public class NodePropertyPage : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.TabControl tabControl1;
 		private System.Windows.Forms.TabPage tabPage1;
