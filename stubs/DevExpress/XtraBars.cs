@@ -126,11 +126,16 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler ItemClick;
         internal BarManager Manager { get; set; }
 
-        /// <summary>Raises ItemClick, after the form's focused editor has handed its value to its binding.</summary>
+        /// <summary>Raises ItemClick, after the form's focused editor has written its value to its bindings
+        /// (a click on a bar does not take the focus, so the editor is not left and not validated).</summary>
         public void PerformClick()
         {
-            var form = Manager == null ? null : Manager.Form as ContainerControl;
-            if (form != null) form.Validate();
+            var active = Manager == null ? null : Manager.Form as ContainerControl;
+            while (active != null && active.ActiveControl != null)
+            {
+                foreach (Binding binding in active.ActiveControl.DataBindings) binding.WriteValue();
+                active = active.ActiveControl as ContainerControl;
+            }
             ItemClick?.Invoke(this, new ItemClickEventArgs(this));
         }
 
