@@ -174,7 +174,8 @@ namespace DevExpress.XtraLayout
         {
             if (!TextVisible || string.IsNullOrEmpty(Text)) return Rectangle.Empty;
             var box = control.Bounds;
-            var size = TextSize.Width > 0 ? TextSize : TextRenderer.MeasureText(Text, CaptionFont(font));
+            var measured = TextRenderer.MeasureText(Text, CaptionFont(font));
+            var size = new Size(Math.Max(TextSize.Width, measured.Width), Math.Max(TextSize.Height, measured.Height));
             switch (TextLocation)
             {
                 case Locations.Top: return new Rectangle(box.Left, box.Top - TextToControlDistance - size.Height, Math.Max(box.Width, size.Width), size.Height);
