@@ -287,7 +287,7 @@ namespace DevExpress.XtraBars.Docking
             if (host != null)
             {
                 if (Parent != host) host.Controls.Add(this);
-                int bottom = host.ClientSize.Height - (Strip != null ? Strip.Height : 0);
+                int bottom = Strip != null && Strip.Parent == host ? Strip.Top : host.ClientSize.Height;
                 Bounds = new Rectangle(0, bottom - Height, host.ClientSize.Width, Height);
                 Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
             }
