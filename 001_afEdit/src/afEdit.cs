@@ -1093,6 +1093,8 @@ namespace afEdit
 				// were selected before the paste from being moved.
 				addFlow1.SelectedItems.Clear();
 				MemoryStream mem=(MemoryStream)dat.GetData("AddFlow.XMLFormat");
+				// The clipboard may hand back the very stream that Copy wrote, left at its end.
+				mem.Position = 0;
 				// Begin and EndAction wrap the read and the offset, so one Undo reverses the whole
 				// paste. That step is labelled "paste" by ActionName.
 				addFlow1.BeginAction((int)Action.node_paste);

@@ -156,6 +156,8 @@ public class DeriveNode: Form
 			// Cleared first so the loop below moves only the items that ReadXml leaves selected.
 			AddFlow1.SelectedItems.Clear();
 			mem = (MemoryStream) obj.GetData("AddFlow.XMLFormat");
+			// The clipboard may hand back the very stream that Copy wrote, left at its end.
+			mem.Position = 0;
 			// Reading and moving are grouped between BeginAction and EndAction.
 			AddFlow1.BeginAction(1003);
 			reader = new XmlTextReader(mem);

@@ -568,6 +568,8 @@ namespace GraphTest
 
 				// create xml Reader
 				MemoryStream mem = (MemoryStream) data.GetData("AddFlow.XMLFormat");
+				// The clipboard may hand back the very stream that Copy wrote, left at its end.
+				mem.Position = 0;
 
 				// add it as an action to the undo queue
 				AddFlow1.BeginAction (1003);

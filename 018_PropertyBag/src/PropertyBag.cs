@@ -411,6 +411,8 @@ namespace PropertyBag {
                 // Any item left selected from before would be shifted along with the pasted ones.
                 AddFlow1.SelectedItems.Clear();
                 System.IO.MemoryStream stream = (System.IO.MemoryStream)data.GetData("AddFlow.XMLFormat");
+                // The clipboard may hand back the very stream that Copy wrote, left at its end.
+                stream.Position = 0;
                 // Everything up to EndAction is recorded under the paste id, including the offset
                 // moves below.
                 AddFlow1.BeginAction((int)Norritia.Flow.Action.node_paste);

@@ -233,6 +233,8 @@ namespace RouteLink
 				// loop below.
 				AddFlow1.SelectedItems.Clear();
 				MemoryStream m = (MemoryStream) d.GetData("AddFlow.XMLFormat");
+				// The clipboard may hand back the very stream that Copy wrote, left at its end.
+				m.Position = 0;
 				AddFlow1.BeginAction(1003); //CodeAction_Paste
 				XmlTextReader r = new XmlTextReader(m);
 				r.WhitespaceHandling = WhitespaceHandling.None;

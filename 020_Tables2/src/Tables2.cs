@@ -342,6 +342,8 @@ namespace Tables2
                 AddFlow1.SelectedItems.Clear();
 
                 MemoryStream output = (MemoryStream)o.GetData("AddFlow.XMLFormat");
+                // The clipboard may hand back the very stream that Copy wrote, left at its end.
+                output.Position = 0;
 
                 // Reading and moving the pasted items are grouped as one action, so a single undo
                 // removes the whole paste.

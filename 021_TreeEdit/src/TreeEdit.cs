@@ -394,6 +394,8 @@ namespace TreeEdit
 				AddFlow1.SelectedItems.Clear();
 				//read memory file
 				MemoryStream memory = (MemoryStream) dobj.GetData("AddFlow.XMLFormat");
+				// The clipboard may hand back the very stream that Copy wrote, left at its end.
+				memory.Position = 0;
 				XmlTextReader inXml = new XmlTextReader(memory);
 				// No external entities or DTDs are resolved while reading clipboard XML.
 				inXml.XmlResolver = null;

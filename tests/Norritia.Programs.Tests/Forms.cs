@@ -1,0 +1,94 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Norritia.Flow;
+using Xunit;
+
+// The programs' forms share the one display and the clipboard: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Norritia.Programs.Tests
+{
+	/// <summary>
+	/// Reaches a program form's private fields and handlers, and answers the modal dialogs that
+	/// a handler opens.
+	/// </summary>
+	static class Forms
+	{
+		const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+		/// <summary>Creates the form and runs its Load handler by showing it.</summary>
+		public static T Open<T>() where T : Form, new()
+		{
+			T form = new T();
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		public static F Get<F>(object form, string field)
+		{
+			return (F)form.GetType().GetField(field, Any).GetValue(form);
+		}
+
+		public static void Set(object form, string field, object value)
+		{
+			form.GetType().GetField(field, Any).SetValue(form, value);
+		}
+
+		public static Link First(LinkCollection links)
+		{
+			foreach (Link link in links) return link;
+			return null;
+		}
+
+		/// <summary>Calls a handler or helper of the form by name.</summary>
+		public static object Call(object form, string method, params object[] args)
+		{
+			if (args.Length == 0 && method.EndsWith("_Click"))
+				args = new object[] { form, EventArgs.Empty };
+			try
+			{
+				return form.GetType().GetMethod(method, Any).Invoke(form, args);
+			}
+			catch (TargetInvocationException e)
+			{
+				throw e.InnerException;
+			}
+		}
+
+		/// <summary>
+		/// Runs the action while answer handles, once, the first modal form that opens
+		/// (a dialog or a message box); returns that form's caption.
+		/// </summary>
+		public static string Answering(System.Action action, Action<Form> answer)
+		{
+			string caption = null;
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form f in Application.OpenForms)
+				{
+					if (f.Modal && caption == null)
+					{
+						timer.Stop();
+						caption = f.Text;
+						answer(f);
+						return;
+					}
+				}
+			};
+			timer.Start();
+			try
+			{
+				action();
+			}
+			finally
+			{
+				timer.Dispose();
+			}
+			return caption;
+		}
+	}
+}
