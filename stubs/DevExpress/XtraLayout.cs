@@ -15,9 +15,15 @@ namespace DevExpress.XtraLayout
     public enum SizeConstraintsType { Default, Custom, SupportHorzAlignment }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
 
+    /// <summary>Scrolls when its controls reach past its size.</summary>
     public class LayoutControl : Panel, ISupportInitialize
     {
         private LayoutControlGroup root;
+
+        public LayoutControl()
+        {
+            AutoScroll = true;
+        }
 
         public LayoutControlGroup Root
         {
@@ -40,6 +46,12 @@ namespace DevExpress.XtraLayout
         {
             base.OnPaint(e);
             if (root != null) root.Paint(e.Graphics, Font, ForeColor, true, true);
+        }
+
+        protected override void OnScroll(ScrollEventArgs se)
+        {
+            base.OnScroll(se);
+            Invalidate();
         }
 
         void ISupportInitialize.BeginInit() { }
