@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Norritia.Flow;
@@ -34,6 +36,36 @@ namespace Norritia.Programs.Tests
 		public static void Set(object form, string field, object value)
 		{
 			form.GetType().GetField(field, Any).SetValue(form, value);
+		}
+
+		/// <summary>What the mouse does when the user draws a node over rect.</summary>
+		public static void DrawNode(AddFlow flow, RectangleF rect)
+		{
+			typeof(AddFlow).GetMethod("AddNodeInteractive", Any).Invoke(flow, new object[] { rect });
+		}
+
+		/// <summary>What the mouse does when the user draws a link from org to dst.</summary>
+		public static void DrawLink(AddFlow flow, Node org, Node dst)
+		{
+			typeof(AddFlow).GetMethod("AddLinkInteractive", Any).Invoke(flow, new object[] { org, dst });
+		}
+
+		/// <summary>Sets the item under the mouse, as the mouse handling does.</summary>
+		public static void Point(AddFlow flow, Item item)
+		{
+			typeof(AddFlow).GetProperty("PointedItem").SetValue(flow, item, null);
+		}
+
+		/// <summary>Saves the form's diagram through File>Save under a new temporary name, clears
+		/// it through File>New and loads the file again, as File>Open does with the chosen name.</summary>
+		public static string SaveNewAndLoad(Form form)
+		{
+			string file = Path.GetTempFileName();
+			Set(form, "strFileName", file);
+			Call(form, "MenuItemFileSave_Click");
+			Call(form, "MenuItemFileNew_Click");
+			Call(form, "LoadFile", file);
+			return file;
 		}
 
 		public static Link First(LinkCollection links)
