@@ -21,7 +21,7 @@ namespace Norritia.Flow
 		Node dragNode;
 		Link dragLink;
 		int dragIndex;
-		bool insertPoint;
+		bool insertPoint, labelPending;
 		TextBox labelBox;
 		Node labelNode;
 
@@ -171,6 +171,8 @@ namespace Norritia.Flow
 				try { Finish(d); }
 				finally { Interactive = false; }
 			}
+			if (labelPending && !moved) BeginLabelEdit();
+			labelPending = false;
 			Invalidate();
 			base.OnMouseUp(e);
 		}
@@ -338,6 +340,11 @@ namespace Norritia.Flow
 		protected override void OnDoubleClick(EventArgs e)
 		{
 			base.OnDoubleClick(e);
+			if (drag != Drag.None) labelPending = true; else BeginLabelEdit();
+		}
+
+		void BeginLabelEdit()
+		{
 			Node n = PointedItem as Node;
 			if (!CanLabelEdit || n == null || !n.LabelEdit || n.flow != this || labelBox != null) return;
 			PointF a = ToClient(n.rect.Location);
