@@ -136,68 +136,8 @@ namespace Norritia.PrnFlow
 			RectangleF part = new RectangleF(new PointF(i % pages.Width * pageSize.Width, i / pages.Width * pageSize.Height), pageSize);
 			g.TranslateTransform(-part.X, -part.Y);
 			g.SetClip(part);
-			Draw(g);
+			flow.DrawPage(g);
 			g.Restore(state);
-		}
-
-		/// <summary>
-		/// Draws the visible items in z-order from their outlines: nodes filled and framed with
-		/// their text in the middle, links with their line and arrows.
-		/// </summary>
-		private void Draw(Graphics g)
-		{
-			StringFormat format = new StringFormat();
-			format.Alignment = format.LineAlignment = StringAlignment.Center;
-			foreach (Item item in flow.Items)
-			{
-				if (item.Hidden) continue;
-				using (Pen pen = new Pen(item.DrawColor, item.DrawWidth))
-				using (Brush brush = new SolidBrush(item.DrawColor))
-				{
-					pen.DashStyle = item.DashStyle;
-					Node node = item as Node;
-					Link link = item as Link;
-					if (node != null)
-					{
-						using (GraphicsPath path = node.GetPath())
-						{
-							if (!node.Transparent)
-								using (Brush fill = new SolidBrush(node.FillColor)) g.FillPath(fill, path);
-							g.DrawPath(pen, path);
-						}
-					}
-					else
-					{
-						pen.StartCap = link.StartCap;
-						if (link.EndCap == LineCap.Custom) pen.CustomEndCap = link.CustomEndCap;
-						else pen.EndCap = link.EndCap;
-						using (GraphicsPath path = link.GetPath()) g.DrawPath(pen, path);
-						PointCollection p = link.Points;
-						DrawArrow(g, pen, brush, link.ArrowDst, p[p.Count - 2], p[p.Count - 1]);
-						DrawArrow(g, pen, brush, link.ArrowOrg, p[1], p[0]);
-					}
-					if (!string.IsNullOrEmpty(item.Text))
-						using (Brush text = new SolidBrush(item.TextColor))
-							g.DrawString(item.Text, item.Font, text, node != null ? node.Rect : Middle(link), format);
-				}
-			}
-		}
-
-		private static void DrawArrow(Graphics g, Pen pen, Brush brush, Arrow arrow, PointF from, PointF to)
-		{
-			using (GraphicsPath path = arrow.GetPath(from, to))
-			{
-				if (arrow.Filled) g.FillPath(brush, path);
-				g.DrawPath(pen, path);
-			}
-		}
-
-		/// <summary>A box around the middle point of a link, for its text.</summary>
-		private static RectangleF Middle(Link link)
-		{
-			PointCollection p = link.Points;
-			PointF a = p[(p.Count - 1) / 2], b = p[p.Count / 2];
-			return new RectangleF((a.X + b.X) / 2 - 100, (a.Y + b.Y) / 2 - 20, 200, 40);
 		}
 
 		private void PreviewWithoutPrinter()
