@@ -48,8 +48,7 @@ namespace Norritia.PrnFlow
 				case GraphicsUnit.Inch: return 1;
 				case GraphicsUnit.Millimeter: return 25.4f;
 				case GraphicsUnit.Document: return 300;
-				default:
-					using (Graphics g = addflow.CreateGraphics()) return g.DpiX;
+				default: return 96; // a pixel, as the diagram's painting counts it
 			}
 		}
 
