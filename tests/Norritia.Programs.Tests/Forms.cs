@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
@@ -85,24 +86,27 @@ namespace Norritia.Programs.Tests
 			}
 			catch (TargetInvocationException e)
 			{
-				throw e.InnerException;
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+				return null;
 			}
 		}
 
 		/// <summary>
 		/// Runs the action while answer handles, once, the first modal form that opens
-		/// (a dialog or a message box); returns that form's caption.
+		/// (a dialog or a message box) that was not open before; returns that form's caption.
 		/// </summary>
 		public static string Answering(System.Action action, Action<Form> answer)
 		{
 			string caption = null;
+			List<Form> before = new List<Form>();
+			foreach (Form f in Application.OpenForms) before.Add(f);
 			Timer timer = new Timer();
 			timer.Interval = 50;
 			timer.Tick += delegate
 			{
 				foreach (Form f in Application.OpenForms)
 				{
-					if (f.Modal && caption == null)
+					if (f.Modal && caption == null && !before.Contains(f))
 					{
 						timer.Stop();
 						caption = f.Text;
