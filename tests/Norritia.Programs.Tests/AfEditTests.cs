@@ -152,6 +152,23 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
+		public void TheEditModesKeepOneCheckMarkAndZoomRectangleTogglesWithEditMode()
+		{
+			Forms.Call(form, "MenuItemEditPanMode_Click");
+			Assert.Equal(MouseAction.Pan, flow.MouseAction);
+			Forms.Call(form, "MenuItemEditSelectMode_Click");
+			Assert.Equal(MouseAction.Select, flow.MouseAction);
+			Assert.True(Forms.Get<MenuItem>(form, "MenuItemEditSelectMode").Checked);
+			Assert.False(Forms.Get<MenuItem>(form, "MenuItemEditPanMode").Checked);
+
+			Forms.Call(form, "MenuItemViewZoomRectangle_Click");
+			Assert.Equal(MouseAction.ZoomRect, flow.MouseAction);
+			Forms.Call(form, "MenuItemViewZoomRectangle_Click");
+			Assert.Equal(MouseAction.Edit, flow.MouseAction);
+			Assert.False(Forms.Get<MenuItem>(form, "MenuItemViewZoomRectangle").Checked);
+		}
+
+		[Fact]
 		public void ClosingAChangedDiagramAsksAndCancelKeepsTheFormOpen()
 		{
 			string box = Forms.Answering(() => form.Close(), f => f.DialogResult = DialogResult.Cancel);

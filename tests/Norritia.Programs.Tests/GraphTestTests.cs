@@ -65,6 +65,18 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
+		public void BiconnectedPartsNumberEachBlockAndLeaveTheArticulationsAtZero()
+		{
+			Forms.Call(form, "menuItemBiconnectedParts_Click");
+			string[] part = NodeTexts().Split(' ');
+			Assert.Equal(new[] { "0", "0", "0" }, new[] { part[4], part[7], part[13] });
+			Assert.Equal(Color.Yellow, flow.Nodes[13].FillColor);
+			Assert.True(part[0] == part[3] && part[8] == part[10] && part[11] == part[12]);
+			Assert.Equal(3, new System.Collections.Generic.HashSet<string> { part[0], part[8], part[11] }.Count);
+			Assert.DoesNotContain("0", new[] { part[0], part[8], part[11] });
+		}
+
+		[Fact]
 		public void SpanningTreeFromTheSelectedNodeReddensOneLinkPerOtherNodeOfItsPart()
 		{
 			flow.Nodes[0].Selected = true;
