@@ -1005,6 +1005,7 @@ namespace afEdit
 		{
 			prnflow.PageSetup();
 			pagesize = prnflow.GetPageSize(addFlow1);
+			addFlow1.PageGrid.Size=new Size((int)pagesize.Width,(int)pagesize.Height);
 			addFlow1.Invalidate();
 		}
 

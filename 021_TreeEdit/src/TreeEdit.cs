@@ -399,10 +399,9 @@ namespace TreeEdit
 				XmlTextReader inXml = new XmlTextReader(memory);
 				// No external entities or DTDs are resolved while reading clipboard XML.
 				inXml.XmlResolver = null;
-				// BeginAction and EndAction must stay paired around the load.
+				// BeginAction and EndAction must stay paired around the load and the move below.
 				AddFlow1.BeginAction(1003);
 				Serial.XMLToFlow(inXml, AddFlow1,true, false);
-				AddFlow1.EndAction();
 
 				//move
 				float dx=(float)AddFlow1.Grid.Size.Width;
@@ -440,6 +439,7 @@ namespace TreeEdit
 						}
 					}
 				}
+				AddFlow1.EndAction();
 			}		
 		}
 

@@ -76,7 +76,7 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
-		public void CopyThenPasteAddsATreeOneGridCellAway()
+		public void CopyThenPasteAddsATreeOneGridCellAwayInOneUndoStep()
 		{
 			root.Selected = true;
 			child.Selected = true;
@@ -87,6 +87,9 @@ namespace Norritia.Programs.Tests
 			Assert.Equal(new PointF(100 + flow.Grid.Size.Width, 20 + flow.Grid.Size.Height), copy.Location);
 			Assert.Same(flow.Nodes[4], Forms.First(copy.OutLinks).Dst);
 			Assert.False(root.Selected);
+
+			Forms.Call(form, "MenuItemEditUndo_Click");
+			Assert.Equal(3, flow.Nodes.Count);
 		}
 	}
 }
