@@ -55,6 +55,17 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
+		public void APastedMyNodeKeepsItsAuthorAndCommentOneGridCellAway()
+		{
+			Drawn("Ann", "first");
+			Forms.Call(form, "MenuItemEditCopy_Click");
+			Forms.Call(form, "MenuItemEditPaste_Click");
+			MyNode copy = Assert.IsType<MyNode>(flow.Nodes[1]);
+			Assert.Equal("Ann first", copy.Author + " " + copy.Comment);
+			Assert.Equal(new PointF(20 + flow.Grid.Size.Width, 30 + flow.Grid.Size.Height), copy.Location);
+		}
+
+		[Fact]
 		public void AnEmptyAuthorIsLeftOutOfTheFile()
 		{
 			Drawn("", "first");

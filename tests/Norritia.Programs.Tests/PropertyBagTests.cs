@@ -59,6 +59,17 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
+		public void APastedNodeKeepsItsAuthorAndComment()
+		{
+			node.Properties["Author"].Value = "Ann";
+			node.Selected = true;
+			Forms.Call(form, "MenuItemEditCopy_Click");
+			Forms.Call(form, "MenuItemEditPaste_Click");
+			Assert.Equal(3, flow.Nodes.Count);
+			Assert.Equal("Ann Comment1", Values(flow.Nodes[2]));
+		}
+
+		[Fact]
 		public void TheDataDialogEditsAuthorAndCommentAsOneUndoableStep()
 		{
 			node.Selected = true;
