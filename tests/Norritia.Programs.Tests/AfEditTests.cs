@@ -82,6 +82,16 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
+		public void CutRemovesTheSelectionThatPasteBringsBack()
+		{
+			a.Selected = true;
+			Forms.Call(form, "MenuItemEditCut_Click");
+			Assert.Equal(new[] { "B@200,120" }, Texts(flow));
+			Forms.Call(form, "MenuItemEditPaste_Click");
+			Assert.Equal(new[] { "B@200,120", "A@60,60" }, Texts(flow));
+		}
+
+		[Fact]
 		public void UndoAndRedoReplayAPasteAsOneStepNamedInTheEditMenu()
 		{
 			a.Selected = true;
@@ -166,6 +176,15 @@ namespace Norritia.Programs.Tests
 			Forms.Call(form, "MenuItemViewZoomRectangle_Click");
 			Assert.Equal(MouseAction.Edit, flow.MouseAction);
 			Assert.False(Forms.Get<MenuItem>(form, "MenuItemViewZoomRectangle").Checked);
+		}
+
+		[Fact]
+		public void NewOnAChangedDiagramAsksAndNoDiscardsIt()
+		{
+			Forms.Answering(() => Forms.Call(form, "MenuItemFileNew_Click"), f => f.DialogResult = DialogResult.No);
+			Assert.Empty(flow.Items);
+			Assert.False(flow.IsChanged);
+			Assert.False(flow.CanUndo);
 		}
 
 		[Fact]
