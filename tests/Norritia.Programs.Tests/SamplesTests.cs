@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Norritia.Programs.Tests
 {
-	/// <summary>The Lists and Pins samples, and RouteLink's routing parameters.</summary>
+	/// <summary>The Lists and Pins samples, and RouteLink's routing parameters and re-routing.</summary>
 	public class SamplesTests
 	{
 		static void Raise(AddFlow flow, string name)
@@ -71,6 +71,43 @@ namespace Norritia.Programs.Tests
 			Assert.Equal(4f, Forms.Get<float>(form, "m_grain"));
 			Assert.True(Forms.Get<bool>(form, "m_sendStepEvent"));
 			Forms.Get<AddFlow>(form, "AddFlow1").SetChangedFlag(false);
+			form.Close();
+		}
+
+		/// <summary>Whether the segment from p to q passes through r (sampled every pixel).</summary>
+		static bool Crosses(PointF p, PointF q, RectangleF r)
+		{
+			float length = (float)Math.Sqrt((q.X - p.X) * (q.X - p.X) + (q.Y - p.Y) * (q.Y - p.Y));
+			for (float t = 0; t <= length; t += 1)
+			{
+				PointF m = new PointF(p.X + (q.X - p.X) * t / length, p.Y + (q.Y - p.Y) * t / length);
+				if (m.X > r.Left && m.X < r.Right && m.Y > r.Top && m.Y < r.Bottom) return true;
+			}
+			return false;
+		}
+
+		[Fact]
+		public void MovingASelectedNodeRoutesItsOutLinksAgainAroundTheObstacles()
+		{
+			RouteLink.RouteLink form = Forms.Open<RouteLink.RouteLink>();
+			AddFlow flow = Forms.Get<AddFlow>(form, "AddFlow1");
+			Node org = flow.Nodes[1], dst = flow.Nodes[2];
+			Forms.DrawLink(flow, org, dst);
+			Link link = Forms.First(org.OutLinks);
+			Assert.Equal(2, link.Points.Count);
+
+			// Level with the lower obstacle, which now stands between the two nodes.
+			flow.SelectedItem = org;
+			org.Location = new PointF(20, 200);
+			Raise(flow, "RaiseAfterMove");
+			RectangleF from = org.Rect;
+			from.Inflate(1, 1);
+			Assert.True(from.Contains(link.Points[0]));
+			Assert.True(link.Points.Count > 2);
+			for (int i = 0; i + 1 < link.Points.Count; i++)
+				foreach (Node n in new[] { flow.Nodes[3], flow.Nodes[4] })
+					Assert.False(Crosses(link.Points[i], link.Points[i + 1], n.Rect));
+			flow.SetChangedFlag(false);
 			form.Close();
 		}
 
