@@ -111,6 +111,13 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
+		public void ADrawnNodeTakesTwoGridCellsEachWay()
+		{
+			Forms.DrawNode(flow, new RectangleF(36, 372, 100, 60));
+			Assert.Equal(new RectangleF(36, 372, 24, 24), flow.Nodes[15].Rect);
+		}
+
+		[Fact]
 		public void PathCommandsWithoutASelectedNodeWarnAndKeepTheLastResult()
 		{
 			Forms.Call(form, "menuItemConnectedParts_Click");
