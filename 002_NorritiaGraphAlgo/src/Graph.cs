@@ -375,8 +375,8 @@ namespace Norritia.GraphAlgo
 						lowestVisitOrderVertex = i ;
 					}
 					// No way back above v from this child's subtree, so removing v would cut the
-					// subtree off. A vertex may be added more than once here.
-					if(i>=v.visitOrderVertex)
+					// subtree off. A vertex is listed once, however many subtrees it cuts off.
+					if(i>=v.visitOrderVertex && !v.articulation)
 					{
 						v.articulation = true ;
 						aArticulationVertices.Add(v) ;

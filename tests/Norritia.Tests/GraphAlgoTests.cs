@@ -43,5 +43,23 @@ namespace Norritia.Tests
 			Assert.DoesNotContain("ef", PathTree("a"));
 			Assert.Equal(new[] { "ef" }, PathTree("e"));
 		}
+
+		[Fact]
+		public void AnArticulationThatCutsOffTwoSubtreesLeavesEveryOtherVertexInAPart()
+		{
+			// r - x, x - y, x - z: x cuts off both y and z.
+			Graph g = new Graph();
+			Vertex r = g.AddVertex("r"), x = g.AddVertex("x"), y = g.AddVertex("y"), z = g.AddVertex("z");
+			g.AddEdge(r, x, null);
+			g.AddEdge(x, y, null);
+			g.AddEdge(x, z, null);
+			g.ArticulationPoints();
+			g.SeparateBiconnectedParts();
+			Assert.True(x.IsArticulation);
+			Assert.False(r.IsArticulation);
+			var parts = new HashSet<int> { r.BiconnectedPart, y.BiconnectedPart, z.BiconnectedPart };
+			Assert.Equal(3, parts.Count);
+			Assert.DoesNotContain(0, parts);
+		}
 	}
 }
