@@ -44,12 +44,15 @@ namespace Norritia.Flow
 				finally { Interactive = false; }
 			}
 			base.OnMouseDown(e);
-			if (drag == Drag.Pending)
-			{
-				drag = Drag.None;
-				for (Item p = item; p != null; p = p is Node ? ((Node)p).parent : null)
-					if (p.selected && CanMoveNode) drag = Drag.Move;
-			}
+			if (drag == Drag.Pending) drag = InSelection(item) && CanMoveNode ? Drag.Move : Drag.None;
+		}
+
+		/// <summary>Whether the item or one of its parents is selected: a drag on it moves the selection.</summary>
+		static bool InSelection(Item item)
+		{
+			for (Item p = item; p != null; p = p is Node ? ((Node)p).parent : null)
+				if (p.selected) return true;
+			return false;
 		}
 
 		void StartDrag(Item item, Point client)
@@ -86,6 +89,11 @@ namespace Norritia.Flow
 				drag = MouseAction == MouseAction.Edit && CanDrawNode ? Drag.NewNode : Drag.Select;
 				return;
 			}
+			bool was = item.selected;
+			Node node = item as Node;
+			Link link = item as Link;
+			bool linking = node != null && !was && item.Selectable && MouseAction == MouseAction.Edit && LinkCreationMode == LinkCreationMode.AllNodeArea && CanDrawLink && node.OutLinkable;
+			if (!ctrl && !was && !linking && InSelection(item)) { drag = CanMoveNode ? Drag.Move : Drag.None; return; }
 			if (!item.Selectable)
 			{
 				if (!ctrl) selectedItems.Clear();
@@ -98,12 +106,8 @@ namespace Norritia.Flow
 				drag = item.selected && item is Node && CanMoveNode ? Drag.Move : Drag.None;
 				return;
 			}
-			bool was = item.selected;
 			if (!was) SelectedItem = item;
-			Node node = item as Node;
-			Link link = item as Link;
-			if (node != null && !was && MouseAction == MouseAction.Edit && LinkCreationMode == LinkCreationMode.AllNodeArea && CanDrawLink && node.OutLinkable)
-			{ drag = Drag.NewLink; dragNode = node; }
+			if (linking) { drag = Drag.NewLink; dragNode = node; }
 			else if (node != null) drag = CanMoveNode ? Drag.Move : Drag.None;
 			else if (was && CanStretchLink && link.Stretchable && !link.Rigid)
 			{

@@ -103,7 +103,7 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
-		public void InSelectModeADragOnTheCanvasSelectsWhatItEnclosesAndDrawsNothing()
+		public void InSelectModeADragOnTheCanvasSelectsWhatItEnclosesAndADragOnAGroupMemberMovesTheGroup()
 		{
 			AddFlow flow = Open<afEdit.afEdit>();
 			Node a = flow.Nodes.Add(40, 40, 60, 40), b = flow.Nodes.Add(200, 40, 60, 40), c = flow.Nodes.Add(400, 40, 60, 40);
@@ -113,6 +113,14 @@ namespace Norritia.Programs.Tests
 			Assert.Equal(3, flow.Nodes.Count);
 			Assert.Equal(3, flow.SelectedItems.Count);
 			Assert.True(a.Selected && b.Selected && !c.Selected);
+
+			// Grouped, a drag on a member moves the selected (hidden) group with all its members.
+			Forms.Call(form, "MenuItemEditGroup_Click");
+			Drag(flow, Center(a), new PointF(Center(a).X, Center(a).Y + 100));
+			Assert.Equal(new PointF(40, 140), a.Location);
+			Assert.Equal(new PointF(200, 140), b.Location);
+			flow.Undo();
+			Assert.Equal(new PointF(200, 40), b.Location);
 
 			// A click on an unselected node selects it alone and starts no link.
 			Drag(flow, Center(c), new PointF(Center(c).X, 200));
