@@ -143,15 +143,7 @@ namespace Norritia.Flow
 		/// <summary>Client (device) coordinates of a diagram point, after page unit, zoom and scrolling.</summary>
 		public PointF PointFToDevice(PointF pt)
 		{
-			using (Graphics g = CreateGraphics())
-			{
-				g.PageUnit = PageUnit;
-				g.PageScale = PageScale;
-				g.ScaleTransform(Zoom.X, Zoom.Y);
-				PointF[] pts = { pt };
-				g.TransformPoints(CoordinateSpace.Device, CoordinateSpace.World, pts);
-				return new PointF(pts[0].X + AutoScrollPosition.X, pts[0].Y + AutoScrollPosition.Y);
-			}
+			return ToClient(pt);
 		}
 
 		/// <summary>Records the diagram, or the selection, into a metafile through the painting code.</summary>

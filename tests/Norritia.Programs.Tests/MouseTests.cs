@@ -28,7 +28,11 @@ namespace Norritia.Programs.Tests
 
 		static void Send(AddFlow flow, string handler, MouseButtons button, int clicks, PointF at)
 		{
-			Point p = Point.Round(flow.PointFToDevice(at));
+			Send(flow, handler, button, clicks, Point.Round(flow.PointFToDevice(at)));
+		}
+
+		static void Send(AddFlow flow, string handler, MouseButtons button, int clicks, Point p)
+		{
 			typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
 				.Invoke(flow, new object[] { new MouseEventArgs(button, clicks, p.X, p.Y, 0) });
 		}
@@ -36,10 +40,11 @@ namespace Norritia.Programs.Tests
 		/// <summary>Presses the left button at 'from' (diagram coordinates), moves to 'to' and releases.</summary>
 		static void Drag(AddFlow flow, PointF from, PointF to)
 		{
-			Send(flow, "OnMouseDown", MouseButtons.Left, 1, from);
-			Send(flow, "OnMouseMove", MouseButtons.Left, 0, new PointF((from.X + to.X) / 2, (from.Y + to.Y) / 2));
-			Send(flow, "OnMouseMove", MouseButtons.Left, 0, to);
-			Send(flow, "OnMouseUp", MouseButtons.Left, 1, to);
+			Point a = Point.Round(flow.PointFToDevice(from)), b = Point.Round(flow.PointFToDevice(to));
+			Send(flow, "OnMouseDown", MouseButtons.Left, 1, a);
+			Send(flow, "OnMouseMove", MouseButtons.Left, 0, new Point((a.X + b.X) / 2, (a.Y + b.Y) / 2));
+			Send(flow, "OnMouseMove", MouseButtons.Left, 0, b);
+			Send(flow, "OnMouseUp", MouseButtons.Left, 1, b);
 		}
 
 		static void Click(AddFlow flow, PointF at)
@@ -172,13 +177,20 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
-		public void AZoomRectangleFillsTheViewWithTheAreaDragged()
+		public void AZoomRectangleFillsTheViewWithTheAreaDraggedAndPanModeScrolls()
 		{
 			AddFlow flow = Open<afEdit.afEdit>();
+			flow.Nodes.Add(1000, 1000, 40, 40);
 			Forms.Call(form, "MenuItemViewZoomRectangle_Click");
 			Drag(flow, new PointF(100, 100), new PointF(100 + flow.ClientSize.Width / 4f, 100 + flow.ClientSize.Height / 2f));
 			Assert.Equal(2, flow.Zoom.X, 1);
-			Assert.Equal(0, flow.Nodes.Count);
+			Assert.Equal(1, flow.Nodes.Count);
+			Assert.Equal(new Point(-200, -200), flow.AutoScrollPosition);
+
+			// In pan mode the view follows the mouse: dragging 20 units (40 pixels) left scrolls right.
+			Forms.Call(form, "MenuItemEditPanMode_Click");
+			Drag(flow, new PointF(150, 150), new PointF(130, 150));
+			Assert.Equal(new Point(-240, -200), flow.AutoScrollPosition);
 		}
 
 		[Fact]
@@ -186,10 +198,10 @@ namespace Norritia.Programs.Tests
 		{
 			AddFlow flow = Open<Tables2.Tables2>();
 			int count = flow.Nodes.Count;
-			Drag(flow, new PointF(40, 500), new PointF(140, 600));
+			Drag(flow, new PointF(500, 10), new PointF(600, 60));
 			Node table = flow.Nodes[count];
 			Assert.Equal("Table", table.Properties["Type"].Value);
-			Assert.Equal(new RectangleF(40, 500, 100, 100), table.Rect);
+			Assert.Equal(new RectangleF(500, 10, 100, 50), table.Rect);
 			Assert.Equal("Header", table.Children[0].Properties["Type"].Value);
 			flow.Undo();
 			Assert.Equal(count, flow.Nodes.Count);
