@@ -1044,7 +1044,7 @@ namespace afEdit
 			Medit.MenuItems[(int)3].Enabled=HaveSelectedItems;
 			Medit.MenuItems[(int)4].Enabled=HaveSelectedItems;
 			// The format name must match the one used by Copy and Paste.
-			Medit.MenuItems[(int)5].Enabled=Clipboard.GetDataObject().GetDataPresent("AddFlow.XMLFormat");
+			Medit.MenuItems[(int)5].Enabled=Clipboard.ContainsData("AddFlow.XMLFormat");
 			Medit.MenuItems[(int)6].Enabled=HaveSelectedItems;
 			// Index 8 is assigned again below from the selection, and that later value is the one
 			// that takes effect.

@@ -114,7 +114,7 @@ public class DeriveNode: Form
 		MenuItemEditCut.Enabled = HasSel;
 		MenuItemEditCopy.Enabled = HasSel;
 		// The format name must match the one used in copy and paste.
-		MenuItemEditPaste.Enabled = Clipboard.GetDataObject().GetDataPresent("AddFlow.XMLFormat");
+		MenuItemEditPaste.Enabled = Clipboard.ContainsData("AddFlow.XMLFormat");
 		MenuItemEditDelete.Enabled = HasSel;
 	}
 	void MenuItemEditUndo_Click(System.Object sender, System.EventArgs e)

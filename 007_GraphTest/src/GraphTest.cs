@@ -521,7 +521,7 @@ namespace GraphTest
 			// Copy
 			mi.MenuItems[4].Enabled = hasselection;
 			// Paste
-			mi.MenuItems[5].Enabled = Clipboard.GetDataObject().GetDataPresent("AddFlow.XMLFormat");
+			mi.MenuItems[5].Enabled = Clipboard.ContainsData("AddFlow.XMLFormat");
 			// Delete
 			mi.MenuItems[6].Enabled = hasselection;
 			// -

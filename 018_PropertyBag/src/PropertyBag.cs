@@ -373,7 +373,7 @@ namespace PropertyBag {
             MenuItemEditCopy.Enabled = bSel;
             // Paste is enabled only when the clipboard holds the same custom format that Copy
             // writes.
-            MenuItemEditPaste.Enabled = System.Windows.Forms.Clipboard.GetDataObject().GetDataPresent("AddFlow.XMLFormat");
+            MenuItemEditPaste.Enabled = System.Windows.Forms.Clipboard.ContainsData("AddFlow.XMLFormat");
             MenuItemEditDelete.Enabled = bSel;
         }
 

@@ -256,7 +256,7 @@ namespace Tables2
             MenuItemEditCut.Enabled = AddFlow1.SelectedItems.Count > 0;
             MenuItemEditCopy.Enabled = AddFlow1.SelectedItems.Count > 0;
             // Paste is enabled only when the clipboard holds the format written by Copy.
-            MenuItemEditPaste.Enabled = Clipboard.GetDataObject().GetDataPresent("AddFlow.XMLFormat");
+            MenuItemEditPaste.Enabled = Clipboard.ContainsData("AddFlow.XMLFormat");
             MenuItemEditDelete.Enabled = AddFlow1.SelectedItems.Count > 0;
         }
 

@@ -343,7 +343,7 @@ namespace TreeEdit
 			MenuItemEditSelectAll.Enabled = AddFlow1.Nodes.Count!=0;
 			MenuItemEditCut.Enabled = bSel;
 			MenuItemEditCopy.Enabled = bSel;
-			MenuItemEditPaste.Enabled = Clipboard.GetDataObject().GetDataPresent("AddFlow.XMLFormat");
+			MenuItemEditPaste.Enabled = Clipboard.ContainsData("AddFlow.XMLFormat");
 			MenuItemEditDelete.Enabled = bSel;
 			MenuItemEditExportAsMetafile.Enabled = bSel;
 		}

@@ -112,6 +112,16 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
+		public void TheEditMenuOpensWithAnEmptyClipboardAndOffersNoPaste()
+		{
+			Clipboard.Clear();
+			MenuItem edit = form.Menu.MenuItems[1];
+			Forms.Call(form, "MenuItemEdit_Popup", edit, EventArgs.Empty);
+			Assert.False(edit.MenuItems[5].Enabled);
+			Assert.True(edit.MenuItems[0].Enabled);
+		}
+
+		[Fact]
 		public void GroupPutsTheSelectedNodesUnderAHiddenParentThatUngroupRemovesAlone()
 		{
 			a.Selected = true;
