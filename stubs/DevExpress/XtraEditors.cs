@@ -184,7 +184,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>A list editor: it lists the rows of Properties.DataSource by DisplayMember (the drop-down
     /// shows the visible Properties.Columns) and keeps the chosen row's ValueMember in EditValue.
-    /// Delete or Backspace clears the value.</summary>
+    /// With a Delete button among Properties.Buttons, Delete or Backspace clears the value.</summary>
     public class LookUpEdit : ComboBox, ISupportInitialize
     {
         private readonly RepositoryItemLookUpEdit properties = new RepositoryItemLookUpEdit();
@@ -273,7 +273,7 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && !properties.ReadOnly)
+            if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && !properties.ReadOnly && properties.Buttons.Any(b => b.Kind == ButtonPredefines.Delete))
             {
                 EditValue = null;
                 e.Handled = true;
