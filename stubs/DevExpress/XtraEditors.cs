@@ -635,12 +635,12 @@ namespace DevExpress.XtraEditors.Repository
         public object GetValue(object row) { return ListData.Field(row, ValueMember); }
         public string GetDisplayText(object row) { return Convert.ToString(ListData.Field(row, DisplayMember)); }
 
-        /// <summary>The shown text of the row whose ValueMember holds the value; the value itself if no row does.</summary>
+        /// <summary>The shown text of the row whose ValueMember holds the value; NullText if no row does.</summary>
         public string GetDisplayTextByValue(object value)
         {
             foreach (var row in ListData.Rows(DataSource))
                 if (ListData.SameValue(GetValue(row), value)) return GetDisplayText(row);
-            return value == null || value == DBNull.Value ? NullText : Convert.ToString(value);
+            return NullText;
         }
     }
 
