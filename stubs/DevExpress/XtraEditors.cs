@@ -454,9 +454,10 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
     }
 
+    /// <summary>A button; its SuperTip shows as a tool tip.</summary>
     public class SimpleButton : Button
     {
-        private readonly ToolTip toolTip = new ToolTip();
+        private ToolTip toolTip;
 
         public SimpleButton()
         {
@@ -469,12 +470,14 @@ namespace DevExpress.XtraEditors
         protected override void OnMouseEnter(EventArgs e)
         {
             base.OnMouseEnter(e);
-            toolTip.SetToolTip(this, SuperTip == null ? null : SuperTip.ToString());
+            if (SuperTip == null) return;
+            if (toolTip == null) toolTip = new ToolTip();
+            toolTip.SetToolTip(this, SuperTip.ToString());
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) toolTip.Dispose();
+            if (disposing && toolTip != null) toolTip.Dispose();
             base.Dispose(disposing);
         }
     }
