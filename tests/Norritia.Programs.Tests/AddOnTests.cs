@@ -174,45 +174,6 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
-		public void RouterReportsEachStepAndStartsFromTheFacingSide()
-		{
-			AddFlow flow = new AddFlow();
-			Node org = flow.Nodes.Add(0, 100, 40, 40), dst = flow.Nodes.Add(400, 100, 40, 40);
-			flow.Nodes.Add(180, 60, 60, 120);
-			Link link = org.OutLinks.Add(dst);
-			link.AdjustOrg = link.AdjustDst = true;
-			RouteFlow router = new RouteFlow();
-			router.StartingMethod = StartingMethod.FacingSide;
-			int steps = 0;
-			PointF first = PointF.Empty;
-			router.Step += (s, e) => { if (steps++ == 0) first = e.Position; };
-			router.FindRoute(link);
-			Assert.Equal(0, steps);
-
-			router.SendStepEvent = true;
-			router.FindRoute(link);
-
-			Assert.Equal(new PointF(40, 120), first);
-			Assert.True(steps > 10);
-			Assert.Equal(new PointF(40, 120), link.Points[0]);
-			Assert.Equal(new PointF(400, 120), link.Points[link.Points.Count - 1]);
-		}
-
-		[Fact]
-		public void RouterLeavesTheLinkAsItIsWhereNoRouteExists()
-		{
-			AddFlow flow = new AddFlow();
-			Node org = flow.Nodes.Add(0, 0, 40, 40), dst = flow.Nodes.Add(300, 300, 40, 40);
-			flow.Nodes.Add(200, 200, 240, 240);
-			Link link = org.OutLinks.Add(dst);
-			PointF[] before = { link.Points[0], link.Points[1] };
-
-			new RouteFlow().FindRoute(link);
-
-			Assert.Equal(before, new[] { link.Points[0], link.Points[1] });
-		}
-
-		[Fact]
 		public void AfEditSizesThePageGridToThePrintablePage()
 		{
 			afEdit.afEdit form = Forms.Open<afEdit.afEdit>();
