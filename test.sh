@@ -16,11 +16,11 @@ fi
 
 # PostgreSQL on localhost, with the dealership program's user and database.
 PGUSER_NAME=gestion PGDB_NAME=gestionconcesionarios
-if ! pg_lsclusters -h | grep -q online; then
-  cluster=$(pg_lsclusters -h | head -n 1 | awk '{print $1" "$2}')
+if ! pg_lsclusters -h | grep online >/dev/null; then
+  cluster=$(pg_lsclusters -h | awk 'NR == 1 {print $1" "$2}')
   if [ -z "$cluster" ]; then
     $SUDO pg_createcluster "$(ls /usr/lib/postgresql | sort -n | tail -n 1)" main
-    cluster=$(pg_lsclusters -h | head -n 1 | awk '{print $1" "$2}')
+    cluster=$(pg_lsclusters -h | awk 'NR == 1 {print $1" "$2}')
   fi
   $SUDO pg_ctlcluster $cluster start
 fi
