@@ -1,8 +1,10 @@
+using System;
+using System.ComponentModel;
 using GestionConcesionarios.Presentacion.Infraestructura;
 
 namespace GestionConcesionarios.Presentacion.Base
 {
-    public interface IModel : IPropertyChangedTracker
+    public interface IModel : INotifyPropertyChanged, IDataErrorInfo, IDisposable, IPropertyChangedTracker
     {
         /// <summary>
         /// Gives access to the object this model wraps.

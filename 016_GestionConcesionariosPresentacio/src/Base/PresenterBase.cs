@@ -1,6 +1,7 @@
 using System;
 using System.Linq.Expressions;
 using System.ComponentModel;
+using System.Dynamic;
 using System.Windows.Forms;
 using GestionConcesionarios.Presentacion.Infraestructura;
 
@@ -32,6 +33,29 @@ namespace GestionConcesionarios.Presentacion.Base
                 this.OnPropertyChanged(((MemberExpression)((UnaryExpression)exp.Body).Operand).Member.Name);
             else
                 throw new ArgumentException(string.Format("Expressions of {0} type are not supported.", exp.Body.GetType().Name));
+        }
+
+        /// <summary>
+        /// Accepts an untyped lambda such as t =&gt; t.Model: it runs on a recorder that keeps the
+        /// name of the member it reads.
+        /// </summary>
+        public void NotifyPropertyChanged(Func<dynamic, object> exp)
+        {
+            var recorder = new MemberNameRecorder();
+            exp(recorder);
+            this.OnPropertyChanged(recorder.Name);
+        }
+
+        private class MemberNameRecorder : DynamicObject
+        {
+            public string Name;
+
+            public override bool TryGetMember(GetMemberBinder binder, out object result)
+            {
+                Name = binder.Name;
+                result = null;
+                return true;
+            }
         }
 
         /// <summary>

@@ -3,11 +3,9 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Almacen
     using System;
     using Aplicacion.ModuloPrincipal.GestionArticulosAlmacen;
     using Base;
-    using Dominio.Core.CommonTypes;
     using Infraestructura.Mediator;
     using BuscarArticulo;
     using System.Windows.Forms;
-    using Dominio.ModuloPrincipal.GestionArticulosAlmacen;
     using Login;
     using Properties;
 

@@ -1,12 +1,9 @@
 using System;
 using System.ComponentModel;
-using GestionConcesionarios.Aplicacion.ModuloPrincipal.Almacenes;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionEmpleados;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionProveedores;
-using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionRepuestos;
 using GestionConcesionarios.Dominio.Core;
 using GestionConcesionarios.Presentacion.Base;
-using GestionConcesionarios.Presentacion.CasosDeUso.Repuestos;
 using GestionConcesionarios.Presentacion.Infraestructura.Mediator;
 
 namespace GestionConcesionarios.Presentacion.CasosDeUso.Almacen

@@ -1,5 +1,4 @@
 using System;
-using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionRecepcionVehiculos;
 using GestionConcesionarios.Presentacion.Base;
 using GestionConcesionarios.Presentacion.Infraestructura.Mediator;
 

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionClientes.DTOs;
-using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionRecepcionVehiculo;
-using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionVehiculos.DTOs;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionVehiculosVenta;
 using GestionConcesionarios.Dominio.Core;
-using GestionConcesionarios.Dominio.ModuloPrincipal.Entidades;
 using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo;
 using GestionConcesionarios.Presentacion.Base;
 

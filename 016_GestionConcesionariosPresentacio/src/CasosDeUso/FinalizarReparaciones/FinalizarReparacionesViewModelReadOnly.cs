@@ -5,7 +5,6 @@ using System.Linq;
 using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo;
 using GestionConcesionarios.Presentacion.Base;
 using GestionConcesionarios.Presentacion.Infraestructura.Helpers;
-using GestionConcesionarios.Presentacion.Infraestructura.Utils;
 using GestionConcesionarios.Infraestructura.Data;
 
 namespace GestionConcesionarios.Presentacion.CasosDeUso.FinalizarReparaciones

@@ -1,6 +1,4 @@
 using FluentValidation;
-using GestionConcesionarios.Presentacion.CasosDeUso.AsignarArticuloAMftoSeccion;
-using GestionConcesionarios.Presentacion.Infraestructura.Validation;
 
 namespace GestionConcesionarios.Presentacion.CasosDeUso.FinalizarReparaciones
 {

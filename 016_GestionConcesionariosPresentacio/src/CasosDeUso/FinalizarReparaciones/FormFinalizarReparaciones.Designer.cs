@@ -1,4 +1,3 @@
-using GestionConcesionarios.Presentacion.Helpers;
 
 namespace GestionConcesionarios.Presentacion.CasosDeUso.FinalizarReparaciones
 {

@@ -3,10 +3,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using GestionConcesionarios.Dominio.ModuloPrincipal.Entidades;
-using GestionConcesionarios.Infraestructura.Helpers.Extensions;
 using GestionConcesionarios.Presentacion.Base;
-using GestionConcesionarios.Presentacion.Helpers;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarReparaciones;
 
 #endregion

@@ -1,11 +1,9 @@
 using System.Windows.Forms;
 using Autofac;
-using GestionConcesionarios.Aplicacion.ModuloPrincipal.ConfiguracionAplicacion;
 using GestionConcesionarios.Presentacion.Base;
 using GestionConcesionarios.Presentacion.CasosDeUso.Articulos;
 using GestionConcesionarios.Presentacion.CasosDeUso.Clientes;
 using GestionConcesionarios.Presentacion.CasosDeUso.Login;
-using GestionConcesionarios.Presentacion.CasosDeUso.MenuPrincipal;
 using GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio;
 using GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos;
 using GestionConcesionarios.Presentacion.Infraestructura;

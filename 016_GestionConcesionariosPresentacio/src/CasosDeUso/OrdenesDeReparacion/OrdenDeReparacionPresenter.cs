@@ -11,7 +11,6 @@ using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo;
 using GestionConcesionarios.Presentacion.Base;
 using GestionConcesionarios.Presentacion.CasosDeUso.Login;
 using GestionConcesionarios.Presentacion.Infraestructura.Mediator;
-using Script.Library;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarManoDeObra;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarArticulo;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarPaqueteDeServicio;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using GestionConcesionarios.Comun.Entidades;
 using GestionConcesionarios.Dominio.Core;
 using GestionConcesionarios.Presentacion.Base;
 using DevExpress.XtraReports.UI;

@@ -13,7 +13,6 @@ using GestionConcesionarios.Presentacion.CasosDeUso.VehiculosDeVenta;
 using GestionConcesionarios.Presentacion.CasosDeUso.Ventas;
 using GestionConcesionarios.Presentacion.Infraestructura;
 using GestionConcesionarios.Presentacion.Infraestructura.Mediator;
-using GestionConcesionarios.Presentacion.Infraestructura.Utils;
 using GestionConcesionarios.Presentacion.Properties;
 
 namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos

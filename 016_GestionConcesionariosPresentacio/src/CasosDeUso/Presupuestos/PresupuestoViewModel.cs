@@ -6,7 +6,6 @@ using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionVehiculosVenta;
 using GestionConcesionarios.Presentacion.Base;
 using GestionConcesionarios.Presentacion.CasosDeUso.Clientes;
 using GestionConcesionarios.Presentacion.CasosDeUso.VehiculosDeVenta;
-using GestionConcesionarios.Presentacion.Infraestructura.Utils;
 using System.Windows.Forms;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionPresupuestos;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionPoblaciones;

@@ -1,7 +1,6 @@
 using System;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionEmpleados;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionModelos;
-using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionRecepcionVehiculo;
 using GestionConcesionarios.Dominio.Core;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionMarcas;
 using GestionConcesionarios.Presentacion.Base;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionVehiculos;
-using GestionConcesionarios.Dominio.ModuloPrincipal.Entidades;
 using GestionConcesionarios.Presentacion.Base;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarVehiculo;
 using GestionConcesionarios.Presentacion.Infraestructura.Mediator;

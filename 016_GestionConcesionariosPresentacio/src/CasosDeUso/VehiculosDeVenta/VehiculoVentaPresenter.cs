@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionModelos;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionVehiculosVenta;
-using GestionConcesionarios.Dominio.ModuloPrincipal.Entidades;
 using GestionConcesionarios.Presentacion.Base;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarVehiculoVenta;
 using GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos;

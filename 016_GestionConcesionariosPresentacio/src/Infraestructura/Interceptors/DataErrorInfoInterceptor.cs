@@ -71,7 +71,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Interceptors
             if (validator != null)
             {
                 // The proxy's target, not the proxy, is what gets validated.
-                var result = validator.Validate(invocation.InvocationTarget);
+                var result = validator.Validate(new ValidationContext<object>(invocation.InvocationTarget));
                 var propertyValidationResult =
                     result.Errors.Where(l => l.PropertyName == columnName);
 

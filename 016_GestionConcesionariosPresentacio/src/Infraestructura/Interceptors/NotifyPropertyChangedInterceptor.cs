@@ -6,7 +6,6 @@ using Autofac.Features.Indexed;
 using Castle.DynamicProxy;
 using FluentValidation;
 using GestionConcesionarios.Presentacion.Base;
-using GestionConcesionarios.Presentacion.Infraestructura.AttributeBased;
 
 namespace GestionConcesionarios.Presentacion.Infraestructura.Interceptors
 {
@@ -86,7 +85,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Interceptors
             var model = invocation.InvocationTarget as ModelBase;
             if (model == null) return true;
 
-            var validationResult = validator.Validate(invocation.InvocationTarget);
+            var validationResult = validator.Validate(new ValidationContext<object>(invocation.InvocationTarget));
 
             model.IsValid = !validationResult.Errors.Any();
 
