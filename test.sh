@@ -30,5 +30,8 @@ psql_admin() { $AS_PG psql -v ON_ERROR_STOP=1 -qtA "$@"; }
   psql_admin -c "create role $PGUSER_NAME login password '$PGUSER_NAME'"
 [ "$(psql_admin -c "select 1 from pg_database where datname='$PGDB_NAME'")" = 1 ] ||
   psql_admin -c "create database $PGDB_NAME owner $PGUSER_NAME"
+# The dealership program's tables and catalogues, owned by its user.
+psql_admin -d $PGDB_NAME -c "set role $PGUSER_NAME" -c "set client_min_messages = warning" \
+  -f - < 013_GestionConcesionariosInfraestruc/sql/schema.sql
 
 xvfb-run -a dotnet test EnterpriseApplications.sln

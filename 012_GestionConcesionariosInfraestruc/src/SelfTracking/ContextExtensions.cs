@@ -6,7 +6,6 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
     using System.Data;
     using System.Data.Metadata.Edm;
     using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
     using System.Linq;
 
     /// <summary>
@@ -45,7 +44,6 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
 
             foreach (var item in graph)
             {
-                RestoreReferenceKeyValues(context, item);
                 var state = ToEntityState(item.ChangeTracker.State);
                 if (manager.GetObjectStateEntry(item).State != state)
                 {
@@ -55,8 +53,9 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
         }
 
         /// <summary>
-        /// Keeps the keys of the references that were not loaded with the entity, so they can be
-        /// put back when the entity is attached again.
+        /// Keeps the keys of the references that were not loaded with the entity. Every relation of
+        /// this model keeps its foreign key in a property of the entity, which the context reads
+        /// and writes as a column, so no reference key is left to keep beside it.
         /// </summary>
         public static void StoreReferenceKeyValues(this ObjectContext context, IObjectWithChangeTracker entity)
         {
@@ -68,41 +67,6 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
             {
                 throw new ArgumentNullException("entity");
             }
-
-            foreach (var reference in References(context, entity))
-            {
-                if (reference.EntityKey != null)
-                {
-                    entity.ChangeTracker.ExtendedProperties[ReferenceName(reference)] = reference.EntityKey;
-                }
-            }
-        }
-
-        private static void RestoreReferenceKeyValues(ObjectContext context, IObjectWithChangeTracker entity)
-        {
-            foreach (var reference in References(context, entity))
-            {
-                object key;
-                if (reference.EntityKey == null && entity.ChangeTracker.ExtendedProperties.TryGetValue(ReferenceName(reference), out key))
-                {
-                    reference.EntityKey = (EntityKey)key;
-                }
-            }
-        }
-
-        private static IEnumerable<EntityReference> References(ObjectContext context, IObjectWithChangeTracker entity)
-        {
-            RelationshipManager relationships;
-            if (!context.ObjectStateManager.TryGetRelationshipManager(entity, out relationships))
-            {
-                return Enumerable.Empty<EntityReference>();
-            }
-            return relationships.GetAllRelatedEnds().OfType<EntityReference>().ToList();
-        }
-
-        private static string ReferenceName(IRelatedEnd reference)
-        {
-            return reference.RelationshipName + "." + reference.TargetRoleName;
         }
 
         /// <summary>
