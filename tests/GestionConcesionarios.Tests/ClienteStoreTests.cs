@@ -57,5 +57,21 @@ namespace GestionConcesionarios.Tests
                 context.ExecuteCommand("DELETE FROM \"Clientes\" WHERE \"Id\" = {0}", id);
             }
         }
+
+        [Fact]
+        public void A_change_to_a_customer_that_another_user_removed_meanwhile_is_dropped()
+        {
+            var id = Guid.NewGuid();
+            Service().AddCliente(new Cliente { Id = id, Nombre = "Luis" });
+            var service = Service();
+            var cliente = service.BuscarClientePorId(id).Single();
+
+            Service().RemoveCliente(id);
+            cliente.Nombre = "Luis Miguel";
+            // The update finds no row: the retry after the refresh no longer holds the customer.
+            service.ChangeCliente(cliente);
+
+            Assert.Empty(Service().BuscarClientePorId(id));
+        }
     }
 }

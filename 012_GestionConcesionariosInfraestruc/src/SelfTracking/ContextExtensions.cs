@@ -70,8 +70,8 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
         }
 
         /// <summary>
-        /// The entity and, through its reference and collection properties, every self-tracking
-        /// entity it reaches, each once.
+        /// The entity and, through its reference and collection properties and the items removed
+        /// from its collections, every self-tracking entity it reaches, each once.
         /// </summary>
         private static void CollectGraph(IObjectWithChangeTracker item, List<IObjectWithChangeTracker> graph)
         {
@@ -101,6 +101,11 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
                         }
                     }
                 }
+            }
+            // The items taken out of a collection (a cascade marks them deleted) are saved too.
+            foreach (var removed in item.ChangeTracker.ObjectsRemovedFromCollectionProperties.Values.SelectMany(l => l).OfType<IObjectWithChangeTracker>().ToList())
+            {
+                CollectGraph(removed, graph);
             }
         }
 
