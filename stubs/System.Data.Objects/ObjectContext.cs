@@ -3,9 +3,7 @@
 // the same name, each scalar [DataMember] property a column of the same name (see ContainerMapping).
 namespace System.Data.Objects
 {
-    using System.Collections;
     using System.Collections.Generic;
-    using System.Configuration;
     using System.Data.EntityClient;
     using System.Data.Metadata.Edm;
     using System.Globalization;
