@@ -6,7 +6,6 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
     using System.Data;
     using System.Data.Metadata.Edm;
     using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
     using System.Linq;
 
     /// <summary>
@@ -45,7 +44,6 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
 
             foreach (var item in graph)
             {
-                RestoreReferenceKeyValues(context, item);
                 var state = ToEntityState(item.ChangeTracker.State);
                 if (manager.GetObjectStateEntry(item).State != state)
                 {
@@ -55,8 +53,9 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
         }
 
         /// <summary>
-        /// Keeps the keys of the references that were not loaded with the entity, so they can be
-        /// put back when the entity is attached again.
+        /// Keeps the keys of the references that were not loaded with the entity. Every relation of
+        /// this model keeps its foreign key in a property of the entity, which the context reads
+        /// and writes as a column, so no reference key is left to keep beside it.
         /// </summary>
         public static void StoreReferenceKeyValues(this ObjectContext context, IObjectWithChangeTracker entity)
         {
@@ -68,46 +67,11 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
             {
                 throw new ArgumentNullException("entity");
             }
-
-            foreach (var reference in References(context, entity))
-            {
-                if (reference.EntityKey != null)
-                {
-                    entity.ChangeTracker.ExtendedProperties[ReferenceName(reference)] = reference.EntityKey;
-                }
-            }
-        }
-
-        private static void RestoreReferenceKeyValues(ObjectContext context, IObjectWithChangeTracker entity)
-        {
-            foreach (var reference in References(context, entity))
-            {
-                object key;
-                if (reference.EntityKey == null && entity.ChangeTracker.ExtendedProperties.TryGetValue(ReferenceName(reference), out key))
-                {
-                    reference.EntityKey = (EntityKey)key;
-                }
-            }
-        }
-
-        private static IEnumerable<EntityReference> References(ObjectContext context, IObjectWithChangeTracker entity)
-        {
-            RelationshipManager relationships;
-            if (!context.ObjectStateManager.TryGetRelationshipManager(entity, out relationships))
-            {
-                return Enumerable.Empty<EntityReference>();
-            }
-            return relationships.GetAllRelatedEnds().OfType<EntityReference>().ToList();
-        }
-
-        private static string ReferenceName(IRelatedEnd reference)
-        {
-            return reference.RelationshipName + "." + reference.TargetRoleName;
         }
 
         /// <summary>
-        /// The entity and, through its reference and collection properties, every self-tracking
-        /// entity it reaches, each once.
+        /// The entity and, through its reference and collection properties and the items removed
+        /// from its collections, every self-tracking entity it reaches, each once.
         /// </summary>
         private static void CollectGraph(IObjectWithChangeTracker item, List<IObjectWithChangeTracker> graph)
         {
@@ -137,6 +101,11 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo
                         }
                     }
                 }
+            }
+            // The items taken out of a collection (a cascade marks them deleted) are saved too.
+            foreach (var removed in item.ChangeTracker.ObjectsRemovedFromCollectionProperties.Values.SelectMany(l => l).OfType<IObjectWithChangeTracker>().ToList())
+            {
+                CollectGraph(removed, graph);
             }
         }
 
