@@ -310,8 +310,6 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
             this.textEditCosteActual.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSourceModel, "CosteActualPorUnidad", true));
             this.textEditCosteActual.Location = new System.Drawing.Point(150, 135);
             this.textEditCosteActual.Name = "textEditCosteActual";
-            this.textEditCosteActual.Properties.DisplayFormat.FormatString = "c2";
-            this.textEditCosteActual.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.textEditCosteActual.Size = new System.Drawing.Size(150, 20);
             this.textEditCosteActual.StyleController = this.layoutControl1;
             this.textEditCosteActual.TabIndex = 5;
