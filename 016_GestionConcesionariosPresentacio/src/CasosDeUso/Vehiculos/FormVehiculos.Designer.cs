@@ -286,7 +286,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Vehiculos
             this.textEditMatricula.StyleController = this.layoutControl1;
             this.textEditMatricula.TabIndex = 0;
             // lookUpEditMarca
-            this.lookUpEditMarca.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSourceModel, "Marca", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lookUpEditMarca.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSourceModel, "Marca", true));
             this.lookUpEditMarca.Location = new System.Drawing.Point(150, 45);
             this.lookUpEditMarca.Name = "lookUpEditMarca";
             this.lookUpEditMarca.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
