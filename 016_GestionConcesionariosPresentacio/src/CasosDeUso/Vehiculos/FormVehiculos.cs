@@ -26,9 +26,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Vehiculos
             {
                 _vehiculoPresenter.SetModelReadOnly();
                 // A vehicle sent for editing before the form was shown is kept.
-                if (_vehiculoPresenter.Model == null)
+                var vehiculoEnviado = _vehiculoPresenter.Model != null;
+                if (!vehiculoEnviado)
                     _vehiculoPresenter.NuevoVehiculo();
                 _vehiculoPresenter.SubscribirAccionesACambiosEnElModelo();
+                // Its brand is set again so that the subscription lists that brand's models.
+                if (vehiculoEnviado)
+                    _vehiculoPresenter.Model.Marca = _vehiculoPresenter.Model.Marca;
                 bindingSourcePresenter.DataSource = _vehiculoPresenter;
             }
             helpProviderFormVehiculos.SetShowHelp(this, true);
