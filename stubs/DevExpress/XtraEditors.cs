@@ -439,7 +439,7 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get { return Value; }
-            set { Value = Math.Max(Minimum, Math.Min(Maximum, value == null || value == DBNull.Value ? Minimum : Convert.ToInt32(value))); }
+            set { Value = Math.Max(Minimum, Math.Min(Maximum, value == null || value == DBNull.Value ? Minimum : value is IConvertible ? Convert.ToInt32(value) : Value)); }
         }
 
         protected override void OnValueChanged(EventArgs e)
@@ -714,7 +714,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public void UpdateErrors()
         {
             var source = dataSource as BindingSource;
-            var item = source != null ? (source.Count > 0 ? source.Current : null) : dataSource;
+            var item = source != null ? (source.Count > 0 && source.Position >= 0 ? source.Current : null) : dataSource;
             if (!ReferenceEquals(item, watchedItem))
             {
                 if (watchedItem != null) watchedItem.PropertyChanged -= OnSourceChanged;

@@ -1,6 +1,9 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Windows.Forms;
@@ -14,6 +17,68 @@ namespace GestionConcesionarios.Presentacion.Base
     /// </summary>
     public class BindableFormBase : Form, IView
     {
+        /// <summary>
+        /// The screens chain their binding sources (Model, ModelReadOnly, the lists) to the presenter's
+        /// source by DataMember, and the Load handler hands the presenter in. Mono's BindingSource
+        /// reads no member of a parent source and doesn't follow the presenter's and the models'
+        /// PropertyChanged, so each chained source is given the member's value itself, now and
+        /// whenever the member or the value changes.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            var links = GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Where(f => f.FieldType == typeof(BindingSource))
+                .Select(f => (BindingSource)f.GetValue(this))
+                .Where(s => s != null && s.DataSource is BindingSource && !string.IsNullOrEmpty(s.DataMember))
+                .Select(s => Tuple.Create(s, (BindingSource)s.DataSource, s.DataMember)).ToList();
+            foreach (var link in links)
+                link.Item1.DataSource = null;
+            // Mono writes an empty editor as DBNull, which no model property takes.
+            foreach (var binding in BindingsOf(this))
+                binding.DataSourceNullValue = null;
+            base.OnLoad(e);
+            while (links.Count > 0)
+            {
+                var next = links.First(l => !links.Any(o => o.Item1 == l.Item2));
+                links.Remove(next);
+                Follow(next.Item1, next.Item2, next.Item3);
+            }
+        }
+
+        private static IEnumerable<Binding> BindingsOf(Control control)
+        {
+            return control.DataBindings.Cast<Binding>().Concat(control.Controls.Cast<Control>().SelectMany(BindingsOf));
+        }
+
+        private static void Follow(BindingSource source, BindingSource parent, string member)
+        {
+            INotifyPropertyChanged owner = null, value = null;
+            Action update = null;
+            PropertyChangedEventHandler ownerChanged = (sender, e) =>
+            {
+                if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == member)
+                    update();
+            };
+            PropertyChangedEventHandler valueChanged = (sender, e) => source.ResetBindings(false);
+            update = () =>
+            {
+                if (owner != null) owner.PropertyChanged -= ownerChanged;
+                if (value != null) value.PropertyChanged -= valueChanged;
+                var data = parent.DataSource;
+                var item = data == null || data is Type ? null : data is IList ? (parent.Count > 0 && parent.Position >= 0 ? parent.Current : null) : data;
+                var property = item == null ? null : TypeDescriptor.GetProperties(item)[member];
+                var memberValue = property == null ? null : property.GetValue(item);
+                owner = item as INotifyPropertyChanged;
+                value = memberValue is IList ? null : memberValue as INotifyPropertyChanged;
+                if (owner != null) owner.PropertyChanged += ownerChanged;
+                if (value != null) value.PropertyChanged += valueChanged;
+                source.DataSource = memberValue;
+            };
+            parent.DataSourceChanged += (sender, e) => update();
+            parent.CurrentChanged += (sender, e) => update();
+            update();
+        }
+
         /// <summary>
         /// The help file ships beside the program, whatever path the designer wrote.
         /// </summary>

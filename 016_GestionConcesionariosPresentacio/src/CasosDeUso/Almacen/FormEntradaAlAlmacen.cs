@@ -429,13 +429,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Almacen
             // 
             // bindingSourceLineasDeLaEntradaAlAlmacen
             // 
-            this.bindingSourceLineasDeLaEntradaAlAlmacen.DataMember = "LineasDeLaEntradaAlAlmacen";
             this.bindingSourceLineasDeLaEntradaAlAlmacen.DataSource = this.bindingSourceModel;
+            this.bindingSourceLineasDeLaEntradaAlAlmacen.DataMember = "LineasDeLaEntradaAlAlmacen";
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // bindingSourcePresenter
             // 
@@ -610,13 +610,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Almacen
             // 
             // bindingSourceEmpleados
             // 
-            this.bindingSourceEmpleados.DataMember = "Empleados";
             this.bindingSourceEmpleados.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceEmpleados.DataMember = "Empleados";
             // 
             // bindingSourceModelReadOnly
             // 
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             // 
             // layoutControlGroup1
             // 

@@ -357,16 +357,16 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
             this.layoutControlItemCosteAnterior.TextSize = new System.Drawing.Size(130, 13);
             // bindingSources
             this.bindingSourcePresenter.DataSource = typeof(GestionConcesionarios.Presentacion.CasosDeUso.Articulos.ArticuloPresenter);
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
+            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
-            this.bindingSourceProveedores.DataMember = "Proveedores";
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceProveedores.DataSource = this.bindingSourceModelReadOnly;
-            this.bindingSourceCategorias.DataMember = "CategoriasArticulo";
+            this.bindingSourceProveedores.DataMember = "Proveedores";
             this.bindingSourceCategorias.DataSource = this.bindingSourceModelReadOnly;
-            this.bindingSourceListaBuscarArticuloViewModel.DataMember = "ListaBuscarArticuloViewModel";
+            this.bindingSourceCategorias.DataMember = "CategoriasArticulo";
             this.bindingSourceListaBuscarArticuloViewModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarArticuloViewModel.DataMember = "ListaBuscarArticuloViewModel";
             // dxErrorProviderFormArticulo
             this.dxErrorProviderFormArticulo.ContainerControl = this;
             this.dxErrorProviderFormArticulo.DataSource = this.bindingSourceModel;

@@ -188,10 +188,10 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarArticulo
             this.gridControlListaArticulos.Size = new Size(720, 0x141);
             this.gridControlListaArticulos.TabIndex = 7;
             this.gridControlListaArticulos.ViewCollection.AddRange(new BaseView[] { this.gridViewListaArticulos });
-            this.bindingSourceListaBuscarArticulos.DataMember = "ListaBuscarArticulos";
             this.bindingSourceListaBuscarArticulos.DataSource = this.bindingSourceModel;
-            this.bindingSourceModel.DataMember = "Model";
+            this.bindingSourceListaBuscarArticulos.DataMember = "ListaBuscarArticulos";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourcePresenter.DataSource = typeof(BuscarArticuloPresenter);
             this.gridViewListaArticulos.Columns.AddRange(new GridColumn[] { this.colArticuloId, this.colNombre, this.colDescripcion, this.colIdProveedor, this.colIdCategoria, this.colSeleccionar, this.colCosteActual });
             this.gridViewListaArticulos.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
@@ -291,10 +291,10 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarArticulo
             this.lookUpEditCategoria.Size = new Size(0xae, 20);
             this.lookUpEditCategoria.StyleController = this.layoutControl1;
             this.lookUpEditCategoria.TabIndex = 6;
-            this.bindingSourceCategorias.DataMember = "CategoriasArticulo";
             this.bindingSourceCategorias.DataSource = this.bindingSourceModelReadOnly;
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
+            this.bindingSourceCategorias.DataMember = "CategoriasArticulo";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.lookUpEditProveedor.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSourceModel, "IdProveedor", true));
             this.lookUpEditProveedor.Location = new Point(310, 0x19);
             this.lookUpEditProveedor.MenuManager = this.barManagerFormArticulos;
@@ -307,8 +307,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarArticulo
             this.lookUpEditProveedor.Size = new Size(0xa9, 20);
             this.lookUpEditProveedor.StyleController = this.layoutControl1;
             this.lookUpEditProveedor.TabIndex = 5;
-            this.bindingSourceProveedores.DataMember = "Proveedores";
             this.bindingSourceProveedores.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceProveedores.DataMember = "Proveedores";
             this.textEditNombre.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSourceModel, "Nombre", true, DataSourceUpdateMode.OnPropertyChanged));
             this.textEditNombre.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceModel, "Nombre", true));
             this.textEditNombre.Location = new Point(0x43, 0x19);

@@ -133,8 +133,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarCliente
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // bindingSourcePresenter
             // 
@@ -175,8 +175,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarCliente
             // 
             // bindingSourceListaBuscarClientes
             // 
-            this.bindingSourceListaBuscarClientes.DataMember = "ListaBuscarClientes";
             this.bindingSourceListaBuscarClientes.DataSource = this.bindingSourceModel;
+            this.bindingSourceListaBuscarClientes.DataMember = "ListaBuscarClientes";
             // 
             // gridViewListaClientes
             // 

@@ -166,10 +166,10 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarManoDeObra
             this.layoutControlItemLista.TextVisible = false;
             // bindingSources
             this.bindingSourcePresenter.DataSource = typeof(GestionConcesionarios.Presentacion.CasosDeUso.BuscarManoDeObra.BuscarManoDeObraPresenter);
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
-            this.bindingSourceListaBuscarManosDeObra.DataMember = "ListaBuscarManosDeObra";
+            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceListaBuscarManosDeObra.DataSource = this.bindingSourceModel;
+            this.bindingSourceListaBuscarManosDeObra.DataMember = "ListaBuscarManosDeObra";
             // FormManosDeObra
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -171,10 +171,10 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarPaqueteDeServicio
             this.layoutControlItemLista.TextVisible = false;
             // bindingSources
             this.bindingSourcePresenter.DataSource = typeof(GestionConcesionarios.Presentacion.CasosDeUso.BuscarPaqueteDeServicio.BuscarPaqueteDeServicioPresenter);
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
-            this.bindingSourceListaBuscarPaquetesDeServicio.DataMember = "ListaBuscarPaquetesDeServicio";
+            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceListaBuscarPaquetesDeServicio.DataSource = this.bindingSourceModel;
+            this.bindingSourceListaBuscarPaquetesDeServicio.DataMember = "ListaBuscarPaquetesDeServicio";
             // FormPaquetesDeServicio
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -282,8 +282,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // bindingSourcePresenter
             // 
@@ -424,13 +424,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
             // 
             // bindingSourceListaCodigosPostales
             // 
-            this.bindingSourceListaCodigosPostales.DataMember = "CodigosPostales";
             this.bindingSourceListaCodigosPostales.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceListaCodigosPostales.DataMember = "CodigosPostales";
             // 
             // bindingSourceModelReadOnly
             // 
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             // 
             // textEditNifCif
             // 
@@ -471,8 +471,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
             // 
             // bindingSourceListaProvincias
             // 
-            this.bindingSourceListaProvincias.DataMember = "Provincias";
             this.bindingSourceListaProvincias.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceListaProvincias.DataMember = "Provincias";
             // 
             // lookUpEditPoblacion
             // 
@@ -493,8 +493,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
             // 
             // bindingSourceListaPoblaciones
             // 
-            this.bindingSourceListaPoblaciones.DataMember = "Poblaciones";
             this.bindingSourceListaPoblaciones.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceListaPoblaciones.DataMember = "Poblaciones";
             // 
             // memoEditDireccion
             // 
@@ -762,8 +762,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
             // 
             // bindingSourceListaFormasDePago
             // 
-            this.bindingSourceListaFormasDePago.DataMember = "FormasDePago";
             this.bindingSourceListaFormasDePago.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceListaFormasDePago.DataMember = "FormasDePago";
             // 
             // layoutControlGroup4
             // 
@@ -898,8 +898,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
             // 
             // bindingSourceListaVehiculosCliente
             // 
-            this.bindingSourceListaVehiculosCliente.DataMember = "VehiculosDelCliente";
             this.bindingSourceListaVehiculosCliente.DataSource = this.bindingSourceModel;
+            this.bindingSourceListaVehiculosCliente.DataMember = "VehiculosDelCliente";
             // 
             // gridViewVehiculosCliente
             // 
@@ -958,8 +958,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
             // 
             // bindingSourceMarcas
             // 
-            this.bindingSourceMarcas.DataMember = "Marcas";
             this.bindingSourceMarcas.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceMarcas.DataMember = "Marcas";
             // 
             // colModelo
             // 
@@ -984,8 +984,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
             // 
             // bindingSourceModelos
             // 
-            this.bindingSourceModelos.DataMember = "Modelos";
             this.bindingSourceModelos.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceModelos.DataMember = "Modelos";
             // 
             // colBastidor
             // 
@@ -1214,8 +1214,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
             // 
             // bindingSourceListaBuscarClienteModel
             // 
-            this.bindingSourceListaBuscarClienteModel.DataMember = "ListaBuscarClienteViewModel";
             this.bindingSourceListaBuscarClienteModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarClienteModel.DataMember = "ListaBuscarClienteViewModel";
             // 
             // gridViewBuscarCliente
             // 

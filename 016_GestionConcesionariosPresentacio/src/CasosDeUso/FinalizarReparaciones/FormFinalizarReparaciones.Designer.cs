@@ -404,8 +404,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.FinalizarReparaciones
             // 
             // bindingSourceListaBuscarReparaciones
             // 
-            this.bindingSourceListaBuscarReparaciones.DataMember = "ListaBuscarReparaciones";
             this.bindingSourceListaBuscarReparaciones.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarReparaciones.DataMember = "ListaBuscarReparaciones";
             // 
             // bindingSourcePresenter
             // 
@@ -570,13 +570,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.FinalizarReparaciones
             // 
             // bindingSourceLineasDeFinalizarReparaciones
             // 
-            this.bindingSourceLineasDeFinalizarReparaciones.DataMember = "LineasDeFinalizarReparaciones";
             this.bindingSourceLineasDeFinalizarReparaciones.DataSource = this.bindingSourceModel;
+            this.bindingSourceLineasDeFinalizarReparaciones.DataMember = "LineasDeFinalizarReparaciones";
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // gridViewListaReparaciones
             // 
@@ -710,13 +710,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.FinalizarReparaciones
             // 
             // bindingSourceEstadosReparacion
             // 
-            this.bindingSourceEstadosReparacion.DataMember = "EstadosReparacion";
             this.bindingSourceEstadosReparacion.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceEstadosReparacion.DataMember = "EstadosReparacion";
             // 
             // bindingSourceModelReadOnly
             // 
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             // 
             // lookUpEditNumeroOrden
             // 
@@ -738,8 +738,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.FinalizarReparaciones
             // 
             // bindingSourceOrdenesDeReparacion
             // 
-            this.bindingSourceOrdenesDeReparacion.DataMember = "OrdenesDeReparacion";
             this.bindingSourceOrdenesDeReparacion.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceOrdenesDeReparacion.DataMember = "OrdenesDeReparacion";
             // 
             // textEditEmpleado
             // 
@@ -847,8 +847,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.FinalizarReparaciones
             // 
             // bindingSourceEstadosOrdenReparacion
             // 
-            this.bindingSourceEstadosOrdenReparacion.DataMember = "EstadosOrdenReparacion";
             this.bindingSourceEstadosOrdenReparacion.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceEstadosOrdenReparacion.DataMember = "EstadosOrdenReparacion";
             // 
             // repositoryItemLookUpEditEstadoOrdenReparacion
             // 

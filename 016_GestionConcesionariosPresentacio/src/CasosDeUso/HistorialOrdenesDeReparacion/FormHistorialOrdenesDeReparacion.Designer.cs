@@ -167,13 +167,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.HistorialOrdenesDeRepara
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // bindingSourceListaHistorialOrdenesDeReparacion
             // 
-            this.bindingSourceListaHistorialOrdenesDeReparacion.DataMember = "ListaHistorialOrdenesDeReparacion";
             this.bindingSourceListaHistorialOrdenesDeReparacion.DataSource = this.bindingSourceModel;
+            this.bindingSourceListaHistorialOrdenesDeReparacion.DataMember = "ListaHistorialOrdenesDeReparacion";
             // 
             // colOrdenDeReparacionId
             // 

@@ -133,14 +133,14 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Login
             this.layoutControlItemCancelar.TextVisible = false;
             // bindingSources
             this.bindingSourcePresenter.DataSource = typeof(GestionConcesionarios.Presentacion.CasosDeUso.Login.LoginPresenter);
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
+            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
-            this.bindingSourceEmpleados.DataMember = "Empleados";
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceEmpleados.DataSource = this.bindingSourceModelReadOnly;
-            this.bindingSourceTalleres.DataMember = "Talleres";
+            this.bindingSourceEmpleados.DataMember = "Empleados";
             this.bindingSourceTalleres.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceTalleres.DataMember = "Talleres";
             // FormLogin
             this.AcceptButton = this.simpleButtonAceptar;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

@@ -316,8 +316,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra
             // 
             // bindingSourceListaBuscarManoDeObra
             // 
-            this.bindingSourceListaBuscarManoDeObra.DataMember = "ListaBuscarManoDeObraViewModel";
             this.bindingSourceListaBuscarManoDeObra.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarManoDeObra.DataMember = "ListaBuscarManoDeObraViewModel";
             // 
             // bindingSourcePresenter
             // 
@@ -448,8 +448,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // textEditDescripcion
             // 

@@ -400,8 +400,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // bindingSourcePresenter
             // 
@@ -446,13 +446,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // 
             // bindingSourceEmpleados
             // 
-            this.bindingSourceEmpleados.DataMember = "Empleados";
             this.bindingSourceEmpleados.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceEmpleados.DataMember = "Empleados";
             // 
             // bindingSourceModelReadOnly
             // 
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             // 
             // lookUpEditEstado
             // 
@@ -473,8 +473,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // 
             // bindingSourceEstados
             // 
-            this.bindingSourceEstados.DataMember = "Estados";
             this.bindingSourceEstados.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceEstados.DataMember = "Estados";
             // 
             // timeEditHoraEntrega
             // 
@@ -1158,8 +1158,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // 
             // bindingSourceLineasArticulo
             // 
-            this.bindingSourceLineasArticulo.DataMember = "LineasArticuloDeLaOrdenDeReparacion";
             this.bindingSourceLineasArticulo.DataSource = this.bindingSourceModel;
+            this.bindingSourceLineasArticulo.DataMember = "LineasArticuloDeLaOrdenDeReparacion";
             // 
             // gridViewListaReparaciones
             // 
@@ -1361,8 +1361,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // 
             // bindingSourceLineasManoDeObra
             // 
-            this.bindingSourceLineasManoDeObra.DataMember = "LineasManoDeObraDeLaOrdenDeReparacion";
             this.bindingSourceLineasManoDeObra.DataSource = this.bindingSourceModel;
+            this.bindingSourceLineasManoDeObra.DataMember = "LineasManoDeObraDeLaOrdenDeReparacion";
             // 
             // gridViewListaManosDeObra
             // 
@@ -1576,8 +1576,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // 
             // bindingSourceLineasPaqueteDeServicio
             // 
-            this.bindingSourceLineasPaqueteDeServicio.DataMember = "LineasPaqueteDeServicioDeLaOrdenDeReparacion";
             this.bindingSourceLineasPaqueteDeServicio.DataSource = this.bindingSourceModel;
+            this.bindingSourceLineasPaqueteDeServicio.DataMember = "LineasPaqueteDeServicioDeLaOrdenDeReparacion";
             // 
             // gridViewListaPaquetes
             // 
@@ -1843,8 +1843,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // 
             // bindingSourceListaBuscarOrdenDeReparacionViewModel
             // 
-            this.bindingSourceListaBuscarOrdenDeReparacionViewModel.DataMember = "ListaBuscarOrdenDeReparacionViewModel";
             this.bindingSourceListaBuscarOrdenDeReparacionViewModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarOrdenDeReparacionViewModel.DataMember = "ListaBuscarOrdenDeReparacionViewModel";
             // 
             // gridViewListaOrdenesReparacion
             // 
@@ -2126,13 +2126,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // 
             // bindingSourceMarcas
             // 
-            this.bindingSourceMarcas.DataMember = "Marcas";
             this.bindingSourceMarcas.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceMarcas.DataMember = "Marcas";
             // 
             // bindingSourceModelos
             // 
-            this.bindingSourceModelos.DataMember = "Modelos";
             this.bindingSourceModelos.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceModelos.DataMember = "Modelos";
             // 
             // TextEditMarca
             // 

@@ -478,8 +478,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
             // 
             // bindingSourceListaBuscarPaquetesDeServicio
             // 
-            this.bindingSourceListaBuscarPaquetesDeServicio.DataMember = "ListaBuscarPaqueteDeServicioViewModel";
             this.bindingSourceListaBuscarPaquetesDeServicio.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarPaquetesDeServicio.DataMember = "ListaBuscarPaqueteDeServicioViewModel";
             // 
             // bindingSourcePresenter
             // 
@@ -624,13 +624,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
             // 
             // bindingSourceLineasManoDeObraDelPaqueteDeServicio
             // 
-            this.bindingSourceLineasManoDeObraDelPaqueteDeServicio.DataMember = "LineasManoDeObraDelPaqueteDeServicio";
             this.bindingSourceLineasManoDeObraDelPaqueteDeServicio.DataSource = this.bindingSourceModel;
+            this.bindingSourceLineasManoDeObraDelPaqueteDeServicio.DataMember = "LineasManoDeObraDelPaqueteDeServicio";
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // gridViewLineasManoDeObra
             // 
@@ -783,8 +783,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
             // 
             // bindingSourceLineasArticuloDelPaqueteDeServicio
             // 
-            this.bindingSourceLineasArticuloDelPaqueteDeServicio.DataMember = "LineasArticuloDelPaqueteDeServicio";
             this.bindingSourceLineasArticuloDelPaqueteDeServicio.DataSource = this.bindingSourceModel;
+            this.bindingSourceLineasArticuloDelPaqueteDeServicio.DataMember = "LineasArticuloDelPaqueteDeServicio";
             // 
             // gridViewLineasArticulo
             // 

@@ -550,8 +550,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
             // 
             // bindingSourceListaBuscarPresupuestoViewModel
             // 
-            this.bindingSourceListaBuscarPresupuestoViewModel.DataMember = "ListaBuscarPresupuestoViewModel";
             this.bindingSourceListaBuscarPresupuestoViewModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarPresupuestoViewModel.DataMember = "ListaBuscarPresupuestoViewModel";
             // 
             // bindingSourcePresenter
             // 
@@ -719,8 +719,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // textEditImporteIva
             // 
@@ -806,8 +806,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
             // 
             // bindingSourceLineasPresupuesto
             // 
-            this.bindingSourceLineasPresupuesto.DataMember = "LineasDelPresupuesto";
             this.bindingSourceLineasPresupuesto.DataSource = this.bindingSourceModel;
+            this.bindingSourceLineasPresupuesto.DataMember = "LineasDelPresupuesto";
             // 
             // gridViewLineas
             // 
@@ -862,13 +862,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
             // 
             // bindingSourceMarcas
             // 
-            this.bindingSourceMarcas.DataMember = "Marcas";
             this.bindingSourceMarcas.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceMarcas.DataMember = "Marcas";
             // 
             // bindingSourceModelReadOnly
             // 
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             // 
             // colModelo
             // 
@@ -893,8 +893,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
             // 
             // bindingSourceModelos
             // 
-            this.bindingSourceModelos.DataMember = "Modelos";
             this.bindingSourceModelos.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceModelos.DataMember = "Modelos";
             // 
             // colPrecio
             // 
@@ -1114,8 +1114,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
             // 
             // bindingSourceEmpleados
             // 
-            this.bindingSourceEmpleados.DataMember = "Empleados";
             this.bindingSourceEmpleados.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceEmpleados.DataMember = "Empleados";
             // 
             // layoutControlGroup1
             // 

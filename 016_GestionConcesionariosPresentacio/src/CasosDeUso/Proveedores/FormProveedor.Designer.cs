@@ -343,8 +343,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Proveedores
             // 
             // bindingSourceListaBuscarProveedorViewModel
             // 
-            this.bindingSourceListaBuscarProveedorViewModel.DataMember = "ListaBuscarProveedorViewModel";
             this.bindingSourceListaBuscarProveedorViewModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarProveedorViewModel.DataMember = "ListaBuscarProveedorViewModel";
             // 
             // bindingSourcePresenter
             // 
@@ -475,8 +475,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Proveedores
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // textEditCorreoElectronico
             // 
@@ -600,13 +600,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Proveedores
             // 
             // bindingSourceCodigosPostales
             // 
-            this.bindingSourceCodigosPostales.DataMember = "CodigosPostales";
             this.bindingSourceCodigosPostales.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceCodigosPostales.DataMember = "CodigosPostales";
             // 
             // bindingSourceModelReadOnly
             // 
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             // 
             // layoutControlGroup1
             // 
@@ -766,13 +766,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Proveedores
             // 
             // bindingSourcePoblaciones
             // 
-            this.bindingSourcePoblaciones.DataMember = "Poblaciones";
             this.bindingSourcePoblaciones.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourcePoblaciones.DataMember = "Poblaciones";
             // 
             // bindingSourceProvincias
             // 
-            this.bindingSourceProvincias.DataMember = "Provincias";
             this.bindingSourceProvincias.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceProvincias.DataMember = "Provincias";
             // 
             // dxErrorProviderFormProveedor
             // 

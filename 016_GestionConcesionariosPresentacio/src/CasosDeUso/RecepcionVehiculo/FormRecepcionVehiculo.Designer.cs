@@ -516,8 +516,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
             //
             // bindingSourceListaBuscarRecepcionVehiculo
             //
-            this.bindingSourceListaBuscarRecepcionVehiculo.DataMember = "ListaBuscarRecepcionVehiculoViewModel";
             this.bindingSourceListaBuscarRecepcionVehiculo.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarRecepcionVehiculo.DataMember = "ListaBuscarRecepcionVehiculoViewModel";
             //
             // bindingSourcePresenter
             //
@@ -599,13 +599,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
             //
             // bindingSourceMarcas
             //
-            this.bindingSourceMarcas.DataMember = "Marcas";
             this.bindingSourceMarcas.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceMarcas.DataMember = "Marcas";
             //
             // bindingSourceModelReadOnly
             //
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             //
             // colModelo
             //
@@ -631,8 +631,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
             //
             // bindingSourceModelos
             //
-            this.bindingSourceModelos.DataMember = "Modelos";
             this.bindingSourceModelos.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceModelos.DataMember = "Modelos";
             //
             // colColor
             //
@@ -840,8 +840,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
             //
             // bindingSourceModel
             //
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             //
             // lookUpEditRecibe
             //
@@ -863,8 +863,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
             //
             // bindingSourceEmpleados
             //
-            this.bindingSourceEmpleados.DataMember = "Empleados";
             this.bindingSourceEmpleados.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceEmpleados.DataMember = "Empleados";
             //
             // backstageViewControl1
             //
@@ -1268,8 +1268,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
             //
             // bindingSourceMatriculasCliente
             //
-            this.bindingSourceMatriculasCliente.DataMember = "VehiculosDelCliente";
             this.bindingSourceMatriculasCliente.DataSource = this.bindingSourceModel;
+            this.bindingSourceMatriculasCliente.DataMember = "VehiculosDelCliente";
             //
             // labelControlInformacionVehiculosCliente
             //

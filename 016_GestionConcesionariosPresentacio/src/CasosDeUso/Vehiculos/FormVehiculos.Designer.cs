@@ -365,18 +365,18 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Vehiculos
             this.layoutControlItemColor.TextSize = new System.Drawing.Size(130, 13);
             // bindingSources
             this.bindingSourcePresenter.DataSource = typeof(GestionConcesionarios.Presentacion.CasosDeUso.Vehiculos.VehiculoPresenter);
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
+            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
-            this.bindingSourceMarcas.DataMember = "Marcas";
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceMarcas.DataSource = this.bindingSourceModelReadOnly;
-            this.bindingSourceModelos.DataMember = "Modelos";
+            this.bindingSourceMarcas.DataMember = "Marcas";
             this.bindingSourceModelos.DataSource = this.bindingSourceModelReadOnly;
-            this.bindingSourceTodosLosModelos.DataMember = "TodosLosModelos";
+            this.bindingSourceModelos.DataMember = "Modelos";
             this.bindingSourceTodosLosModelos.DataSource = this.bindingSourceModelReadOnly;
-            this.bindingSourceListaBuscarVehiculoViewModel.DataMember = "ListaBuscarVehiculoViewModel";
+            this.bindingSourceTodosLosModelos.DataMember = "TodosLosModelos";
             this.bindingSourceListaBuscarVehiculoViewModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarVehiculoViewModel.DataMember = "ListaBuscarVehiculoViewModel";
             // dxErrorProviderFormVehiculos
             this.dxErrorProviderFormVehiculos.ContainerControl = this;
             this.dxErrorProviderFormVehiculos.DataSource = this.bindingSourceModel;

@@ -591,8 +591,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.VehiculosDeVenta
             // 
             // bindingSourceListaBuscarVehiculoVentaViewModel
             // 
-            this.bindingSourceListaBuscarVehiculoVentaViewModel.DataMember = "ListaBuscarVehiculoVentaViewModel";
             this.bindingSourceListaBuscarVehiculoVentaViewModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarVehiculoVentaViewModel.DataMember = "ListaBuscarVehiculoVentaViewModel";
             // 
             // bindingSourcePresenter
             // 
@@ -649,13 +649,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.VehiculosDeVenta
             // 
             // bindingSourceMarcas
             // 
-            this.bindingSourceMarcas.DataMember = "Marcas";
             this.bindingSourceMarcas.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceMarcas.DataMember = "Marcas";
             // 
             // bindingSourceModelReadOnly
             // 
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             // 
             // colModelo
             // 
@@ -680,8 +680,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.VehiculosDeVenta
             // 
             // bindingSourceTodosLosModelos
             // 
-            this.bindingSourceTodosLosModelos.DataMember = "TodosLosModelos";
             this.bindingSourceTodosLosModelos.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceTodosLosModelos.DataMember = "TodosLosModelos";
             // 
             // colColor
             // 
@@ -823,8 +823,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.VehiculosDeVenta
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // textEditBastidor
             // 
@@ -895,8 +895,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.VehiculosDeVenta
             // 
             // bindingSourceModelos
             // 
-            this.bindingSourceModelos.DataMember = "Modelos";
             this.bindingSourceModelos.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceModelos.DataMember = "Modelos";
             // 
             // radioGroupEstadoVehiculo
             // 
@@ -960,8 +960,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.VehiculosDeVenta
             // 
             // bindingSourceTiposCombustible
             // 
-            this.bindingSourceTiposCombustible.DataMember = "TiposDeCombustible";
             this.bindingSourceTiposCombustible.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceTiposCombustible.DataMember = "TiposDeCombustible";
             // 
             // textEditPotencia
             // 
@@ -1007,8 +1007,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.VehiculosDeVenta
             // 
             // bindingSourceTiposVehiculo
             // 
-            this.bindingSourceTiposVehiculo.DataMember = "TiposDeVehiculo";
             this.bindingSourceTiposVehiculo.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceTiposVehiculo.DataMember = "TiposDeVehiculo";
             // 
             // textEditMatricula
             // 

@@ -417,8 +417,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
             // 
             // bindingSourceListaBuscarFacturaViewModel
             // 
-            this.bindingSourceListaBuscarFacturaViewModel.DataMember = "ListaBuscarFacturaViewModel";
             this.bindingSourceListaBuscarFacturaViewModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceListaBuscarFacturaViewModel.DataMember = "ListaBuscarFacturaViewModel";
             // 
             // bindingSourcePresenter
             // 
@@ -595,8 +595,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
             // 
             // bindingSourceModel
             // 
-            this.bindingSourceModel.DataMember = "Model";
             this.bindingSourceModel.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModel.DataMember = "Model";
             // 
             // lookUpEditFormaDePago
             // 
@@ -618,13 +618,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
             // 
             // bindingSourceFormasDePago
             // 
-            this.bindingSourceFormasDePago.DataMember = "FormasDePago";
             this.bindingSourceFormasDePago.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceFormasDePago.DataMember = "FormasDePago";
             // 
             // bindingSourceModelReadOnly
             // 
-            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             this.bindingSourceModelReadOnly.DataSource = this.bindingSourcePresenter;
+            this.bindingSourceModelReadOnly.DataMember = "ModelReadOnly";
             // 
             // textEditImporteTotal
             // 
@@ -721,8 +721,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
             // 
             // bindingSourceLineasFactura
             // 
-            this.bindingSourceLineasFactura.DataMember = "LineasDeLaFactura";
             this.bindingSourceLineasFactura.DataSource = this.bindingSourceModel;
+            this.bindingSourceLineasFactura.DataMember = "LineasDeLaFactura";
             // 
             // gridViewLineas
             // 
@@ -780,8 +780,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
             // 
             // bindingSourceMarcas
             // 
-            this.bindingSourceMarcas.DataMember = "Marcas";
             this.bindingSourceMarcas.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceMarcas.DataMember = "Marcas";
             // 
             // colModelo
             // 
@@ -807,8 +807,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
             // 
             // bindingSourceModelos
             // 
-            this.bindingSourceModelos.DataMember = "Modelos";
             this.bindingSourceModelos.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceModelos.DataMember = "Modelos";
             // 
             // colPrecio
             // 
@@ -1029,8 +1029,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
             // 
             // bindingSourceEmpleados
             // 
-            this.bindingSourceEmpleados.DataMember = "Empleados";
             this.bindingSourceEmpleados.DataSource = this.bindingSourceModelReadOnly;
+            this.bindingSourceEmpleados.DataMember = "Empleados";
             // 
             // layoutControlGroup1
             // 
