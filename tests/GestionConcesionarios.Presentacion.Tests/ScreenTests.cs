@@ -1,0 +1,61 @@
+using System;
+using System.Windows.Forms;
+using Autofac;
+using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionProveedores;
+using GestionConcesionarios.Infraestructura.Presentacion;
+using GestionConcesionarios.Presentacion.CasosDeUso.Clientes;
+using GestionConcesionarios.Presentacion.CasosDeUso.Proveedores;
+using Xunit;
+
+namespace GestionConcesionarios.Presentacion.Tests
+{
+    public class ScreenTests
+    {
+        /// <summary>
+        /// The container the program builds in Program.Main: its own module, then the screens of
+        /// every use-case folder.
+        /// </summary>
+        private static IContainer Container()
+        {
+            var module = Type.GetType("GestionConcesionariosEjecutable.Container.GestionConcesionariosViewModule, GestionConcesionariosEjecutable");
+            BootStrapperBuilder builder = new PresentationBootStrapperBuilder()
+                .AddPresentationAssembly(typeof(ClienteViewModel).Assembly)
+                .WithContainerRegistrationAction(b => b.RegisterModule((Autofac.Module)Activator.CreateInstance(module, true)));
+            foreach (var folder in new[] { "Almacen", "Articulos", "BuscarArticulo", "BuscarCliente", "BuscarManoDeObra", "BuscarOrdenDeReparacion", "BuscarPaqueteDeServicio", "BuscarPresupuesto", "BuscarProveedor", "BuscarRecepcionVehiculo", "BuscarReparaciones", "BuscarVehiculo", "BuscarVehiculoVenta", "BuscarVenta", "Clientes", "FinalizarReparaciones", "FormularioPrincipal", "HistorialOrdenesDeReparacion", "ManosDeObra", "Login", "OrdenesDeReparacion", "PaquetesDeServicio", "Presupuestos", "Proveedores", "RecepcionVehiculo", "Ventas", "Vehiculos", "VehiculosDeVenta" })
+                builder = builder.AddNamespace(folder);
+            BootStrapper bootStrapper = (PresentationBootStrapperBuilder)builder;
+            return bootStrapper.Container;
+        }
+
+        [Fact]
+        public void TheSupplierScreenShowsItsPresentersModelAndTheSupplierItLoads()
+        {
+            using (var container = Container())
+            using (var scope = container.BeginLifetimeScope())
+            {
+                var form = scope.Resolve<FormProveedor>();
+                var presenter = scope.Resolve<ProveedorPresenter>();
+                var razonSocial = form.Controls.Find("textEditRazonSocial", true)[0];
+                form.Show();
+                Application.DoEvents();
+
+                presenter.Model.RazonSocial = "Talleres Norte";
+                Assert.Equal("Talleres Norte", razonSocial.Text);
+
+                var service = scope.Resolve<IGestionProveedorService>();
+                var id = Guid.NewGuid();
+                service.AddProveedor(id, "T-" + id.ToString("N").Substring(0, 6), "Recambios Sur", "Calle Mayor 1", null, "B12345678", "900000000", "", "", "");
+                try
+                {
+                    presenter.SetProveedor(id);
+                    Assert.Equal("Recambios Sur", razonSocial.Text);
+                }
+                finally
+                {
+                    service.RemoveProveedor(id);
+                    form.Close();
+                }
+            }
+        }
+    }
+}
