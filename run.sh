@@ -13,7 +13,8 @@ case "${1:-}" in
   RouteLink) project=019_RouteLink/RouteLink.csproj; assembly=RouteLink ;;
   Tables2) project=020_Tables2/Tables2.csproj; assembly=Tables2 ;;
   TreeEdit) project=021_TreeEdit/TreeEdit.csproj; assembly=TreeEdit ;;
-  *) echo "usage: bash run.sh NAME, NAME one of: afEdit DeriveNode DlgFlow GraphTest Lists Pins PropertyBag RouteLink Tables2 TreeEdit" >&2; exit 2 ;;
+  GestionConcesionarios) project=006_GestionConcesionariosEjecutable/GestionConcesionariosEjecutable.csproj; assembly=GestionConcesionariosEjecutable; bash setup.sh ;;
+  *) echo "usage: bash run.sh NAME, NAME one of: afEdit DeriveNode DlgFlow GraphTest Lists Pins PropertyBag RouteLink Tables2 TreeEdit GestionConcesionarios" >&2; exit 2 ;;
 esac
 dotnet build -v q -nologo "$project" >&2
 exe="$(dirname "$project")/bin/Debug/net48/$assembly.exe"

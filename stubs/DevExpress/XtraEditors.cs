@@ -219,7 +219,7 @@ namespace DevExpress.XtraEditors
         /// <summary>The shown text of the chosen row; a text set from a binding chooses the row that shows it.</summary>
         public override string Text
         {
-            get { return SelectedIndex >= 0 ? properties.GetDisplayText(Items[SelectedIndex]) : ""; }
+            get { return SelectedIndex >= 0 && SelectedIndex < Items.Count ? properties.GetDisplayText(Items[SelectedIndex]) : ""; }
             set
             {
                 for (int i = 0; i < Items.Count; i++)

@@ -72,7 +72,15 @@ namespace GestionConcesionarios.Presentacion.Base
                 value = memberValue is IList ? null : memberValue as INotifyPropertyChanged;
                 if (owner != null) owner.PropertyChanged += ownerChanged;
                 if (value != null) value.PropertyChanged += valueChanged;
-                source.DataSource = memberValue;
+                try
+                {
+                    source.DataSource = memberValue;
+                }
+                catch (ArgumentException)
+                {
+                    // A value a control can't show: .NET's formatting bindings report it and go on,
+                    // Mono's throw it out of the push.
+                }
             };
             parent.DataSourceChanged += (sender, e) => update();
             parent.CurrentChanged += (sender, e) => update();
