@@ -28,7 +28,7 @@ namespace GestionConcesionarios.Presentacion.Tests
         }
 
         [Fact]
-        public void TheSupplierScreenShowsItsPresentersModelAndTheSupplierItLoads()
+        public void TheSupplierScreenIsBoundBothWaysToItsPresentersModel()
         {
             using (var container = Container())
             using (var scope = container.BeginLifetimeScope())
@@ -41,6 +41,12 @@ namespace GestionConcesionarios.Presentacion.Tests
 
                 presenter.Model.RazonSocial = "Talleres Norte";
                 Assert.Equal("Talleres Norte", razonSocial.Text);
+
+                // What a person types is written to the model when the editor is validated.
+                ((DevExpress.XtraEditors.TextEdit)form.Controls.Find("textEditCodigoProveedor", true)[0]).EditValue = "P-7";
+                form.ValidateChildren();
+                Assert.Equal("P-7", presenter.Model.Codigo);
+                Assert.Equal("Talleres Norte", presenter.Model.RazonSocial);
 
                 var service = scope.Resolve<IGestionProveedorService>();
                 var id = Guid.NewGuid();

@@ -59,7 +59,14 @@ namespace GestionConcesionarios.Presentacion.Base
                 if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == member)
                     update();
             };
-            PropertyChangedEventHandler valueChanged = (sender, e) => source.ResetBindings(false);
+            PropertyChangedEventHandler valueChanged = (sender, e) =>
+            {
+                // Only the changed property's bindings read it again, so an edit not yet written
+                // by another control stays.
+                foreach (Binding binding in source.CurrencyManager.Bindings)
+                    if (string.IsNullOrEmpty(e.PropertyName) || binding.BindingMemberInfo.BindingField == e.PropertyName)
+                        binding.ReadValue();
+            };
             update = () =>
             {
                 if (owner != null) owner.PropertyChanged -= ownerChanged;
