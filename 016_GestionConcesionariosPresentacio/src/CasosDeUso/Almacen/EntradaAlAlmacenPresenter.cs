@@ -75,7 +75,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Almacen
                 // for lines that already have a stored record.
                 if (!linea.HasBeenPersisted())
                 {
-                    var idArticuloAlmacen = Guid.NewGuid();
+                    var idArticuloAlmacen = linea.IdArticuloAlmacen = Guid.NewGuid();
                     // New lines get a fresh identifier here; the stored quantity is the current
                     // stock plus the amount received, with a missing current stock counted as zero
                     // (e.g. null and 5 gives 5).

@@ -178,7 +178,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // immediately as the parent of the repair lines saved below.
             if (!_model.HasBeenPersisted())
             {
-                ordenDeReparacionId = Guid.NewGuid();
+                ordenDeReparacionId = _model.Id = Guid.NewGuid();
 
                 _gestionOrdenDeReparacionService.AddOrdenReparacion(ordenDeReparacionId,
                                                                     _model.NumeroOrden,

@@ -148,7 +148,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 			Guid paqueteDeServicioId;
 			if (!_model.HasBeenPersisted())
 			{
-				paqueteDeServicioId = Guid.NewGuid();
+				paqueteDeServicioId = _model.Id = Guid.NewGuid();
 				_gestionPaqueteDeServicioService.AddPaqueteDeServicio(
 					paqueteDeServicioId,
 					_model.Descripcion);

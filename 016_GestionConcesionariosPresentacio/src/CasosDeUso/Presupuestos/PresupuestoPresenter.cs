@@ -147,9 +147,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
             Guid idPresupuesto;
             if (!_model.HasBeenPersisted())
             {
-                // This new id is never written back to _model.Id. Saving the same quote again
-                // therefore takes this branch again.
-                idPresupuesto = Guid.NewGuid();
+                // The new id is kept in the model, so saving the same quote again changes it.
+                idPresupuesto = _model.Id = Guid.NewGuid();
                 _gestionPresupuestoService.AddPresupuesto(idPresupuesto,
                                                           _model.Numero, _model.Fecha, _model.BaseImponible,
                                                           _model.PorcentajeIva,

@@ -209,10 +209,10 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Proveedores
         {
             if (!_model.HasBeenPersisted())
             {
-                // New suppliers get a fresh Guid here; the local model keeps its empty Id, so
-                // saving again calls AddProveedor once more.
+                // New suppliers get a fresh Guid here, kept in the model, so saving again changes
+                // the supplier and the article form receives its Id.
                 _gestionProveedorService.AddProveedor(
-                    Guid.NewGuid(),
+                    _model.Id = Guid.NewGuid(),
                     _model.Codigo,
                     _model.RazonSocial,
                     _model.Direccion,

@@ -260,7 +260,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
                 FormWithParameterAndMediator formWithParameterAndMediator = new FormWithParameterAndMediator()
                 {
                     FormType = typeof(FormHistorialOrdenesDeReparacion),
-                    Mediator = _mediatorManager[MediatorEnumerator.FormHistorialOrdenesDeReparacion],
+                    Mediator = _mediatorManager[MediatorEnumerator.HistorialOrdenesDeReparacion],
                     MediatorMessage = "BuscarOrdenesDeReparacionDelVehiculo",
                     Parameter = _model.Matricula
                 };

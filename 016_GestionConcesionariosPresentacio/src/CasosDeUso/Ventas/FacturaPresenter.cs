@@ -141,9 +141,9 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
 
             if (!_model.HasBeenPersisted())
             {
-                // A new invoice gets its Id here, but the Id is not written back into the model,
-                // so the model still reads as unsaved after this method.
-                idFactura = Guid.NewGuid();
+                // A new invoice gets its Id here, kept in the model, so the model reads as saved
+                // after this method.
+                idFactura = _model.Id = Guid.NewGuid();
 
                 // Only the base and the percentage are sent; tax and total are not passed in this
                 // call. The workshop code comes from the logged-in user, not from the model.

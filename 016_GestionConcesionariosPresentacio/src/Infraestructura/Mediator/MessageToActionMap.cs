@@ -138,7 +138,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Mediator
         }
 
         /// <summary>
-        /// Removes all Actions that correspond to a specified target.
+        /// Removes all Actions that correspond to a specified target, and those whose target is gone.
         /// </summary>
         internal void RemoveAction(object target)
         {
@@ -153,7 +153,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Mediator
                     for (var i = 0; i < weakActions.Count; i++)
                     {
                         var action = weakActions[i];
-                        if (action.CreateAction().Target.Equals(target))
+                        if (!action.IsAlive || action.CreateAction().Target.Equals(target))
                         {
                             weakActions.Remove(action);
                             // Stepping back after Remove makes the element that shifted into slot
