@@ -1,7 +1,10 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Autofac;
+using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionClientes;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionProveedores;
+using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo;
 using GestionConcesionarios.Infraestructura.Presentacion;
 using GestionConcesionarios.Presentacion.CasosDeUso.Clientes;
 using GestionConcesionarios.Presentacion.CasosDeUso.Proveedores;
@@ -59,6 +62,41 @@ namespace GestionConcesionarios.Presentacion.Tests
                 finally
                 {
                     service.RemoveProveedor(id);
+                    form.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void ANewCustomerAfterAStoredOneStartsWithoutItsVehicles()
+        {
+            using (var container = Container())
+            using (var scope = container.BeginLifetimeScope())
+            {
+                var form = scope.Resolve<FormClientes>();
+                var presenter = scope.Resolve<ClientePresenter>();
+                var vehiculos = (DevExpress.XtraGrid.GridControl)form.Controls.Find("gridControlVehiculosCliente", true)[0];
+                form.Show();
+                Application.DoEvents();
+
+                var service = scope.Resolve<IGestionClienteService>();
+                var cliente = new Cliente { Id = Guid.NewGuid(), Nombre = "Luis", PrimerApellido = "Prueba", IdCodigoPostal = 1, FormaDePago = 1 };
+                cliente.Vehiculos.Add(new Vehiculo { Id = Guid.NewGuid(), Matricula = "4321XYZ" });
+                service.AddCliente(cliente);
+                try
+                {
+                    presenter.SetCliente(cliente.Id);
+                    Assert.Equal("4321XYZ", presenter.Model.VehiculosDelCliente.Single().Matricula);
+                    Assert.Equal("4321XYZ", vehiculos.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["colMatricula"].Value);
+
+                    presenter.NuevoCliente();
+                    Assert.Empty(presenter.Model.VehiculosDelCliente);
+                    Assert.Null(presenter.Model.FormaDePago);
+                    Assert.Equal("", form.Controls.Find("textEditNombre", true)[0].Text);
+                }
+                finally
+                {
+                    service.RemoveCliente(cliente.Id);
                     form.Close();
                 }
             }

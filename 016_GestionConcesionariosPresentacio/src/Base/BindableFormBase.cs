@@ -81,7 +81,11 @@ namespace GestionConcesionarios.Presentacion.Base
                 if (value != null) value.PropertyChanged += valueChanged;
                 try
                 {
-                    source.DataSource = memberValue;
+                    // The same object again may hold other values or lists now: it is read again.
+                    if (ReferenceEquals(source.DataSource, memberValue))
+                        source.ResetBindings(false);
+                    else
+                        source.DataSource = memberValue;
                 }
                 catch (ArgumentException)
                 {
@@ -90,6 +94,11 @@ namespace GestionConcesionarios.Presentacion.Base
                 }
             };
             parent.DataSourceChanged += (sender, e) => update();
+            parent.ListChanged += (sender, e) =>
+            {
+                if (e.ListChangedType == ListChangedType.Reset)
+                    update();
+            };
             parent.CurrentChanged += (sender, e) => update();
             update();
         }

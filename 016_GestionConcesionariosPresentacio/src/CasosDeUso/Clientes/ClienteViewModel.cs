@@ -120,7 +120,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
 
             if (existeVehiculo) 
             {
-                _vehiculosDelClienteEliminados.Remove(nuevoVehiculo);
+                _vehiculosDelClienteEliminados.RemoveAll(vehiculo => vehiculo.Matricula.Equals(nuevoVehiculo.Matricula));
             }
         }
 

@@ -26,8 +26,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
 
         /// <summary>
         /// A blank model keeps Id as Guid.Empty, so HasBeenPersisted returns false and the client
-        /// is treated as new. IdProvincia, FormaDePago, CuentaBancaria and NombreComercial are not
-        /// set here and keep their defaults.
+        /// is treated as new. The form's scope hands out the same model each time, so the fields
+        /// and vehicle lists of a client shown before are cleared too.
         /// </summary>
         public ClienteViewModel CrearClienteViewModel()
         {
@@ -44,6 +44,12 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
             viewModel.IdPoblacion = 0;
             viewModel.Direccion = String.Empty;
             viewModel.CorreoElectronico = String.Empty;
+            viewModel.IdProvincia = null;
+            viewModel.FormaDePago = null;
+            viewModel.CuentaBancaria = String.Empty;
+            viewModel.NombreComercial = String.Empty;
+            viewModel.VehiculosDelCliente.Clear();
+            viewModel.VehiculosDelClienteEliminados.Clear();
 
             return viewModel;
         }

@@ -37,6 +37,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.FinalizarReparaciones
             viewModel.IdOrdenDeReparacion = Guid.Empty;
             viewModel.Empleado = _informacionUsuario.Usuario;
             viewModel.Matricula = string.Empty;
+            // The form's scope hands out the same model each time: a new search starts with no lines.
+            viewModel.LineasDeFinalizarReparaciones.Clear();
             
             return viewModel;
         }

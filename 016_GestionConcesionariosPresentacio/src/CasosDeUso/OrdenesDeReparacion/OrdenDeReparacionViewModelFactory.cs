@@ -68,6 +68,10 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
 
             viewModel.Prediagnostico = String.Empty;
             viewModel.Diagnostico = String.Empty;
+            // The form's scope hands out the same model each time: a new order starts with no lines.
+            viewModel.LineasArticuloDeLaOrdenDeReparacion.Clear();
+            viewModel.LineasManoDeObraDeLaOrdenDeReparacion.Clear();
+            viewModel.LineasPaqueteDeServicioDeLaOrdenDeReparacion.Clear();
             return viewModel;
         }
 

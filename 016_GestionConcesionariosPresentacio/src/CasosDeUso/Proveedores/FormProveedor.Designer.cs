@@ -528,6 +528,9 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Proveedores
             this.lookUpEditProvincia.Location = new System.Drawing.Point(500, 84);
             this.lookUpEditProvincia.MenuManager = this.barManagerFormProveedor;
             this.lookUpEditProvincia.Name = "lookUpEditProvincia";
+            this.lookUpEditProvincia.Properties.DataSource = this.bindingSourceProvincias;
+            this.lookUpEditProvincia.Properties.DisplayMember = "Descripcion";
+            this.lookUpEditProvincia.Properties.ValueMember = "Codigo";
             this.lookUpEditProvincia.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lookUpEditProvincia.Size = new System.Drawing.Size(161, 20);
@@ -540,6 +543,9 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Proveedores
             this.lookUpEditPoblacion.Location = new System.Drawing.Point(256, 84);
             this.lookUpEditPoblacion.MenuManager = this.barManagerFormProveedor;
             this.lookUpEditPoblacion.Name = "lookUpEditPoblacion";
+            this.lookUpEditPoblacion.Properties.DataSource = this.bindingSourcePoblaciones;
+            this.lookUpEditPoblacion.Properties.DisplayMember = "Descripcion";
+            this.lookUpEditPoblacion.Properties.ValueMember = "Codigo";
             this.lookUpEditPoblacion.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lookUpEditPoblacion.Size = new System.Drawing.Size(185, 20);

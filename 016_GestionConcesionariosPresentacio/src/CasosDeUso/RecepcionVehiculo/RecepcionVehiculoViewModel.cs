@@ -194,14 +194,15 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
             SetInformacionSobreLosVehiculosDelCliente();   
         }
         /// <summary>
-        /// The list is never cleared, so calling this for a second customer adds their vehicles to
-        /// those already there. With no match, the list is left as it is.
+        /// The list holds the vehicles of this customer only. With no match, the list is left
+        /// as it is.
         /// </summary>
         public void SetVehiculosDelCliente(Guid? idCliente)
         {
             var cliente = _gestionClienteService.BuscarClientePorId(idCliente).FirstOrDefault();
             if (cliente != null)
             {
+                _vehiculosDelCliente.Clear();
                 foreach (Vehiculo vehiculoModel in cliente.Vehiculos)
                 {
                     _vehiculosDelCliente.Add(new VehiculoViewModel
@@ -217,8 +218,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
                 }
             }
             SetInformacionSobreLosVehiculosDelCliente();
-            // Selects the first vehicle, which may come from an earlier customer if the list was
-            // not empty.
+            // Selects the customer's first vehicle.
             if (_vehiculosDelCliente.Count > 0)
             {
                 SetVehiculo(_vehiculosDelCliente[0]);

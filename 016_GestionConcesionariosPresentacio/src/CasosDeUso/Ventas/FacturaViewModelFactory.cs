@@ -60,9 +60,9 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
             viewModelFactura.CodigoTaller = String.Empty;
             viewModelFactura.FormaDePago = 0;
             viewModelFactura.CuentaBancaria = String.Empty;
-            // Amounts are recalculated before the empty line list is set.
-            viewModelFactura.ActualizarImportes();
+            // Amounts are recalculated once the empty line list is set.
             viewModelFactura.SetLineasDeLaFactura(new BindingList<FacturaViewModel.LineaFacturaViewModel>());
+            viewModelFactura.ActualizarImportes();
             return viewModelFactura;
         }
 
