@@ -101,5 +101,21 @@ namespace GestionConcesionarios.Presentacion.Tests
                 }
             }
         }
+
+        [Fact]
+        public void AScreenWithEmptyEditorsClosesOnExit()
+        {
+            using (var container = Container())
+            using (var scope = container.BeginLifetimeScope())
+            {
+                // A new vehicle has no brand yet: leaving its empty brand list must not hold the screen.
+                var form = scope.Resolve<GestionConcesionarios.Presentacion.CasosDeUso.Vehiculos.FormVehiculos>();
+                form.Show();
+                Application.DoEvents();
+
+                form.Close();
+                Assert.True(form.IsDisposed);
+            }
+        }
     }
 }

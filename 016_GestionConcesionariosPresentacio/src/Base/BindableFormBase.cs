@@ -33,9 +33,14 @@ namespace GestionConcesionarios.Presentacion.Base
                 .Select(s => Tuple.Create(s, (BindingSource)s.DataSource, s.DataMember)).ToList();
             foreach (var link in links)
                 link.Item1.DataSource = null;
-            // Mono writes an empty editor as DBNull, which no model property takes.
+            // Mono writes an empty editor as DBNull, which no model property takes: it is written
+            // as null.
             foreach (var binding in BindingsOf(this))
-                binding.DataSourceNullValue = null;
+                binding.Parse += (sender, args) =>
+                {
+                    if (args.Value == DBNull.Value)
+                        args.Value = null;
+                };
             base.OnLoad(e);
             while (links.Count > 0)
             {
