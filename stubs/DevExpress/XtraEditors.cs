@@ -294,7 +294,9 @@ namespace DevExpress.XtraEditors
                     int x = e.Bounds.Left;
                     foreach (var column in columns)
                     {
-                        var cell = new Rectangle(x, e.Bounds.Top, column.Width, e.Bounds.Height);
+                        // The last column takes the rest of the list's width.
+                        var width = column == columns[columns.Count - 1] ? Math.Max(column.Width, e.Bounds.Right - x) : column.Width;
+                        var cell = new Rectangle(x, e.Bounds.Top, width, e.Bounds.Height);
                         TextRenderer.DrawText(e.Graphics, Convert.ToString(ListData.Field(row, column.FieldName)), e.Font, cell, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
                         x += column.Width;
                     }

@@ -81,7 +81,8 @@ namespace GestionConcesionarios.Presentacion.Tests
 
                 var service = scope.Resolve<IGestionClienteService>();
                 var cliente = new Cliente { Id = Guid.NewGuid(), Nombre = "Luis", PrimerApellido = "Prueba", IdCodigoPostal = 1, FormaDePago = 1 };
-                cliente.Vehiculos.Add(new Vehiculo { Id = Guid.NewGuid(), Matricula = "4321XYZ" });
+                var vehiculo = new Vehiculo { Id = Guid.NewGuid(), Matricula = "4321XYZ" };
+                cliente.Vehiculos.Add(vehiculo);
                 service.AddCliente(cliente);
                 try
                 {
@@ -97,6 +98,7 @@ namespace GestionConcesionarios.Presentacion.Tests
                 finally
                 {
                     service.RemoveCliente(cliente.Id);
+                    scope.Resolve<GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionVehiculos.IGestionVehiculoService>().RemoveVehiculo(vehiculo.Id);
                     form.Close();
                 }
             }
