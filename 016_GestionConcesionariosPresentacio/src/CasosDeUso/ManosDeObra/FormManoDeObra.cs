@@ -91,6 +91,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra
 
         private void simpleButtonTransferir_Click(object sender, EventArgs e)
         {
+            gridViewListaManosDeObra_DoubleClick(sender, e);
         }
 
         private void gridViewListaManosDeObra_DoubleClick(object sender, EventArgs e)
