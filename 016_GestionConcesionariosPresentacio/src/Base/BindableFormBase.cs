@@ -98,7 +98,7 @@ namespace GestionConcesionarios.Presentacion.Base
                     // Mono's throw it out of the push.
                 }
             };
-            parent.DataSourceChanged += (sender, e) => update();
+            // A parent given another object, or the same one read again, resets its list.
             parent.ListChanged += (sender, e) =>
             {
                 if (e.ListChangedType == ListChangedType.Reset)
