@@ -10,6 +10,9 @@ using GestionConcesionarios.Presentacion.CasosDeUso.Clientes;
 using GestionConcesionarios.Presentacion.CasosDeUso.Proveedores;
 using Xunit;
 
+// The screens share Windows Forms' message loop and the one database.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace GestionConcesionarios.Presentacion.Tests
 {
     public class ScreenTests
@@ -18,7 +21,7 @@ namespace GestionConcesionarios.Presentacion.Tests
         /// The container the program builds in Program.Main: its own module, then the screens of
         /// every use-case folder.
         /// </summary>
-        private static IContainer Container()
+        internal static IContainer Container()
         {
             var module = Type.GetType("GestionConcesionariosEjecutable.Container.GestionConcesionariosViewModule, GestionConcesionariosEjecutable");
             BootStrapperBuilder builder = new PresentationBootStrapperBuilder()
