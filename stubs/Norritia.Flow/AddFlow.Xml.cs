@@ -88,7 +88,7 @@ namespace Norritia.Flow
 				{
 					BeforeReadXMLNodeEventArgs be = new BeforeReadXMLNodeEventArgs(e.HasAttribute("Custom") ? e.GetAttribute("Custom") : null, DefNodeProp);
 					if (BeforeReadXMLNode != null) BeforeReadXMLNode(this, be);
-					Node n = be.Node ?? new Node();
+					Node n = be.Node ?? new Node(DefNodeProp);
 					n.rect = new RectangleF(Num(e, "X"), Num(e, "Y"), Num(e, "Width"), Num(e, "Height"));
 					List<XmlElement> extra = ReadValues(e, n.bag);
 					AddItem(n);
@@ -105,7 +105,7 @@ namespace Norritia.Flow
 					read[(int)Num(e, "Id")].Parent = read[(int)Num(e, "Parent")];
 				foreach (XmlElement e in doc.DocumentElement.SelectNodes("Link"))
 				{
-					Link l = new Link(read[(int)Num(e, "Org")], read[(int)Num(e, "Dst")], null);
+					Link l = new Link(read[(int)Num(e, "Org")], read[(int)Num(e, "Dst")], DefLinkProp);
 					ReadValues(e, l.bag);
 					List<PointF> pts = new List<PointF>();
 					foreach (XmlElement p in e.SelectNodes("Point")) pts.Add(new PointF(Num(p, "X"), Num(p, "Y")));

@@ -86,6 +86,8 @@ namespace Norritia.Programs.Tests
 			Node copy = flow.Nodes[3];
 			Assert.Equal(new PointF(100 + flow.Grid.Size.Width, 20 + flow.Grid.Size.Height), copy.Location);
 			Assert.Same(flow.Nodes[4], Forms.First(copy.OutLinks).Dst);
+			// The arrowhead, which the XML can't carry, comes from DefLinkProp, as on a drawn link.
+			Assert.Same(flow.DefLinkProp.CustomEndCap, Forms.First(copy.OutLinks).CustomEndCap);
 			Assert.False(root.Selected);
 
 			Forms.Call(form, "MenuItemEditUndo_Click");
