@@ -537,6 +537,7 @@ namespace afEdit
             // MenuItemPropertiesWindow
             // 
             this.MenuItemPropertiesWindow.Index = 3;
+            this.MenuItemPropertiesWindow.Checked = true;
             this.MenuItemPropertiesWindow.Text = "Properties window";
             this.MenuItemPropertiesWindow.Click += new System.EventHandler(this.MenuItemPropertiesWindow_Click);
             // 
@@ -1317,7 +1318,7 @@ namespace afEdit
 		private void MenuItemPropertiesWindow_Click(object sender, System.EventArgs e)
 		{			
 			SplitContainer1.Panel2Collapsed=!SplitContainer1.Panel2Collapsed;
-			MenuItemPropertiesWindow.Checked=SplitContainer1.Panel2Collapsed;
+			MenuItemPropertiesWindow.Checked=!SplitContainer1.Panel2Collapsed;
 		}
 
 		private void MenuItemHelpAbout_Click(object sender, System.EventArgs e)

@@ -172,6 +172,16 @@ namespace Norritia.Programs.Tests
 		}
 
 		[Fact]
+		public void ThePropertiesWindowItemIsTickedWhileThePanelShows()
+		{
+			MenuItem item = Forms.Get<MenuItem>(form, "MenuItemPropertiesWindow");
+			Assert.True(item.Checked);
+			Forms.Call(form, "MenuItemPropertiesWindow_Click");
+			Assert.True(Forms.Get<SplitContainer>(form, "SplitContainer1").Panel2Collapsed);
+			Assert.False(item.Checked);
+		}
+
+		[Fact]
 		public void TheEditModesKeepOneCheckMarkAndZoomRectangleTogglesWithEditMode()
 		{
 			Forms.Call(form, "MenuItemEditPanMode_Click");
