@@ -803,7 +803,9 @@ namespace Tables2
                 if (pointed != null && pointed is Node)
                 {
                     Node tableNode = (Node)pointed;
+                    AddFlow1.BeginAction(1000);
                     AddField(tableNode, text);
+                    AddFlow1.EndAction();
                 }
             }        
         }

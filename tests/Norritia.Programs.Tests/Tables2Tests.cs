@@ -123,7 +123,7 @@ namespace Norritia.Programs.Tests
 			});
 			Assert.Equal("Dept", table2.Children[0].Text);
 
-			int fields = table2.Children.Count;
+			int fields = table2.Children.Count, nodes = flow.Nodes.Count;
 			Forms.Answering(() => Forms.Call(form, "OnClickAddField", form, EventArgs.Empty), f =>
 			{
 				Forms.Get<TextBox>(f, "textBoxField").Text = "manager";
@@ -132,6 +132,10 @@ namespace Norritia.Programs.Tests
 			Assert.Equal(fields + 1, table2.Children.Count);
 			Assert.Equal("manager", table2.Children[fields].Text);
 			Assert.Equal("Field", Type(table2.Children[fields]));
+
+			// One Undo takes the field away whole, not only from its table.
+			Forms.Call(form, "MenuItemEditUndo_Click");
+			Assert.Equal(nodes, flow.Nodes.Count);
 		}
 
 		[Fact]
