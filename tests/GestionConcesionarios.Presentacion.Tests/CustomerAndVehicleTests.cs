@@ -7,6 +7,7 @@ using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionVehiculos;
 using GestionConcesionarios.Presentacion.CasosDeUso.Clientes;
 using GestionConcesionarios.Presentacion.CasosDeUso.Vehiculos;
 using GestionConcesionarios.Presentacion.Infraestructura;
+using GestionConcesionarios.Presentacion.Infraestructura.Helpers;
 using Xunit;
 
 namespace GestionConcesionarios.Presentacion.Tests
@@ -81,6 +82,46 @@ namespace GestionConcesionarios.Presentacion.Tests
                 {
                     foreach (var cliente in clientes().BuscarCliente(nombre, null, null))
                         clientes().RemoveCliente(cliente.Id);
+                    foreach (var vehiculo in vehiculos.BuscarVehiculoPorMatricula(matricula))
+                        vehiculos.RemoveVehiculo(vehiculo.Id);
+                    form.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void AVehicleIsSavedAndFoundByItsPlateAndItsModelListFollowsItsMake()
+        {
+            var matricula = Guid.NewGuid().ToString("N").Substring(0, 7).ToUpper();
+            using (var container = ScreenTests.Container())
+            using (var scope = container.BeginLifetimeScope())
+            using (new MessageBoxes())
+            {
+                var form = scope.Resolve<FormVehiculos>();
+                var presenter = scope.Resolve<VehiculoPresenter>();
+                var modelos = (ComboBox)form.Controls.Find("lookUpEditModelo", true)[0];
+                form.Show();
+                try
+                {
+                    Screens.Type(form, "textEditMatricula", matricula);
+                    Screens.Type(form, "lookUpEditMarca", "REN");
+                    Assert.Equal(new[] { "CLIO", "MEGANE" }, modelos.Items.Cast<LookUpItem<string>>().Select(m => m.Codigo).OrderBy(m => m));
+                    Screens.Type(form, "lookUpEditMarca", "FORD");
+                    Assert.Equal(new[] { "FOCUS" }, modelos.Items.Cast<LookUpItem<string>>().Select(m => m.Codigo));
+                    Screens.Type(form, "lookUpEditModelo", "FOCUS");
+                    Screens.Click(form, "barLargeButtonItemGuardar");
+
+                    Screens.Click(form, "barLargeButtonItemNuevaBusqueda");
+                    Screens.Type(form, "textEditMatricula", matricula);
+                    Screens.Click(form, "barLargeButtonItemBuscar");
+                    Assert.Equal(matricula, presenter.ListaBuscarVehiculoViewModel.Single().Matricula);
+                    Screens.Click(form, "simpleButtonTransferir");
+                    Assert.Equal(new[] { matricula, "FORD", "FOCUS" }, new[] { presenter.Model.Matricula, presenter.Model.Marca, presenter.Model.Modelo });
+                    Assert.Equal("Focus", modelos.Text);
+                }
+                finally
+                {
+                    var vehiculos = scope.Resolve<IGestionVehiculoService>();
                     foreach (var vehiculo in vehiculos.BuscarVehiculoPorMatricula(matricula))
                         vehiculos.RemoveVehiculo(vehiculo.Id);
                     form.Close();
