@@ -48,7 +48,7 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Repositorio
             if (unitOfWorkStore != null)
             {
                 return unitOfWorkStore.Proveedores
-
+				.Include("CodigoPostal.Poblacion")
 				.Where(specification.SatisfiedBy())
                 .ToList();
             }

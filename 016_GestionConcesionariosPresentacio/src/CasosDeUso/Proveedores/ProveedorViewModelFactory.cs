@@ -76,6 +76,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Proveedores
                 {
                     arqueo.IdCodigoPostal = proveedor.CodigoPostal.Id;
                     arqueo.CodigoPostal = proveedor.CodigoPostal.Codigo;
+                    arqueo.IdProvincia = proveedor.CodigoPostal.Poblacion.IdProvincia;
                     arqueo.IdPoblacion = proveedor.CodigoPostal.IdPoblacion;
                 }
                 arqueo.CifDni = proveedor.CifDni;
