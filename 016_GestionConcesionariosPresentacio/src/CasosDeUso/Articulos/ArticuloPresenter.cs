@@ -9,6 +9,8 @@ using GestionConcesionarios.Presentacion.CasosDeUso.Proveedores;
 using GestionConcesionarios.Presentacion.Infraestructura;
 using GestionConcesionarios.Presentacion.Infraestructura.Mediator;
 using GestionConcesionarios.Infraestructura.Helpers;
+using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo;
+using GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio;
 using DialogResult = System.Windows.Forms.DialogResult;
 
 namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
@@ -31,6 +33,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
         /// Nothing shown clears it, so it stays set for the presenter's lifetime.
         /// </summary>
         private bool _alGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion; 
+        private bool _alGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio;
         private Timer _timerAlGuardarElProveedorOSeleccionarloAñadirloAlArticulo = new Timer();
 
         public ArticuloPresenter(ArticuloViewModelFactory modelFactory, IMediatorManager mediatorManager, BuscarArticuloPresenter buscarArticuloPresenter, IGestionArticuloService gestionArticuloService, ArticuloViewModelReadOnlyFactory modelReadOnlyFactory)
@@ -61,6 +64,11 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
         public bool AlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion
         {
             get { return _alGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion;}
+        }
+
+        public bool AlGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio
+        {
+            get { return _alGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio; }
         }
 
         /// <summary>
@@ -101,6 +109,12 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
         public void SetAlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion()
         {
             _alGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion = true;
+        }
+
+        [MediatorMessageSink("FormArticulos.AlGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio")]
+        public void SetAlGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio()
+        {
+            _alGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio = true;
         }
 
         public void NuevoArticulo()
@@ -155,7 +169,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
         {
             if (!_model.HasBeenPersisted())
             {
-                _gestionArticuloService.AddArticulo(_model.Nombre, _model.Descripcion, _model.IdProveedor, _model.IdCategoriaArticulo, _model.CosteActualPorUnidad, _model.CosteAnteriorPorUnidad);
+                _gestionArticuloService.AddArticulo(new Articulo { Id = _model.Id = Guid.NewGuid(), Nombre = _model.Nombre, Descripcion = _model.Descripcion, IdProveedor = _model.IdProveedor, IdCategoria = _model.IdCategoriaArticulo, CosteActual = _model.CosteActualPorUnidad, CosteAnterior = _model.CosteAnteriorPorUnidad });
             }
             else
             {
@@ -166,6 +180,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
             {
                 _mediator.NotifyColleagues("FormOrdenDeReparacion.AñadirArticuloALaOrdenDeReparacion", _model);
             }
+            AñadirloAlPaqueteDeServicio();
         }
 
         /// <summary>
@@ -180,6 +195,18 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
             {
                 _mediator.NotifyColleagues("FormOrdenDeReparacion.AñadirArticuloALaOrdenDeReparacion", _model);
             }
+            AñadirloAlPaqueteDeServicio();
+        }
+
+        /// <summary>
+        /// Sends the article as a line, priced as the picker's rows are, to the service package
+        /// that asked for it.
+        /// </summary>
+        private void AñadirloAlPaqueteDeServicio()
+        {
+            if (_alGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio)
+                _mediatorManager[MediatorEnumerator.FormPaqueteDeServicio].NotifyColleagues("FormPaqueteDeServicio.AñadirArticuloAlPaqueteDeServicio",
+                    new PaqueteDeServicioViewModel.LineaArticuloViewModel { Id = _model.Id, Descripcion = _model.Descripcion, Cantidad = 1, PrecioUnidad = _model.CosteActualPorUnidad, ImporteLinea = _model.CosteActualPorUnidad });
         }
 
         /// <summary>
