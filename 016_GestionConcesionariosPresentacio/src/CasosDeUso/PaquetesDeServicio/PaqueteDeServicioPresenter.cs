@@ -141,7 +141,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 
 		/// <summary>
 		/// A new Guid is made only for a package that has not been persisted; otherwise the
-		/// existing Id is kept and the description is changed instead of added.
+		/// existing Id is kept and the stored package's description and price are changed instead
+		/// of added.
 		/// </summary>
 		public void GuardarPaqueteDeServicio()
 		{
@@ -150,18 +151,20 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 			{
 				paqueteDeServicioId = _model.Id = Guid.NewGuid();
 				_gestionPaqueteDeServicioService.AddPaqueteDeServicio(
-					paqueteDeServicioId,
-					_model.Descripcion);
+					new PaqueteDeServicio { Id = paqueteDeServicioId, Descripcion = _model.Descripcion, Precio = _model.Precio ?? 0 });
 			}
 			else
 			{
 				paqueteDeServicioId = _model.Id;
-				_gestionPaqueteDeServicioService.ChangePaqueteDeServicio(
-					paqueteDeServicioId,
-					_model.Descripcion);
+				var paqueteDeServicio = _gestionPaqueteDeServicioService.BuscarPaqueteDeServicioPorId(paqueteDeServicioId).First();
+				paqueteDeServicio.Descripcion = _model.Descripcion;
+				paqueteDeServicio.Precio = _model.Precio ?? 0;
+				_gestionPaqueteDeServicioService.ChangePaqueteDeServicio(paqueteDeServicio);
 			}
-			// Every article and labour line is sent to AddPaquete on each save, including lines
-			// that were already saved before, so saving twice sends the same lines again.
+			// The stored lines are replaced by the ones on the screen, so each is stored once
+			// however many times the package is saved.
+			foreach (Paquete paquete in _gestionPaqueteService.BuscarPaquetePorId(null, null, paqueteDeServicioId))
+				_gestionPaqueteService.RemovePaquete(paquete);
 			GuardarLineasArticulo(
 				paqueteDeServicioId,
 				_model.LineasArticuloDelPaqueteDeServicio);
@@ -186,9 +189,6 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 
 		public void MostrarFormArticulo()
 		{
-			// The timer is armed before the form is opened, so that its first tick, about one
-			// second later, reaches a FormArticulos that is already open.
-			AlGuardarElArticuloOSeleccionarloDesdeFormArticulosAñadirloAlPaqueteDeServicio();
 			_mediatorManager[MediatorEnumerator.FormManager].NotifyColleagues(
 				"OpenForm",
 				typeof(FormArticulos));
@@ -196,8 +196,6 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 
 		public void MostrarFormManoDeObra()
 		{
-			AlGuardarLaManoDeObraOSeleccionarlaDesdeFormManosDeObraAñadirlaAlPaqueteDeServicio();
-
 			_mediatorManager[MediatorEnumerator.FormManager].NotifyColleagues(
 				"OpenForm",
 				typeof(FormManosDeObra));
@@ -222,11 +220,6 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 			NotifyPropertyChanged(t => t.Model);
 		}
 
-		/// <summary>
-		/// This is the same message as the one handled by
-		/// AñadirPaqueteDeServicioAlPaqueteDeServicio, which also calls AñadirLineaArticulo, so if
-		/// the mediator calls both handlers one message can add the line twice.
-		/// </summary>
 		[MediatorMessageSink(
 			"FormPaqueteDeServicio.AñadirArticuloAlPaqueteDeServicio",
 			ParameterType = typeof(PaqueteDeServicioViewModel.LineaArticuloViewModel))]
@@ -273,9 +266,6 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 			NotifyPropertyChanged(t => t.Model);
 		}
 
-		[MediatorMessageSink(
-			"FormPaqueteDeServicio.AñadirArticuloAlPaqueteDeServicio",
-			ParameterType = typeof(PaqueteDeServicioViewModel.LineaArticuloViewModel))]
 		public void AñadirPaqueteDeServicioAlPaqueteDeServicio(
 			PaqueteDeServicioViewModel.LineaArticuloViewModel lineaArticuloViewModel)
 		{
@@ -340,9 +330,12 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 		#region 5 - Al guardar el artículo o seleccionarlo desde FormArticulos, añadirlo al paquete de servicio actual
 
 		/// <summary>
-		/// Every call creates a new timer and subscribes to it; the previous timer is no longer
-		/// referenced but is never disposed.
+		/// Armed when the article picker opens FormArticulo, so that the first tick, about one
+		/// second later, reaches the article form that is already open. Every call creates a new
+		/// timer and subscribes to it; the previous timer is no longer referenced but is never
+		/// disposed.
 		/// </summary>
+		[MediatorMessageSink("BuscarArticulo.MostrarFormArticulo")]
 		private void AlGuardarElArticuloOSeleccionarloDesdeFormArticulosAñadirloAlPaqueteDeServicio()
 		{
 			_timerAlGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio =
@@ -371,6 +364,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 
 		#region 6 - Al guardar la mano de obra o seleccionarla desde FormManosDeObra, añadirla al paquete de servicio actual
 
+		[MediatorMessageSink("BuscarManoDeObra.MostrarFormManoDeObra")]
 		private void AlGuardarLaManoDeObraOSeleccionarlaDesdeFormManosDeObraAñadirlaAlPaqueteDeServicio()
 		{
 			_timerAlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio =
@@ -384,8 +378,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 		}
 
 		/// <summary>
-		/// This mirrors the article timer: the tick fires once, one second after FormManosDeObra
-		/// was requested, and then stops itself.
+		/// This mirrors the article timer: the tick fires once, one second after the labour picker
+		/// opened FormManoDeObra, and then stops itself.
 		/// </summary>
 		private void TimerAlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio_Tick(
 			object sender,
