@@ -7,7 +7,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
 {
     /// <summary>
     /// Article master: create, save, search (results in the bottom panel), load and delete
-    /// articles. Opened for a repair order, it closes once an article is saved or picked.
+    /// articles. Opened for a repair order or a service package, it closes once an article is saved
+    /// or picked.
     /// </summary>
     public partial class FormArticulo : BindableFormBase
     {
@@ -41,7 +42,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
         private void barLargeButtonItemGuardar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             _articuloPresenter.GuardarArticulo();
-            if (_articuloPresenter.AlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion)
+            if (_articuloPresenter.AlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion || _articuloPresenter.AlGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio)
                 Close();
         }
 
@@ -89,7 +90,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
                 return;
             _articuloPresenter.SetArticulo(articulo.ArticuloId);
             dockPanelBuscarArticulos.HideImmediately();
-            if (_articuloPresenter.AlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion)
+            if (_articuloPresenter.AlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion || _articuloPresenter.AlGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio)
                 Close();
         }
     }

@@ -71,7 +71,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarArticulo
         public void MostrarFormArticulo()
         {
             AlGuardarElArticuloOSeleccionarloDesdeFormArticuloAñadirloALaOrdenDeReparacion();
-            
+            _mediator.NotifyColleagues("BuscarArticulo.MostrarFormArticulo");
             _mediatorManager[MediatorEnumerator.FormManager].NotifyColleagues("OpenForm", typeof(FormArticulo));
         }
 

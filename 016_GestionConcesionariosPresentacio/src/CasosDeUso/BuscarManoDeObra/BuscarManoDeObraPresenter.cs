@@ -44,7 +44,9 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarManoDeObra
 
         public void MostrarFormManoDeObra()
         {
-            // Asks the FormManager mediator to open the labour item entry form.
+            // Tells the screen that opened the picker, then asks the FormManager mediator to open
+            // the labour item entry form.
+            _mediator.NotifyColleagues("BuscarManoDeObra.MostrarFormManoDeObra");
             _mediatorManager[MediatorEnumerator.FormManager].NotifyColleagues("OpenForm", typeof(FormManoDeObra));
         }
     }

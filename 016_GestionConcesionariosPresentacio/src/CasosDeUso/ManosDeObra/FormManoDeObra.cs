@@ -68,6 +68,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra
         private void barLargeButtonItemGuardar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             _manoDeObraPresenter.GuardarManoDeObra();
+            if (_manoDeObraPresenter.AlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio)
+                Close();
         }
 
         private void barLargeButtonItemNuevaBusqueda_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -107,6 +109,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra
             // The panel hides even if no item was loaded, so a double click on empty grid space
             // still closes the results.
             OcultarListaManosDeObraBuscadas();
+            if (_manoDeObraPresenter.AlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio)
+                Close();
         }
     }
 }

@@ -51,6 +51,11 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra
             get { return _buscarManoDeObraPresenter.Model.ListaBuscarManosDeObra; }
         }
 
+        public bool AlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio
+        {
+            get { return _alGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio; }
+        }
+
         #endregion
 
         #region Methods
