@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
@@ -46,6 +47,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
         private readonly IGestionReparacionService _gestionReparacionService;
         private readonly IGestionContenidoReparacionService _gestionContenidoReparacionService;
         private readonly InformacionUsuario _informacionUsuario;
+        private List<ContenidoReparacion> _contenidosGuardados;
 
         /// <summary>
         /// These instances are replaced every time a form is opened; the initial ones are never
@@ -173,6 +175,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
         public void GuardarOrdenDeReparacion()
         {
             Guid ordenDeReparacionId;
+            var fechaHoraEntrega = (_model.FechaEntrega?.Date + _model.HoraEntrega?.TimeOfDay) ?? _model.FechaEntrega;
 
             // A new order gets its Guid here, on the client, so the same Id can be used
             // immediately as the parent of the repair lines saved below.
@@ -182,7 +185,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
 
                 _gestionOrdenDeReparacionService.AddOrdenReparacion(ordenDeReparacionId,
                                                                     _model.NumeroOrden,
-                                                                    _model.FechaEntrega,
+                                                                    fechaHoraEntrega,
                                                                     _model.IdEstado,
                                                                     _model.IdPersonalAsignado,
                                                                     _model.SubTotal,
@@ -199,7 +202,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
 
                 _gestionOrdenDeReparacionService.ChangeOrdenReparacion(ordenDeReparacionId,
                                                                        _model.NumeroOrden,
-                                                                       _model.FechaEntrega,
+                                                                       fechaHoraEntrega,
                                                                        _model.IdEstado,
                                                                        _model.IdPersonalAsignado,
                                                                        _model.SubTotal,
@@ -211,8 +214,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             }
 
             // Lines are saved after the header so each repair refers to an order that already
-            // exists. Every save adds new repair rows for all current lines, including lines
-            // already saved before; nothing here removes earlier rows.
+            // exists. A line the order already holds is not added again.
+            _contenidosGuardados = _gestionOrdenDeReparacionService.BuscarOrdenReparacionPorId(ordenDeReparacionId).SelectMany(o => o.Reparacion).SelectMany(r => r.ContenidoReparacion).ToList();
             GuardarLineasArticulo(ordenDeReparacionId, _model.LineasArticuloDeLaOrdenDeReparacion);
             GuardarLineasManoDeObra(ordenDeReparacionId, _model.LineasManoDeObraDeLaOrdenDeReparacion);
             GuardarLineasPaqueteDeServicio(ordenDeReparacionId, _model.LineasPaqueteDeServicioDeLaOrdenDeReparacion);
@@ -380,11 +383,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
         {
             foreach (OrdenDeReparacionViewModel.LineaArticuloViewModel lineaArticuloViewModel in lineasArticuloViewModel)
             {
+                if (_contenidosGuardados.Remove(_contenidosGuardados.FirstOrDefault(c => c.IdArticulo == lineaArticuloViewModel.Id))) continue;
                 var reparacion = new Reparacion()
                                      {
                                          Id = Guid.NewGuid(),
                                          IdOrdenReparacion = idOrdenDeReparacion,
-                                         IdEmpleado = _model.IdPersonalAsignado
+                                         IdEmpleado = _model.IdPersonalAsignado,
+                                         Estado = 0
                                      };
 
                 var contenidoReparacion = new ContenidoReparacion()
@@ -408,6 +413,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             foreach (
                 OrdenDeReparacionViewModel.LineaManoDeObraViewModel lineaManoDeObraViewModel in lineasManoDeObraViewModel)
             {
+                if (_contenidosGuardados.Remove(_contenidosGuardados.FirstOrDefault(c => c.IdManoDeObra == lineaManoDeObraViewModel.Id))) continue;
                 // Labour lines also carry the suggested duration onto the repair; part lines leave
                 // it unset.
                 var reparacion = new Reparacion()
@@ -415,7 +421,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
                                          Id = Guid.NewGuid(),
                                          DuracionSugerida = lineaManoDeObraViewModel.DuracionSugerida,
                                          IdOrdenReparacion = idOrdenDeReparacion,
-                                         IdEmpleado = _model.IdPersonalAsignado
+                                         IdEmpleado = _model.IdPersonalAsignado,
+                                         Estado = 0
                                      };
 
                 var contenidoReparacion = new ContenidoReparacion()
@@ -438,12 +445,14 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
                 OrdenDeReparacionViewModel.LineaPaqueteDeServicioViewModel lineaPaqueteDeServicioViewModel in
                     lineasPaqueteDeServicioViewModel)
             {
+                if (_contenidosGuardados.Remove(_contenidosGuardados.FirstOrDefault(c => c.IdPaquete == lineaPaqueteDeServicioViewModel.Id))) continue;
                 var reparacion = new Reparacion()
                                      {
                                          Id = Guid.NewGuid(),
                                          DuracionSugerida = lineaPaqueteDeServicioViewModel.DuracionSugerida,
                                          IdOrdenReparacion = idOrdenDeReparacion,
-                                         IdEmpleado = _model.IdPersonalAsignado
+                                         IdEmpleado = _model.IdPersonalAsignado,
+                                         Estado = 0
                                      };
 
                 var contenidoReparacion = new ContenidoReparacion()
@@ -480,7 +489,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
         {
             // Disabled first so the timer fires only once per form opening.
             _timerAlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion.Enabled = false;
-            _mediatorManager[MediatorEnumerator.FormArticulos].NotifyColleagues("FormArticulos.AlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion");
+            _mediatorManager[MediatorEnumerator.FormArticulo].NotifyColleagues("FormArticulos.AlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion");
         }
 
         private void AlGuardarLaManoDeObraOSeleccionarlaDesdeFormManosDeObraAñadirlaALaOrdenDeReparacion()

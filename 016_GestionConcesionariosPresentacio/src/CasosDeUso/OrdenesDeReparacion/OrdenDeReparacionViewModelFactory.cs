@@ -138,7 +138,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
                 viewModel.HoraRecepcion = ordenDeReparacion.Recepcion.FechaHoraRecepcion;
                 viewModel.FechaEntrega = ordenDeReparacion.FechaHoraEntrega;
                 viewModel.HoraEntrega = ordenDeReparacion.FechaHoraEntrega;
-                viewModel.IdEstado = ordenDeReparacion.IdEstado;
+                viewModel.IdEstado = ordenDeReparacion.Estado;
                 viewModel.IdPersonalAsignado = ordenDeReparacion.IdPersonalAsignado;
                 viewModel.SubTotal = ordenDeReparacion.SubTotal;
                 viewModel.ImporteIva = ordenDeReparacion.ImporteIva;
@@ -170,6 +170,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
                 viewModel.SetLineasArticuloDeLaOrdenDeReparacion(ObtenerLineasArticuloDeLaOrdenDeReparacion(ordenDeReparacion));
                 viewModel.SetLineasManoDeObraDeLaOrdenDeReparacion(ObtenerLineasManoDeObraDeLaOrdenDeReparacion(ordenDeReparacion));
                 viewModel.SetLineasPaqueteDeServicioDeLaOrdenDeReparacion(ObtenerLineasPaqueteDeServicioDeLaOrdenDeReparacion(ordenDeReparacion));
+                viewModel.ActualizarImportes();
 
                 return viewModel;
             }
@@ -184,12 +185,11 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
         {
             var lineasArticulo = new BindingList<OrdenDeReparacionViewModel.LineaArticuloViewModel>();
 
-            // Id is the parent repair's id, not the content entry's, so every line from the same
-            // repair shares one Id. The price is the part's current cost, not a price stored with
-            // the order. For example, 3 units at 12.50 give a line total of 37.50.
+            // Id is the part's id, as on a picked line. The price is the part's current cost, not a
+            // price stored with the order. For example, 3 units at 12.50 give a line total of 37.50.
             var lineas = ordenDeReparacion.Reparacion.SelectMany(reparacion => reparacion.ContenidoReparacion.Where(contenidoReparacion => contenidoReparacion.Articulo != null).Select(contenidoReparacion => new OrdenDeReparacionViewModel.LineaArticuloViewModel
             {
-                Id = reparacion.Id,
+                Id = contenidoReparacion.Articulo.Id,
                 Descripcion = contenidoReparacion.Articulo.Descripcion,
                 Cantidad = contenidoReparacion.Cantidad,
                 PrecioUnidad = contenidoReparacion.Articulo.CosteActual,
@@ -214,7 +214,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // 40.00 per hour gives 60.00.
             var lineas = ordenDeReparacion.Reparacion.SelectMany(reparacion => reparacion.ContenidoReparacion.Where(contenidoReparacion => contenidoReparacion.ManoDeObra != null).Select(contenidoReparacion => new OrdenDeReparacionViewModel.LineaManoDeObraViewModel
             {
-                Id = reparacion.Id,
+                Id = contenidoReparacion.ManoDeObra.Id,
                 Descripcion = contenidoReparacion.ManoDeObra.Descripcion,
                 Cantidad = contenidoReparacion.Cantidad,
                 PrecioUnidad = contenidoReparacion.ManoDeObra.PrecioPorHora,
@@ -237,7 +237,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             // packages at 89.90 give 179.80.
             var lineas = ordenDeReparacion.Reparacion.SelectMany(reparacion => reparacion.ContenidoReparacion.Where(contenidoReparacion => contenidoReparacion.PaqueteDeServicio != null).Select(contenidoReparacion => new OrdenDeReparacionViewModel.LineaPaqueteDeServicioViewModel
             {
-                Id = reparacion.Id,
+                Id = contenidoReparacion.PaqueteDeServicio.Id,
                 Descripcion = contenidoReparacion.PaqueteDeServicio.Descripcion,
                 Cantidad = contenidoReparacion.Cantidad,
                 PrecioUnidad = contenidoReparacion.PaqueteDeServicio.Precio,
