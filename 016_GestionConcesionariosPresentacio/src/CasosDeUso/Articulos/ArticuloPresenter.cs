@@ -178,7 +178,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
             MessageBox.Show(Properties.Resources.ArticuloPresenter_GuardarArticulo_Artículo_guardado_con_éxito, Properties.Resources.ArticuloPresenter_GuardarArticulo_Guardar_artículo, MessageBoxButtons.OK, MessageBoxIcon.Information);
             if (_alGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion)
             {
-                _mediator.NotifyColleagues("FormOrdenDeReparacion.AñadirArticuloALaOrdenDeReparacion", _model);
+                _mediator.NotifyColleagues("FormOrdenDeReparacion.AñadirArticuloALaOrdenDeReparacion", LineaArticuloDeLaOrdenDeReparacion());
             }
             AñadirloAlPaqueteDeServicio();
         }
@@ -193,7 +193,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
             NotifyPropertyChanged(t => t.Model);
             if (_alGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion)
             {
-                _mediator.NotifyColleagues("FormOrdenDeReparacion.AñadirArticuloALaOrdenDeReparacion", _model);
+                _mediator.NotifyColleagues("FormOrdenDeReparacion.AñadirArticuloALaOrdenDeReparacion", LineaArticuloDeLaOrdenDeReparacion());
             }
             AñadirloAlPaqueteDeServicio();
         }
@@ -207,6 +207,14 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
             if (_alGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio)
                 _mediatorManager[MediatorEnumerator.FormPaqueteDeServicio].NotifyColleagues("FormPaqueteDeServicio.AñadirArticuloAlPaqueteDeServicio",
                     new PaqueteDeServicioViewModel.LineaArticuloViewModel { Id = _model.Id, Descripcion = _model.Descripcion, Cantidad = 1, PrecioUnidad = _model.CosteActualPorUnidad, ImporteLinea = _model.CosteActualPorUnidad });
+        }
+
+        /// <summary>
+        /// The article as the repair order takes a picked one: one unit at its current cost.
+        /// </summary>
+        private OrdenesDeReparacion.OrdenDeReparacionViewModel.LineaArticuloViewModel LineaArticuloDeLaOrdenDeReparacion()
+        {
+            return new OrdenesDeReparacion.OrdenDeReparacionViewModel.LineaArticuloViewModel { Id = _model.Id, Descripcion = _model.Descripcion, Cantidad = 1, PrecioUnidad = _model.CosteActualPorUnidad, ImporteLinea = _model.CosteActualPorUnidad };
         }
 
         /// <summary>
