@@ -41,6 +41,7 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Repositorio
                 // breaks them silently until executed.
                 var items =
                     uow.OrdenesReparacions.Include("Recepcion.Cliente")
+                       .Include("Recepcion.Empleado")
                        .Include("Reparacion.ContenidoReparacion.Articulo")
                        .Include("Reparacion.ContenidoReparacion.ManoDeObra")
                        .Include("Reparacion.ContenidoReparacion.PaqueteDeServicio")
