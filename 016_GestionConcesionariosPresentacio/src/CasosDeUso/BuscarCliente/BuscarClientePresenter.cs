@@ -42,7 +42,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarCliente
 
         public void MostrarFormCliente()
         {
-            _mediatorManager[MediatorEnumerator.FormManager].NotifyColleagues("OpenForm", typeof(FormClientes));
+            // The customer saved or picked there is sent back to the reception, which opens this search.
+            _mediatorManager[MediatorEnumerator.FormManager].NotifyColleagues("OpenFormWithParameter", new FormWithParameterAndMediator
+            {
+                FormType = typeof(FormClientes),
+                Mediator = _mediatorManager[MediatorEnumerator.FormCliente],
+                MediatorMessage = "FormCliente.AlGuardarElClienteOSeleccionarloAñadirloALaRecepcion"
+            });
         }
 
         public void Buscar(string nombre, string primerApellido, string segundoApellido)

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionOrdenesReparacion;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionRecepciones;
@@ -7,6 +8,7 @@ using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionVehiculos;
 using GestionConcesionarios.Presentacion.Base;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarCliente;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarRecepcionVehiculo;
+using GestionConcesionarios.Presentacion.CasosDeUso.Clientes;
 using GestionConcesionarios.Presentacion.CasosDeUso.HistorialOrdenesDeReparacion;
 using GestionConcesionarios.Presentacion.CasosDeUso.Login;
 using GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion;
@@ -238,6 +240,10 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
         [MediatorMessageSink("AñadirVehiculo", ParameterType = typeof(VehiculoViewModel))]
         public void AñadirVehiculo(VehiculoViewModel vehiculoViewModel)
         {
+            // The vehicle becomes the reception's customer's.
+            var vehiculo = _gestionVehiculoService.BuscarVehiculoPorId(vehiculoViewModel.Id).First();
+            vehiculo.IdCliente = _model.IdCliente;
+            _gestionVehiculoService.ChangeVehiculo(vehiculo);
             _model.AñadirVehiculo(vehiculoViewModel);
             _model.SetVehiculo(vehiculoViewModel);
             NotifyPropertyChanged(t => t.Model);
@@ -249,6 +255,13 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
             _model.SetCliente(buscarClienteListItemModel);
 
             NotifyPropertyChanged(t => t.Model);
+        }
+
+        [MediatorMessageSink("FormRecepcionVehiculo.AñadirClienteALaRecepcion", ParameterType = typeof(ClienteViewModel))]
+        public void AñadirClienteALaRecepcion(ClienteViewModel clienteViewModel)
+        {
+            AñadirCliente(new BuscarClienteListItemModel { ClienteId = clienteViewModel.Id, Nombre = clienteViewModel.Nombre, Direccion = clienteViewModel.Direccion,
+                Telefonos = clienteViewModel.ListaTelefonos, CorreoElectronico = clienteViewModel.CorreoElectronico, Observaciones = clienteViewModel.Observaciones });
         }
 
         public void VerOrdenesDeReparacion()

@@ -111,13 +111,15 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
 				viewModel.NombreContactoAdicional = recepcionVehiculo.NombreContactoAdicional;
 				viewModel.TelefonoContactoAdicional = recepcionVehiculo.TelefonoContactoAdicional;
 
+				// Called after IdCliente is set so the client's other vehicles can be listed, and
+				// before the reception's vehicle is set, as listing them selects the first one.
+				viewModel.SetVehiculosDelCliente(recepcionVehiculo.IdCliente);
 				viewModel.IdVehiculo = recepcionVehiculo.IdVehiculo;
+				viewModel.Matricula = recepcionVehiculo.Vehiculo.Matricula;
 				viewModel.Marca = recepcionVehiculo.Vehiculo.Marca;
 				viewModel.Modelo = recepcionVehiculo.Vehiculo.Modelo;
 				viewModel.Año = recepcionVehiculo.Vehiculo.Fecha;
 				viewModel.Color = recepcionVehiculo.Vehiculo.Color;
-				// Called after IdCliente is set so the client's other vehicles can be listed.
-				viewModel.SetVehiculosDelCliente(recepcionVehiculo.IdCliente);
 
 				viewModel.Kilometraje = recepcionVehiculo.Kilometraje;
 
