@@ -7,6 +7,9 @@ namespace GestionConcesionarios.Infraestructura.EntidadesHelper.ModuloPrincipal
     {
         public static class EstadoReparacion
         {
+            /// <summary>
+            /// An order is open up to this state (Pendiente 0, Iniciada 1): the mechanic's screen lists those.
+            /// </summary>
             public const int Iniciado = 1;
         }
     }
