@@ -267,9 +267,9 @@ namespace System.Data.Objects
 
         /// <summary>
         /// The rows of the set, as entities: a key already in the context gives the instance it
-        /// holds (its values are not overwritten), a new one is added as Unchanged. Each include
-        /// path then loads the related sets and sets the navigation properties; ObjectMaterialized
-        /// is raised for every new entity once all of it is loaded.
+        /// holds (an unchanged one takes the row's values), a new one is added as Unchanged. Each
+        /// include path then loads the related sets and sets the navigation properties;
+        /// ObjectMaterialized is raised for every new entity once all of it is loaded.
         /// </summary>
         internal List<object> Load(EntitySetMapping set, IEnumerable<string> includes)
         {
@@ -306,6 +306,14 @@ namespace System.Data.Objects
                     var entry = _stateManager.Find(set, key);
                     if (entry != null)
                     {
+                        // So a query shows what another context stored since.
+                        if (entry.State == EntityState.Unchanged)
+                        {
+                            foreach (var column in set.Columns)
+                            {
+                                ContainerMapping.SetValue(column, entry.Entity, reader[column.Name]);
+                            }
+                        }
                         result.Add(entry.Entity);
                         continue;
                     }
