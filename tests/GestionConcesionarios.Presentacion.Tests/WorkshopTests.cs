@@ -165,6 +165,8 @@ namespace GestionConcesionarios.Presentacion.Tests
             {
                 var form = scope.Resolve<FormOrdenDeReparacion>();
                 var presenter = taller.OrdenConLineas(form);
+                // Without open labour the derived state is Finalizada.
+                presenter.EliminarLineaManoDeObraDeLaOrdenDeReparacion(presenter.Model.LineasManoDeObraDeLaOrdenDeReparacion.Single());
                 presenter.Model.IdEstado = 1;
                 presenter.GuardarOrdenDeReparacion();
                 presenter.SetOrdenDeReparacion(taller.IdOrden);
@@ -192,11 +194,13 @@ namespace GestionConcesionarios.Presentacion.Tests
                 var presenter = taller.OrdenConLineas(form);
                 presenter.Model.HoraEntrega = new DateTime(2000, 1, 1, 17, 30, 0);
                 presenter.GuardarOrdenDeReparacion();
+                taller.Articulo.CosteActual = 15;
+                scope.Resolve<IGestionArticuloService>().ChangeArticulo(taller.Articulo);
                 presenter.SetOrdenDeReparacion(taller.IdOrden);
                 form.Close();
 
-                // 12 for the filter, 40 an hour for the labour line, 90 for the package.
-                Assert.Equal(142m, presenter.Model.SubTotal);
+                // 15 for the filter at its new cost, 40 an hour for the labour line, 90 for the package.
+                Assert.Equal(145m, presenter.Model.SubTotal);
                 Assert.Equal(DateTime.Today.AddHours(17.5), taller.Orden().FechaHoraEntrega);
             }
         }
@@ -233,14 +237,23 @@ namespace GestionConcesionarios.Presentacion.Tests
         }
 
         [Fact]
-        public void TheReceptionsVehicleHistoryListsItsOrdersWithTheirReceiver()
+        public void ALoadedReceptionsVehicleHistoryListsItsOrdersWithTheirReceiver()
         {
             using (var container = ScreenTests.Container())
             using (var scope = container.BeginLifetimeScope())
             using (var taller = new Taller(scope))
             {
+                // A vehicle no customer owns on record, as one stored from a reception was.
+                var vehiculos = scope.Resolve<IGestionVehiculoService>();
+                var vehiculo = vehiculos.BuscarVehiculoPorId(taller.Vehiculo.Id).Single();
+                vehiculo.IdCliente = Guid.Empty;
+                vehiculos.ChangeVehiculo(vehiculo);
+                var recepcion = scope.Resolve<RecepcionVehiculoPresenter>();
+                recepcion.SetRecepcionVehiculo(taller.IdRecepcion);
+
+                // "Ver órdenes de reparación" searches the history by the reception's plate.
                 var historial = scope.Resolve<HistorialOrdenesDeReparacionPresenter>();
-                historial.Buscar(taller.Vehiculo.Matricula);
+                historial.Buscar(recepcion.Model.Matricula);
                 var orden = historial.Model.ListaHistorialOrdenesDeReparacion.Single();
                 Assert.Equal(taller.IdOrden, orden.OrdenDeReparacionId);
                 Assert.Equal("Jefe de taller", orden.Responsable);
@@ -304,14 +317,20 @@ namespace GestionConcesionarios.Presentacion.Tests
                 Application.DoEvents();
 
                 // The customer search's "Nuevo cliente" opens the customer screen; a person fills it in and saves.
+                var nombre = "C" + Guid.NewGuid().ToString("N");
+                var creado = Guid.Empty;
                 var timer = new Timer { Interval = 100 };
                 timer.Tick += (sender, e) =>
                 {
                     var clientes = Application.OpenForms.OfType<FormClientes>().FirstOrDefault(f => f.Visible);
                     if (clientes == null) return;
                     timer.Stop();
-                    Campo<ClientePresenter>(clientes, "_clientePresenter").Model.Nombre = "Cliente de recepción";
+                    var cliente = Campo<ClientePresenter>(clientes, "_clientePresenter");
+                    cliente.Model.Nombre = nombre;
                     Campo<BarLargeButtonItem>(clientes, "barLargeButtonItemGuardar").PerformClick();
+                    creado = cliente.Model.Id;
+                    // Saving closes the screen when the reception waits for the customer.
+                    if (!clientes.IsDisposed) clientes.Close();
                 };
                 timer.Start();
                 container.Resolve<Infraestructura.FormManager>();
@@ -319,12 +338,12 @@ namespace GestionConcesionarios.Presentacion.Tests
                 timer.Dispose();
                 try
                 {
-                    Assert.Equal("Cliente de recepción", presenter.Model.NombreCliente);
-                    Assert.Equal("Cliente de recepción", scope.Resolve<IGestionClienteService>().BuscarClientePorId(presenter.Model.IdCliente).Single().Nombre);
+                    Assert.Equal(creado, presenter.Model.IdCliente);
+                    Assert.Equal(nombre, presenter.Model.NombreCliente);
                 }
                 finally
                 {
-                    scope.Resolve<IGestionClienteService>().RemoveCliente(presenter.Model.IdCliente.Value);
+                    scope.Resolve<IGestionClienteService>().RemoveCliente(creado);
                     form.Close();
                 }
             }
