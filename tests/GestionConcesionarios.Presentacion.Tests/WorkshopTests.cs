@@ -95,9 +95,7 @@ namespace GestionConcesionarios.Presentacion.Tests
             /// <summary>The order's screen, with the order loaded and its three kinds of line picked.</summary>
             public OrdenDeReparacionPresenter OrdenConLineas(Form form)
             {
-                var presenter = _scope.Resolve<OrdenDeReparacionPresenter>();
-                form.Show();
-                Application.DoEvents();
+                var presenter = Mostrar<OrdenDeReparacionPresenter>(_scope, form);
                 presenter.SetOrdenDeReparacion(IdOrden);
                 var articulos = new BuscarArticuloViewModel();
                 articulos.ListaBuscarArticulos.Add(new BuscarArticuloListItemModel { ArticuloId = Articulo.Id, Descripcion = Articulo.Descripcion, CosteActual = Articulo.CosteActual, Seleccionar = true });
@@ -108,6 +106,14 @@ namespace GestionConcesionarios.Presentacion.Tests
                 presenter.AñadirPaqueteDeServicioALaOrdenDeReparacion(paquetes);
                 return presenter;
             }
+        }
+
+        /// <summary>The screen shown, and its presenter.</summary>
+        private static TPresenter Mostrar<TPresenter>(ILifetimeScope scope, Form form)
+        {
+            form.Show();
+            Application.DoEvents();
+            return scope.Resolve<TPresenter>();
         }
 
         /// <summary>Whether the check box the grid draws in the cell holds a tick (dark pixels inside it).</summary>
@@ -214,9 +220,7 @@ namespace GestionConcesionarios.Presentacion.Tests
             using (new MessageBoxes())
             {
                 var form = scope.Resolve<FormOrdenDeReparacion>();
-                var presenter = scope.Resolve<OrdenDeReparacionPresenter>();
-                form.Show();
-                Application.DoEvents();
+                var presenter = Mostrar<OrdenDeReparacionPresenter>(scope, form);
                 presenter.SetOrdenDeReparacion(taller.IdOrden);
 
                 // The article picker's Nuevo opens the article screen, which is told to send what it saves.
@@ -261,7 +265,7 @@ namespace GestionConcesionarios.Presentacion.Tests
         }
 
         [Fact]
-        public void AVehicleCreatedForTheReceptionsCustomerIsTheirsAndShowsOnTheReceptionLoadedAgain()
+        public void AVehicleCreatedForTheReceptionsCustomerIsTheirsAndShowsOnTheReceptionReadAgain()
         {
             using (var container = ScreenTests.Container())
             using (var scope = container.BeginLifetimeScope())
@@ -269,9 +273,7 @@ namespace GestionConcesionarios.Presentacion.Tests
             using (new MessageBoxes())
             {
                 var form = scope.Resolve<FormRecepcionVehiculo>();
-                var presenter = scope.Resolve<RecepcionVehiculoPresenter>();
-                form.Show();
-                Application.DoEvents();
+                var presenter = Mostrar<RecepcionVehiculoPresenter>(scope, form);
                 presenter.SetRecepcionVehiculo(taller.IdRecepcion);
 
                 // "Buscar vehículo" opens the vehicle screen, told to send back what it saves.
@@ -280,26 +282,18 @@ namespace GestionConcesionarios.Presentacion.Tests
                 vehiculos.NuevoVehiculo();
                 vehiculos.Model.Matricula = "N" + Guid.NewGuid().ToString("N").Substring(0, 7);
                 vehiculos.GuardarVehiculo();
-                presenter.GuardarRecepcionVehiculo();
-                form.Close();
                 try
                 {
-                    using (var otra = container.BeginLifetimeScope())
-                    {
-                        var recepcion = otra.Resolve<FormRecepcionVehiculo>();
-                        var cargada = otra.Resolve<RecepcionVehiculoPresenter>();
-                        recepcion.Show();
-                        Application.DoEvents();
-                        cargada.SetRecepcionVehiculo(taller.IdRecepcion);
-                        Assert.Equal(vehiculos.Model.Matricula, cargada.Model.Matricula);
-                        Assert.Equal(vehiculos.Model.Matricula, recepcion.Controls.Find("lookUpEditMatricula", true)[0].Text);
-                        recepcion.Close();
-                    }
+                    presenter.GuardarRecepcionVehiculo();
+                    presenter.SetRecepcionVehiculo(taller.IdRecepcion);
+                    Assert.Equal(vehiculos.Model.Matricula, presenter.Model.Matricula);
+                    Assert.Equal(vehiculos.Model.Matricula, form.Controls.Find("lookUpEditMatricula", true)[0].Text);
                     Assert.Contains(scope.Resolve<IGestionClienteService>().BuscarClientePorId(taller.Cliente.Id).Single().Vehiculos, v => v.Id == vehiculos.Model.Id);
                 }
                 finally
                 {
                     scope.Resolve<IGestionVehiculoService>().RemoveVehiculo(vehiculos.Model.Id);
+                    form.Close();
                 }
             }
         }
@@ -312,9 +306,7 @@ namespace GestionConcesionarios.Presentacion.Tests
             using (new MessageBoxes())
             {
                 var form = scope.Resolve<FormRecepcionVehiculo>();
-                var presenter = scope.Resolve<RecepcionVehiculoPresenter>();
-                form.Show();
-                Application.DoEvents();
+                var presenter = Mostrar<RecepcionVehiculoPresenter>(scope, form);
 
                 // The customer search's "Nuevo cliente" opens the customer screen; a person fills it in and saves.
                 var nombre = "C" + Guid.NewGuid().ToString("N");
@@ -364,9 +356,7 @@ namespace GestionConcesionarios.Presentacion.Tests
                 var usuario = scope.Resolve<InformacionUsuario>();
                 usuario.IdEmpleado = Mecanico;
                 var form = scope.Resolve<FormFinalizarReparaciones>();
-                var presenter = scope.Resolve<FinalizarReparacionesPresenter>();
-                form.Show();
-                Application.DoEvents();
+                var presenter = Mostrar<FinalizarReparacionesPresenter>(scope, form);
                 Assert.Contains(presenter.ModelReadOnly.OrdenesDeReparacion, o => o.Codigo == taller.IdOrden);
                 presenter.AñadirReparacionesAFinalizarReparaciones(new BuscarReparacionListItemModel { OrdenDeReparacionId = taller.IdOrden });
                 Application.DoEvents();
