@@ -67,9 +67,10 @@ INSERT INTO "Modelos" VALUES ('IBIZA', 'Ibiza', 'SEAT'), ('LEON', 'León', 'SEAT
   ('FOCUS', 'Focus', 'FORD') ON CONFLICT DO NOTHING;
 INSERT INTO "CategoriasArticulo" VALUES ('REC', 'Recambios'), ('ACE', 'Aceites y lubricantes'), ('NEU', 'Neumáticos'), ('ACC', 'Accesorios')
   ON CONFLICT DO NOTHING;
--- An order starts at 0 and is open up to 1; a repair is in progress at 0 and closed at 1.
-INSERT INTO "EstadosOrdenReparacion" VALUES (0, 'Pendiente'), (1, 'Iniciada'), (2, 'Finalizada'), (3, 'Entregada') ON CONFLICT DO NOTHING;
-INSERT INTO "EstadoReparacion" VALUES (0, 'Iniciado'), (1, 'Finalizado') ON CONFLICT DO NOTHING;
+-- An order starts at 0 and is open up to 1; a repair is in progress at 0 and closed at 1 (a database
+-- loaded before these codes takes their descriptions).
+INSERT INTO "EstadosOrdenReparacion" VALUES (0, 'Pendiente'), (1, 'Iniciada'), (2, 'Finalizada'), (3, 'Entregada') ON CONFLICT ("Id") DO UPDATE SET "Descripcion" = excluded."Descripcion";
+INSERT INTO "EstadoReparacion" VALUES (0, 'Iniciado'), (1, 'Finalizado') ON CONFLICT ("Id") DO UPDATE SET "Descripcion" = excluded."Descripcion";
 INSERT INTO "FormasDePago" VALUES (1, 'Contado'), (2, 'Tarjeta'), (3, 'Transferencia'), (4, 'Financiado') ON CONFLICT DO NOTHING;
 INSERT INTO "Talleres" VALUES ('T01', 'Taller central') ON CONFLICT DO NOTHING;
 INSERT INTO "TiposCombustible" VALUES ('G', 'Gasolina'), ('D', 'Diésel'), ('H', 'Híbrido'), ('E', 'Eléctrico') ON CONFLICT DO NOTHING;
