@@ -68,7 +68,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra
         private void barLargeButtonItemGuardar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             _manoDeObraPresenter.GuardarManoDeObra();
-            if (_manoDeObraPresenter.AlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio)
+            if (_manoDeObraPresenter.AlGuardarLaManoDeObraOSeleccionarlaAñadirlaALaOrdenDeReparacion || _manoDeObraPresenter.AlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio)
                 Close();
         }
 
@@ -109,7 +109,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra
             // The panel hides even if no item was loaded, so a double click on empty grid space
             // still closes the results.
             OcultarListaManosDeObraBuscadas();
-            if (_manoDeObraPresenter.AlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio)
+            if (_manoDeObraPresenter.AlGuardarLaManoDeObraOSeleccionarlaAñadirlaALaOrdenDeReparacion || _manoDeObraPresenter.AlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio)
                 Close();
         }
     }

@@ -51,6 +51,11 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra
             get { return _buscarManoDeObraPresenter.Model.ListaBuscarManosDeObra; }
         }
 
+        public bool AlGuardarLaManoDeObraOSeleccionarlaAñadirlaALaOrdenDeReparacion
+        {
+            get { return _alGuardarLaManoDeObraOSeleccionarlaAñadirlaALaOrdenDeReparacion; }
+        }
+
         public bool AlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio
         {
             get { return _alGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio; }
@@ -157,9 +162,9 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra
                         Id = _model.Id,
                         Descripcion = _model.Descripcion,
                         DuracionSugerida = _model.Duracion,
-                        Cantidad = 1,
+                        Cantidad = _model.Duracion / 60,
                         PrecioUnidad = _model.PrecioPorHora,
-                        ImporteLinea = _model.PrecioPorHora * _model.Duracion / 60
+                        ImporteLinea = _model.PrecioPorHora * (_model.Duracion / 60)
                     });
             }
 

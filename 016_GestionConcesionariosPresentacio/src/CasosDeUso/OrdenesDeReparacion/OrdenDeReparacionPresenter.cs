@@ -249,8 +249,6 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
 
         public void MostrarFormManosDeObra()
         {
-            AlGuardarLaManoDeObraOSeleccionarlaDesdeFormManosDeObraAñadirlaALaOrdenDeReparacion();
-
             _mediatorManager[MediatorEnumerator.FormManager].NotifyColleagues("OpenForm",
                                                                                 typeof(FormManosDeObra));
         }
@@ -492,6 +490,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             _mediatorManager[MediatorEnumerator.FormArticulo].NotifyColleagues("FormArticulos.AlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion");
         }
 
+        [MediatorMessageSink("BuscarManoDeObra.MostrarFormManoDeObra")]
         private void AlGuardarLaManoDeObraOSeleccionarlaDesdeFormManosDeObraAñadirlaALaOrdenDeReparacion()
         {
             _timerAlGuardarLaManoDeObraOSeleccionarlaAñadirlaALaOrdenDeReparacion = new Timer();

@@ -443,9 +443,9 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
                     Id = buscarManoDeObraListItemModel.ManoDeObraId,
                     Descripcion = buscarManoDeObraListItemModel.Descripcion,
                     DuracionSugerida = buscarManoDeObraListItemModel.Duracion,
-                    Cantidad = 1,
+                    Cantidad = buscarManoDeObraListItemModel.Duracion / 60,
                     PrecioUnidad = buscarManoDeObraListItemModel.PrecioPorHora,
-                    ImporteLinea = buscarManoDeObraListItemModel.PrecioPorHora * buscarManoDeObraListItemModel.Duracion / 60
+                    ImporteLinea = buscarManoDeObraListItemModel.PrecioPorHora * (buscarManoDeObraListItemModel.Duracion / 60)
             };
 
             _lineasManoDeObraDeLaOrdenDeReparacion.Add(lineaManoDeObra);
