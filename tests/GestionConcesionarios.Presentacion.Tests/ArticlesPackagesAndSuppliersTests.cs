@@ -94,7 +94,7 @@ namespace GestionConcesionarios.Presentacion.Tests
         public void ALabourItemCreatedFromThePackagesPickerIsAddedToThePackage()
         {
             var descripcion = "Equilibrado " + Guid.NewGuid().ToString("N");
-            CreateFromThePackagesPicker<FormManosDeObra, FormManoDeObra>(presenter => presenter.MostrarFormManoDeObra(), "barLargeButtonItemNuevo", "textEditDescripcion", descripcion, (scope, presenter) =>
+            CreateFromThePicker<FormPaqueteDeServicio, PaqueteDeServicioPresenter, FormManosDeObra, FormManoDeObra>(presenter => presenter.MostrarFormManoDeObra(), "barLargeButtonItemNuevo", "textEditDescripcion", descripcion, (scope, presenter) =>
             {
                 var service = scope.Resolve<IGestionManoDeObraService>();
                 var id = presenter.Model.LineasManoDeObraDelPaqueteDeServicio.Single().Id;
@@ -107,7 +107,7 @@ namespace GestionConcesionarios.Presentacion.Tests
         public void AnArticleCreatedFromThePackagesPickerIsAddedToThePackage()
         {
             var nombre = "Bujia " + Guid.NewGuid().ToString("N");
-            CreateFromThePackagesPicker<FormArticulos, FormArticulo>(presenter => presenter.MostrarFormArticulo(), "barButtonItemNuevoArticulo", "textEditNombre", nombre, (scope, presenter) =>
+            CreateFromThePicker<FormPaqueteDeServicio, PaqueteDeServicioPresenter, FormArticulos, FormArticulo>(presenter => presenter.MostrarFormArticulo(), "barButtonItemNuevoArticulo", "textEditNombre", nombre, (scope, presenter) =>
             {
                 var service = scope.Resolve<IGestionArticuloService>();
                 var id = presenter.Model.LineasArticuloDelPaqueteDeServicio.Single().Id;
@@ -223,13 +223,13 @@ namespace GestionConcesionarios.Presentacion.Tests
         }
 
         /// <summary>
-        /// Opens a picker from a new package, as its add button does, and there, as a person would,
-        /// asks for a new item, types it, waits a moment and saves it; every window the picker
-        /// opened must have closed by itself within 30 seconds (else it is closed and the test
-        /// fails), and then the package is checked.
+        /// Opens a picker from a new package or order, as its add button does, and there, as a
+        /// person would, asks for a new item, types it, waits a moment and saves it; every window
+        /// the picker opened must have closed by itself within 30 seconds (else it is closed and
+        /// the test fails), and then the package or order is checked.
         /// </summary>
-        private static void CreateFromThePackagesPicker<TPicker, TForm>(Action<PaqueteDeServicioPresenter> abrirSelector, string nuevo, string editor, string texto, Action<ILifetimeScope, PaqueteDeServicioPresenter> comprobar)
-            where TPicker : Form where TForm : Form
+        internal static void CreateFromThePicker<THost, TPresenter, TPicker, TForm>(Action<TPresenter> abrirSelector, string nuevo, string editor, string texto, Action<ILifetimeScope, TPresenter> comprobar)
+            where THost : Form where TPicker : Form where TForm : Form
         {
             using (var container = ScreenTests.Container())
             using (var scope = container.BeginLifetimeScope())
@@ -238,8 +238,8 @@ namespace GestionConcesionarios.Presentacion.Tests
             {
                 // The main window's presenter holds the form manager, which opens the windows.
                 container.Resolve<FormManager>();
-                var form = scope.Resolve<FormPaqueteDeServicio>();
-                var presenter = scope.Resolve<PaqueteDeServicioPresenter>();
+                var form = scope.Resolve<THost>();
+                var presenter = scope.Resolve<TPresenter>();
                 form.Show();
                 Application.DoEvents();
                 var started = DateTime.Now;

@@ -24,6 +24,7 @@ using GestionConcesionarios.Presentacion.CasosDeUso.Clientes;
 using GestionConcesionarios.Presentacion.CasosDeUso.FinalizarReparaciones;
 using GestionConcesionarios.Presentacion.CasosDeUso.HistorialOrdenesDeReparacion;
 using GestionConcesionarios.Presentacion.CasosDeUso.Login;
+using GestionConcesionarios.Presentacion.CasosDeUso.ManosDeObra;
 using GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion;
 using GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo;
 using GestionConcesionarios.Presentacion.CasosDeUso.Vehiculos;
@@ -52,7 +53,7 @@ namespace GestionConcesionarios.Presentacion.Tests
             public readonly Vehiculo Vehiculo = new Vehiculo { Id = Guid.NewGuid(), Matricula = "T" + Guid.NewGuid().ToString("N").Substring(0, 7) };
             public readonly Guid IdRecepcion = Guid.NewGuid(), IdOrden = Guid.NewGuid();
             public readonly Articulo Articulo = new Articulo { Id = Guid.NewGuid(), Nombre = "Filtro", Descripcion = "Filtro de aceite", CosteActual = 12 };
-            public readonly ManoDeObra ManoDeObra = new ManoDeObra { Id = Guid.NewGuid(), Descripcion = "Cambio de aceite", Duracion = 60, PrecioPorHora = 40 };
+            public readonly ManoDeObra ManoDeObra = new ManoDeObra { Id = Guid.NewGuid(), Descripcion = "Cambio de aceite", Duracion = 90, PrecioPorHora = 40 };
             public readonly PaqueteDeServicio Paquete = new PaqueteDeServicio { Id = Guid.NewGuid(), Descripcion = "Revisión", Precio = 90, DuracionSugerida = 60 };
 
             public Taller(ILifetimeScope scope)
@@ -148,9 +149,12 @@ namespace GestionConcesionarios.Presentacion.Tests
                 var presenter = taller.OrdenConLineas(form);
                 presenter.GuardarOrdenDeReparacion();
                 presenter.GuardarOrdenDeReparacion();
+                var subTotal = taller.Orden().SubTotal;
                 presenter.SetOrdenDeReparacion(taller.IdOrden);
                 Assert.Equal(taller.Articulo.Id, presenter.Model.LineasArticuloDeLaOrdenDeReparacion.Single().Id);
+                Assert.Equal(subTotal, presenter.Model.SubTotal);
                 presenter.GuardarOrdenDeReparacion();
+                Assert.Equal(subTotal, taller.Orden().SubTotal);
 
                 var contenidos = taller.Orden().Reparacion.SelectMany(r => r.ContenidoReparacion).ToList();
                 Assert.Equal(3, contenidos.Count);
@@ -205,8 +209,8 @@ namespace GestionConcesionarios.Presentacion.Tests
                 presenter.SetOrdenDeReparacion(taller.IdOrden);
                 form.Close();
 
-                // 15 for the filter at its new cost, 40 an hour for the labour line, 90 for the package.
-                Assert.Equal(145m, presenter.Model.SubTotal);
+                // 15 for the filter at its new cost, an hour and a half at 40 for the labour line, 90 for the package.
+                Assert.Equal(165m, presenter.Model.SubTotal);
                 Assert.Equal(DateTime.Today.AddHours(17.5), taller.Orden().FechaHoraEntrega);
             }
         }
@@ -238,6 +242,19 @@ namespace GestionConcesionarios.Presentacion.Tests
                 Assert.Equal("Escobilla", linea.Descripcion);
                 Assert.Equal(7m, presenter.Model.SubTotal);
             }
+        }
+
+        [Fact]
+        public void ALabourItemCreatedFromTheOrdersPickerIsAddedToTheOrder()
+        {
+            var descripcion = "Alineado " + Guid.NewGuid().ToString("N");
+            ArticlesPackagesAndSuppliersTests.CreateFromThePicker<FormOrdenDeReparacion, OrdenDeReparacionPresenter, FormManosDeObra, FormManoDeObra>(presenter => presenter.MostrarFormManosDeObra(), "barLargeButtonItemNuevo", "textEditDescripcion", descripcion, (scope, presenter) =>
+            {
+                var service = scope.Resolve<IGestionManoDeObraService>();
+                var id = presenter.Model.LineasManoDeObraDeLaOrdenDeReparacion.Single().Id;
+                Assert.Equal(descripcion, service.BuscarManoDeObraPorId(id).Single().Descripcion);
+                service.RemoveManoDeObra(id);
+            });
         }
 
         [Fact]
