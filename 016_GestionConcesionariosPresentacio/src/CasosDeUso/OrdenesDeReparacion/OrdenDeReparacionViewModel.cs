@@ -34,7 +34,14 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             public decimal? Cantidad { get; set; }
             public decimal? DuracionSugerida { get; set; }
             public decimal? PrecioUnidad { get; set; }
-            public decimal? ImporteLinea { get; set; }
+
+            // A labour line's amount is money, in cents, however many hours' decimals its price was taken from.
+            private decimal? _importeLinea;
+            public decimal? ImporteLinea
+            {
+                get { return _importeLinea; }
+                set { _importeLinea = value.HasValue ? Math.Round(value.Value, 2, MidpointRounding.AwayFromZero) : value; }
+            }
         }
 
         public class LineaPaqueteDeServicioViewModel : ModelBase
