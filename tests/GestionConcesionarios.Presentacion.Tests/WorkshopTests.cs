@@ -53,7 +53,7 @@ namespace GestionConcesionarios.Presentacion.Tests
             public readonly Vehiculo Vehiculo = new Vehiculo { Id = Guid.NewGuid(), Matricula = "T" + Guid.NewGuid().ToString("N").Substring(0, 7) };
             public readonly Guid IdRecepcion = Guid.NewGuid(), IdOrden = Guid.NewGuid();
             public readonly Articulo Articulo = new Articulo { Id = Guid.NewGuid(), Nombre = "Filtro", Descripcion = "Filtro de aceite", CosteActual = 12 };
-            public readonly ManoDeObra ManoDeObra = new ManoDeObra { Id = Guid.NewGuid(), Descripcion = "Cambio de aceite", Duracion = 90, PrecioPorHora = 40 };
+            public readonly ManoDeObra ManoDeObra = new ManoDeObra { Id = Guid.NewGuid(), Descripcion = "Cambio de aceite", Duracion = 50, PrecioPorHora = 36 };
             public readonly PaqueteDeServicio Paquete = new PaqueteDeServicio { Id = Guid.NewGuid(), Descripcion = "Revisión", Precio = 90, DuracionSugerida = 60 };
 
             public Taller(ILifetimeScope scope)
@@ -209,8 +209,9 @@ namespace GestionConcesionarios.Presentacion.Tests
                 presenter.SetOrdenDeReparacion(taller.IdOrden);
                 form.Close();
 
-                // 15 for the filter at its new cost, an hour and a half at 40 for the labour line, 90 for the package.
-                Assert.Equal(165m, presenter.Model.SubTotal);
+                // 15 for the filter at its new cost, 50 minutes at 36 an hour (30.00) for the labour line, 90 for the package:
+                // a sum of cents, as the SubTotal box shows it.
+                Assert.Equal("135.00", presenter.Model.SubTotal.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 Assert.Equal(DateTime.Today.AddHours(17.5), taller.Orden().FechaHoraEntrega);
             }
         }
