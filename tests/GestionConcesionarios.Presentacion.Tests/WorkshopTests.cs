@@ -153,14 +153,18 @@ namespace GestionConcesionarios.Presentacion.Tests
                 presenter.SetOrdenDeReparacion(taller.IdOrden);
                 Assert.Equal(taller.Articulo.Id, presenter.Model.LineasArticuloDeLaOrdenDeReparacion.Single().Id);
                 Assert.Equal(subTotal, presenter.Model.SubTotal);
+                var quitado = taller.Orden().Reparacion.SelectMany(r => r.ContenidoReparacion).Single(c => c.IdPaquete == taller.Paquete.Id);
+                var paquete = presenter.Model.LineasPaqueteDeServicioDeLaOrdenDeReparacion.Single();
+                presenter.EliminarPaqueteDeServicioDeLaOrdenDeReparacion(paquete);
                 presenter.GuardarOrdenDeReparacion();
-                Assert.Equal(subTotal, taller.Orden().SubTotal);
+                Assert.Equal(subTotal - paquete.ImporteLinea, taller.Orden().SubTotal);
+                Assert.Empty(scope.Resolve<IGestionContenidoReparacionService>().BuscarContenidoReparacionPorId(quitado.Id));
+                Assert.Empty(scope.Resolve<IGestionReparacionService>().BuscarReparacionPorId(quitado.IdReparacion));
 
                 var contenidos = taller.Orden().Reparacion.SelectMany(r => r.ContenidoReparacion).ToList();
-                Assert.Equal(3, contenidos.Count);
+                Assert.Equal(2, contenidos.Count);
                 Assert.Equal(taller.Articulo.Id, contenidos.Single(c => c.IdArticulo != null).IdArticulo);
                 Assert.Equal(taller.ManoDeObra.Id, contenidos.Single(c => c.IdManoDeObra != null).IdManoDeObra);
-                Assert.Equal(taller.Paquete.Id, contenidos.Single(c => c.IdPaquete != null).IdPaquete);
                 form.Close();
             }
         }

@@ -219,6 +219,12 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             GuardarLineasArticulo(ordenDeReparacionId, _model.LineasArticuloDeLaOrdenDeReparacion);
             GuardarLineasManoDeObra(ordenDeReparacionId, _model.LineasManoDeObraDeLaOrdenDeReparacion);
             GuardarLineasPaqueteDeServicio(ordenDeReparacionId, _model.LineasPaqueteDeServicioDeLaOrdenDeReparacion);
+            // What is left was removed on screen: its content and its repair go from the store.
+            foreach (var contenido in _contenidosGuardados)
+            {
+                _gestionContenidoReparacionService.RemoveContenidoReparacion(contenido.Id);
+                _gestionReparacionService.RemoveReparacion(contenido.IdReparacion.Value);
+            }
 
             MessageBox.Show(Properties.Resources.OrdenDeReparacionPresenter_GuardarOrdenDeReparacion_Orden_de_Reparación_guardada_con_éxito,
                             Properties.Resources.OrdenDeReparacionPresenter_GuardarOrdenDeReparacion_Guardar_orden_de_reparación,
