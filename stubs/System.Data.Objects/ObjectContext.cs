@@ -118,7 +118,8 @@ namespace System.Data.Objects
 
         /// <summary>
         /// Inserts, then updates in the order of the foreign keys (the referenced set first), then
-        /// deletes in the reverse order, all in one transaction; then accepts the changes.
+        /// deletes in the reverse order, all in one transaction; then accepts the changes. The
+        /// entries whose row is gone are reported together, and then nothing is saved.
         /// </summary>
         public int SaveChanges()
         {
@@ -133,6 +134,7 @@ namespace System.Data.Objects
             using (var connection = Open())
             using (var transaction = connection.BeginTransaction())
             {
+                var conflicts = new List<ObjectStateEntry>();
                 foreach (var entry in entries)
                 {
                     int rows;
@@ -149,8 +151,12 @@ namespace System.Data.Objects
                     }
                     if (rows != 1)
                     {
-                        throw new OptimisticConcurrencyException("Store update, insert, or delete statement affected an unexpected number of rows (" + rows + ").", new[] { entry });
+                        conflicts.Add(entry);
                     }
+                }
+                if (conflicts.Count > 0)
+                {
+                    throw new OptimisticConcurrencyException("Store update, insert, or delete statement affected an unexpected number of rows (0).", conflicts);
                 }
                 transaction.Commit();
             }
@@ -267,9 +273,10 @@ namespace System.Data.Objects
 
         /// <summary>
         /// The rows of the set, as entities: a key already in the context gives the instance it
-        /// holds (an unchanged one takes the row's values), a new one is added as Unchanged. Each
-        /// include path then loads the related sets and sets the navigation properties;
-        /// ObjectMaterialized is raised for every new entity once all of it is loaded.
+        /// holds (an unchanged one takes the row's values), a new one is added as Unchanged, and an
+        /// unchanged one whose row is gone is detached. Each include path then loads the related
+        /// sets and sets the navigation properties; ObjectMaterialized is raised for every new
+        /// entity once all of it is loaded.
         /// </summary>
         internal List<object> Load(EntitySetMapping set, IEnumerable<string> includes)
         {
@@ -325,6 +332,17 @@ namespace System.Data.Objects
                     _stateManager.Add(set, entity, EntityState.Unchanged);
                     materialized.Add(entity);
                     result.Add(entity);
+                }
+            }
+            // So a query also shows what another context deleted since: the entity leaves this
+            // context and, through its references, the collections of its principals.
+            var read = new HashSet<object>(result);
+            foreach (var gone in _stateManager.GetObjectStateEntries(EntityState.Unchanged).Where(e => e.Set == set && !read.Contains(e.Entity)))
+            {
+                _stateManager.Remove(gone);
+                foreach (var navigation in set.Navigations.Where(n => n.Dependent == set))
+                {
+                    navigation.Reference.SetValue(gone.Entity, null, null);
                 }
             }
             return result;

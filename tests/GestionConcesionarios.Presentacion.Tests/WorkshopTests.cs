@@ -160,6 +160,9 @@ namespace GestionConcesionarios.Presentacion.Tests
                 Assert.Equal(subTotal - paquete.ImporteLinea, taller.Orden().SubTotal);
                 Assert.Empty(scope.Resolve<IGestionContenidoReparacionService>().BuscarContenidoReparacionPorId(quitado.Id));
                 Assert.Empty(scope.Resolve<IGestionReparacionService>().BuscarReparacionPorId(quitado.IdReparacion));
+                presenter.SetOrdenDeReparacion(taller.IdOrden);
+                Assert.Empty(presenter.Model.LineasPaqueteDeServicioDeLaOrdenDeReparacion);
+                presenter.GuardarOrdenDeReparacion();
 
                 var contenidos = taller.Orden().Reparacion.SelectMany(r => r.ContenidoReparacion).ToList();
                 Assert.Equal(2, contenidos.Count);
