@@ -909,6 +909,10 @@ namespace afEdit
 
 		private void MenuItemFileOpen_Click(object sender, System.EventArgs e)
 		{
+			if (!(OkToTrash()))
+			{
+				return;
+			}
 			OpenFileDialog openFileDlg=new OpenFileDialog();
 			openFileDlg.InitialDirectory=Application.StartupPath;
 			openFileDlg.Filter="AddFlow Diagrams(*.xml)|*.xml|All Files(*.*)|*.*";
@@ -1278,7 +1282,7 @@ namespace afEdit
 
 		private void MenuItemEditUngroup_Click(object sender, System.EventArgs e)
 		{
-			if (addFlow1.SelectedItem is Node)
+			if (addFlow1.SelectedItem is Node && ((Node)addFlow1.SelectedItem).Hidden)
 			{
 				addFlow1.Nodes.Remove((Node)addFlow1.SelectedItem);
 			}
@@ -1374,10 +1378,23 @@ namespace afEdit
 			addFlow1.ResetUndoRedo();
 			addFlow1.Nodes.Clear();
 			XmlTextReader xmlrdr=new XmlTextReader(strFileName);
-			xmlrdr.XmlResolver=null;
-			xmlrdr.WhitespaceHandling=WhitespaceHandling.None;
-			addFlow1.ReadXml(xmlrdr);
-			xmlrdr.Close();
+			try
+			{
+				xmlrdr.XmlResolver=null;
+				xmlrdr.WhitespaceHandling=WhitespaceHandling.None;
+				addFlow1.ReadXml(xmlrdr);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, strProgName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				this.strFileName="";
+				MakeCaption();
+				return;
+			}
+			finally
+			{
+				xmlrdr.Close();
+			}
 
 			addFlow1.SetChangedFlag(false);
 			// The parameter hides the field with the same name, so "this." is required. The name

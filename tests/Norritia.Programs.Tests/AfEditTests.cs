@@ -141,6 +141,11 @@ namespace Norritia.Programs.Tests
 			Assert.Equal(2, flow.Nodes.Count);
 			Assert.Null(a.Parent);
 			Assert.Equal(new PointF(220, 120), b.Location);
+
+			// An ordinary node is no group: Ungroup leaves it.
+			flow.SelectedItem = a;
+			Forms.Call(form, "MenuItemEditUngroup_Click");
+			Assert.Equal(2, flow.Nodes.Count);
 		}
 
 		[Fact]
@@ -205,6 +210,28 @@ namespace Norritia.Programs.Tests
 			Assert.Empty(flow.Items);
 			Assert.False(flow.IsChanged);
 			Assert.False(flow.CanUndo);
+		}
+
+		[Fact]
+		public void OpenOnAChangedDiagramAsksAndCancelKeepsIt()
+		{
+			string box = Forms.Answering(() => Forms.Call(form, "MenuItemFileOpen_Click"), f => f.DialogResult = DialogResult.Cancel);
+			Assert.Equal("AddFlow for WinForms Flowchart Editor", box);
+			Assert.Equal(2, flow.Nodes.Count);
+			Assert.True(flow.IsChanged);
+		}
+
+		[Fact]
+		public void AFileThatIsNoDiagramIsReportedAndLeavesTheDiagramUntitled()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "not a diagram");
+			Forms.Set(form, "strFileName", file);
+			Forms.Call(form, "MakeCaption");
+			string box = Forms.Answering(() => Forms.Call(form, "LoadFile", file), f => f.Close());
+			Assert.Equal("AddFlow for WinForms Flowchart Editor", box);
+			Assert.EndsWith("Untitled", form.Text);
+			File.Delete(file);
 		}
 
 		[Fact]
