@@ -40,8 +40,8 @@ namespace Norritia.Flow.SVG
 
         private static void CreateRoot(XmlDocument doc, AddFlow addflow)
         {
-            XmlElement root = doc.CreateElement("svg");
-            // The SVG namespace is set as a plain attribute on an element made with no namespace.
+            XmlElement root = doc.CreateElement("svg", "http://www.w3.org/2000/svg");
+            // The SVG namespace is also declared as a plain attribute on the root, which is made in that namespace.
             root.SetAttribute("xmlns", "http://www.w3.org/2000/svg");
             // The diagram extent sets the canvas size, so every item outside it is cut off.
             SizeF flowsize = addflow.Extent;
@@ -79,7 +79,7 @@ namespace Norritia.Flow.SVG
         private static void CreateNodeElement(XmlDocument doc, Node node)
         {
             // création de la balise principale du noeud sans les balises internes
-            XmlElement elemnode = doc.CreateElement("g");
+            XmlElement elemnode = doc.CreateElement("g", "http://www.w3.org/2000/svg");
             string id = "Node " + node.Index.ToString();
             elemnode.SetAttribute("id", id);
 
@@ -94,7 +94,7 @@ namespace Norritia.Flow.SVG
 
             if (node.Url != null && node.Url.Length > 0) 
             {
-                XmlElement elemlink = doc.CreateElement("a");
+                XmlElement elemlink = doc.CreateElement("a", "http://www.w3.org/2000/svg");
                 elemlink.SetAttribute("href", "http://www.w3.org/1999/xlink", node.Url);
                 // Copying OuterXml into InnerXml makes a parsed duplicate of the group inside the
                 // anchor, and the anchor then replaces it; the first group is never attached to
@@ -111,9 +111,9 @@ namespace Norritia.Flow.SVG
         /// </summary>
         private static void AddDefsClipElement(XmlDocument doc, XmlElement nodeElement, Node node)
 		{
-			XmlElement clippath = doc.CreateElement("clipPath");
+			XmlElement clippath = doc.CreateElement("clipPath", "http://www.w3.org/2000/svg");
 			clippath.SetAttribute("id", "clip" + node.Index.ToString());
-			XmlElement relt = doc.CreateElement("rect");
+			XmlElement relt = doc.CreateElement("rect", "http://www.w3.org/2000/svg");
 			relt.SetAttribute("x", XmlConvert.ToString(node.Rect.Left ));
 			relt.SetAttribute("y", XmlConvert.ToString(node.Rect.Top ));
 			relt.SetAttribute("width", XmlConvert.ToString(node.Rect.Width ));
@@ -132,7 +132,7 @@ namespace Norritia.Flow.SVG
             {
                 case ShapeStyle.Circle:
                 case ShapeStyle.Ellipse:
-                    elem = doc.CreateElement("ellipse");
+                    elem = doc.CreateElement("ellipse", "http://www.w3.org/2000/svg");
                     PointF pointCtr = CenterPoint(node.Rect);
                     elem.SetAttribute("cx", XmlConvert.ToString(pointCtr.X + offset.Width));
                     elem.SetAttribute("cy", XmlConvert.ToString(pointCtr.Y + offset.Height  ));
@@ -140,14 +140,14 @@ namespace Norritia.Flow.SVG
                     elem.SetAttribute("ry", XmlConvert.ToString(node.Rect.Height / 2));
                     break;
                 case ShapeStyle.Rectangle: 
-                    elem = doc.CreateElement("rect");
+                    elem = doc.CreateElement("rect", "http://www.w3.org/2000/svg");
                     elem.SetAttribute("x", XmlConvert.ToString(node.Rect.Left + offset.Width ));
                     elem.SetAttribute("y", XmlConvert.ToString(node.Rect.Top + offset.Height  ));
                     elem.SetAttribute("width", XmlConvert.ToString(node.Rect.Width ));
                     elem.SetAttribute("height", XmlConvert.ToString(node.Rect.Height ));
                     break;
                 default:             
-                    elem = doc.CreateElement("path");
+                    elem = doc.CreateElement("path", "http://www.w3.org/2000/svg");
                     // The node path is shifted by the shadow offset with a matrix before
                     // conversion; the offset is then passed as empty so it is not applied twice.
                     GraphicsPath path = node.GetPath();
@@ -174,7 +174,7 @@ namespace Norritia.Flow.SVG
             {
                 case ShapeStyle.Circle:
                 case ShapeStyle.Ellipse:
-                    elem = doc.CreateElement("ellipse");
+                    elem = doc.CreateElement("ellipse", "http://www.w3.org/2000/svg");
                     PointF pointCtr = CenterPoint(node.Rect);
                     elem.SetAttribute("cx", XmlConvert.ToString(pointCtr.X));
                     elem.SetAttribute("cy", XmlConvert.ToString(pointCtr.Y  ));
@@ -182,14 +182,14 @@ namespace Norritia.Flow.SVG
                     elem.SetAttribute("ry", XmlConvert.ToString(node.Rect.Height / 2));
                     break;
                 case ShapeStyle.Rectangle: 
-                    elem = doc.CreateElement("rect");
+                    elem = doc.CreateElement("rect", "http://www.w3.org/2000/svg");
                     elem.SetAttribute("x", XmlConvert.ToString(node.Rect.Left));
                     elem.SetAttribute("y", XmlConvert.ToString(node.Rect.Top));
                     elem.SetAttribute("width", XmlConvert.ToString(node.Rect.Width));
                     elem.SetAttribute("height", XmlConvert.ToString(node.Rect.Height));
                     break;
                 default:             
-                    elem = doc.CreateElement("path");
+                    elem = doc.CreateElement("path", "http://www.w3.org/2000/svg");
                     GraphicsPath path = node.GetPath();
                     string pathstruct = GetPathStructure(path, false, SizeF.Empty);
                     elem.SetAttribute("d", pathstruct);
@@ -222,10 +222,10 @@ namespace Norritia.Flow.SVG
 			// This brush is created but the SVG gradient is built only from the two colours and
 			// the mode below.
 			LinearGradientBrush brush = new LinearGradientBrush(node.Rect, node.FillColor, node.GradientColor, node.GradientMode);
-			XmlElement elem = doc.CreateElement("linearGradient");
+			XmlElement elem = doc.CreateElement("linearGradient", "http://www.w3.org/2000/svg");
 			elem.SetAttribute("id", "gradient" + node.Index.ToString());
-			XmlElement eltstop1 = doc.CreateElement("stop");
-			XmlElement eltstop2 = doc.CreateElement("stop");
+			XmlElement eltstop1 = doc.CreateElement("stop", "http://www.w3.org/2000/svg");
+			XmlElement eltstop2 = doc.CreateElement("stop", "http://www.w3.org/2000/svg");
 			eltstop1.SetAttribute("offset", "0%");
 			eltstop2.SetAttribute("offset", "100%");
 			eltstop1.SetAttribute("style", "stop-color: " + ColorToRGBString(node.FillColor));
@@ -421,7 +421,7 @@ namespace Norritia.Flow.SVG
 				grfx.MeasureString(text, node.Font, rc.Size, fmt, out charsfitted, out linesfilled2);
 				string s = text.Substring(0, (charsfitted));
 				text = text.Substring(charsfitted);
-				elem = doc.CreateElement("text");
+				elem = doc.CreateElement("text", "http://www.w3.org/2000/svg");
 				elem.InnerText = s;
 				PointF ptTxt = GetTextPosition(rc, node.Alignment);
 				elem.SetAttribute("x", XmlConvert.ToString(ptTxt.X));
@@ -437,7 +437,7 @@ namespace Norritia.Flow.SVG
 			}
 
 			// créé la balise pour l'image
-			elem = doc.CreateElement("image");
+			elem = doc.CreateElement("image", "http://www.w3.org/2000/svg");
 			elem.SetAttribute("href", "http://www.w3.org/1999/xlink", GetUrlImage(node));
 			elem.SetAttribute("style", "clip-path: url(#clip" + node.Index.ToString() + ");");
 			elem.SetAttribute("x", XmlConvert.ToString(rci.Location.X));
@@ -450,7 +450,7 @@ namespace Norritia.Flow.SVG
 		private static void CreateNodeImageElement(Graphics grfx, XmlDocument doc, XmlElement nodeElement, Node node, Image image)
 		{
 			RectangleF rc = GetImageRectangle(node, image, grfx);
-			XmlElement elem = doc.CreateElement("image");
+			XmlElement elem = doc.CreateElement("image", "http://www.w3.org/2000/svg");
 			elem.SetAttribute("href", "http://www.w3.org/1999/xlink", GetUrlImage(node));
 			elem.SetAttribute("style", "clip-path: url(#clip" + node.Index.ToString() + ");");
 			elem.SetAttribute("x", XmlConvert.ToString(rc.Location.X));
@@ -484,7 +484,7 @@ namespace Norritia.Flow.SVG
 				grfx.MeasureString(text, node.Font, rc2.Size, fmt, out charsfitted, out linesfilled2);
 				string s = text.Substring(0, (charsfitted));
 				text = text.Substring(charsfitted);
-				elem = doc.CreateElement("text");
+				elem = doc.CreateElement("text", "http://www.w3.org/2000/svg");
 				elem.InnerText = s;
 				PointF ptTxt = GetTextPosition(rc2, node.Alignment);
 				elem.SetAttribute("x", XmlConvert.ToString(ptTxt.X));
@@ -764,7 +764,7 @@ namespace Norritia.Flow.SVG
             bool createshad = (link.Shadow.Style != ShadowStyle.None);
 
             // création de la balise principale du lien
-            XmlElement elemlink = doc.CreateElement("g");
+            XmlElement elemlink = doc.CreateElement("g", "http://www.w3.org/2000/svg");
             // The group id names the origin and destination node indexes, for example "Link
             // (2,5)".
             elemlink.SetAttribute("id", "Link (" + link.Org.Index.ToString() + "," + link.Dst.Index.ToString() + ")");
@@ -814,7 +814,7 @@ namespace Norritia.Flow.SVG
 
             if (link.Url != null && link.Url.Length > 0) 
             {
-                XmlElement elemlink2 = doc.CreateElement("a");
+                XmlElement elemlink2 = doc.CreateElement("a", "http://www.w3.org/2000/svg");
                 elemlink2.SetAttribute("href", "http://www.w3.org/1999/xlink", link.Url);
                 // Same wrapping as for nodes: the group is copied into the anchor by its markup
                 // and the anchor is what gets appended.
@@ -829,7 +829,7 @@ namespace Norritia.Flow.SVG
         private static void CreateLineElement(XmlDocument doc, XmlElement linkElement, Link link, bool  shadow)
         {
             // création des attributs de geometrie
-            XmlElement elem = doc.CreateElement("path");
+            XmlElement elem = doc.CreateElement("path", "http://www.w3.org/2000/svg");
             GraphicsPath path = link.GetPath();
             bool bezier = link.Line.Style == LineStyle.Bezier || link.Line.Style == LineStyle.FlexBezier;
             string pathstruct = GetPathStructure(path, bezier, shadow?GetShadowOffset(link):SizeF.Empty);
@@ -850,7 +850,7 @@ namespace Norritia.Flow.SVG
         private static void CreateLinkDstArrowElement(XmlDocument doc, XmlElement linkElement, Link link, bool shadow)
         {
             // création des attributs de geometrie
-            XmlElement elem = doc.CreateElement("path");
+            XmlElement elem = doc.CreateElement("path", "http://www.w3.org/2000/svg");
             // The destination arrow is oriented along the last segment, from the next-to-last
             // point to the last one.
             GraphicsPath path = link.ArrowDst.GetPath(link.Points[link.Points.Count-2], link.Points[link.Points.Count-1]);
@@ -874,7 +874,7 @@ namespace Norritia.Flow.SVG
         private static void CreateLinkOrgArrowElement(XmlDocument doc, XmlElement linkElement, Link link, bool shadow)
         {
             // création des attributs de geometrie
-            XmlElement elem = doc.CreateElement("path");
+            XmlElement elem = doc.CreateElement("path", "http://www.w3.org/2000/svg");
             // The origin arrow is built from point 1 towards point 0, so it points back at the
             // start of the link.
             GraphicsPath path = link.ArrowOrg.GetPath(link.Points[1], link.Points[0]);
@@ -895,7 +895,7 @@ namespace Norritia.Flow.SVG
         private static void CreateLinkMidArrowElement(XmlDocument doc, XmlElement linkElement, Link link, bool shadow, int segment)
         {
             // création des attributs de geometrie
-            XmlElement elem = doc.CreateElement("path");
+            XmlElement elem = doc.CreateElement("path", "http://www.w3.org/2000/svg");
             // A middle arrow is drawn for every segment, pointing from the segment start to its
             // midpoint.
             GraphicsPath path = link.ArrowMid.GetPath(link.Points[segment], MiddlePoint(link.Points[segment],link.Points[segment+1]));
@@ -915,7 +915,7 @@ namespace Norritia.Flow.SVG
 
         private static void CreateLinkTextElement(XmlDocument doc, XmlElement linkElement, Link link)
         {
-            XmlElement elem = doc.CreateElement("text");
+            XmlElement elem = doc.CreateElement("text", "http://www.w3.org/2000/svg");
             elem.InnerText = link.Text;
             PointF ptTxt = GetLinkTextPosition(link);
             elem.SetAttribute("x", XmlConvert.ToString(ptTxt.X));

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
@@ -26,17 +27,21 @@ namespace Norritia.Tests
 
 				XmlDocument svg = SVGFlow.FlowToSVG(flow);
 
+				// The document is written out as the export menus do; its elements are in the SVG namespace.
+				svg.Save(new StringWriter());
+				XmlNamespaceManager ns = new XmlNamespaceManager(svg.NameTable);
+				ns.AddNamespace("s", "http://www.w3.org/2000/svg");
 				XmlElement root = svg.DocumentElement;
-				Assert.Equal("svg", root.Name);
+				Assert.Equal("svg", root.LocalName);
 				Assert.Equal("260", root.GetAttribute("width"));
-				XmlElement rect = (XmlElement)root.SelectSingleNode("g[@id='Node 0']/rect");
+				XmlElement rect = (XmlElement)root.SelectSingleNode("s:g[@id='Node 0']/s:rect", ns);
 				Assert.Equal("10 20 80 40", string.Join(" ", new[] { "x", "y", "width", "height" }.Select(rect.GetAttribute)));
-				Assert.Equal("230", ((XmlElement)root.SelectSingleNode("g[@id='Node 1']/ellipse")).GetAttribute("cx"));
-				XmlNode link = root.SelectSingleNode("g[@id='Link (0,1)']");
+				Assert.Equal("230", ((XmlElement)root.SelectSingleNode("s:g[@id='Node 1']/s:ellipse", ns)).GetAttribute("cx"));
+				XmlNode link = root.SelectSingleNode("s:g[@id='Link (0,1)']", ns);
 				// The path runs from the border of the first node to the border of the ellipse.
-				Assert.Equal("M 90 40 200 40", link.SelectSingleNode("path/@d").Value.Trim());
-				Assert.Equal(2, link.SelectNodes("path").Count);
-				Assert.Equal(new[] { "Start", "End", "7" }, root.SelectNodes("//text").Cast<XmlNode>().Select(t => t.InnerText.Trim()));
+				Assert.Equal("M 90 40 200 40", link.SelectSingleNode("s:path/@d", ns).Value.Trim());
+				Assert.Equal(2, link.SelectNodes("s:path", ns).Count);
+				Assert.Equal(new[] { "Start", "End", "7" }, root.SelectNodes("//s:text", ns).Cast<XmlNode>().Select(t => t.InnerText.Trim()));
 			}
 		}
 
