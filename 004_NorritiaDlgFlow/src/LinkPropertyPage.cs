@@ -950,11 +950,12 @@ namespace Norritia.DlgFlow
                         );
 
                 // Caps are parsed back from the shown text, so each cap item's display text must
-                // stay its enum name. Enum.Parse throws if the text names no LineCap.
-                LineCap l_StartCap = (LineCap) Enum.Parse(typeof(LineCap) , comboBoxStartCap.Text);
+                // stay its enum name. Enum.Parse throws if the text names no LineCap. A list with
+                // no selection keeps the stored cap.
+                LineCap l_StartCap = (comboBoxStartCap.SelectedIndex < 0) ? m_link.StartCap : (LineCap) Enum.Parse(typeof(LineCap) , comboBoxStartCap.Text);
                 if(m_link.StartCap != l_StartCap)
                     m_link.StartCap = l_StartCap;
-                LineCap l_EndCap = (LineCap) Enum.Parse(typeof(LineCap) , comboBoxEndCap.Text);
+                LineCap l_EndCap = (comboBoxEndCap.SelectedIndex < 0) ? m_link.EndCap : (LineCap) Enum.Parse(typeof(LineCap) , comboBoxEndCap.Text);
                 if(m_link.EndCap != l_EndCap)
                     m_link.EndCap = l_EndCap;
                 if (m_link.Jump != (Jump)comboBoxJump.SelectedIndex)
@@ -963,7 +964,7 @@ namespace Norritia.DlgFlow
                     m_link.DashStyle = (DashStyle)comboBoxDashStyle.SelectedIndex;
                 // SelectedIndex is used directly as the width, which holds only because of the 0
                 // to 16 list built at load.
-                if (m_link.DrawWidth != comboBoxPenWidth.SelectedIndex)
+                if (comboBoxPenWidth.SelectedIndex >= 0 && m_link.DrawWidth != comboBoxPenWidth.SelectedIndex)
                     m_link.DrawWidth = comboBoxPenWidth.SelectedIndex;
                 if (m_link.ConnectionStyleOrg != (ConnectionStyle)comboBoxConnectionStyleOrg.SelectedIndex)
                     m_link.ConnectionStyleOrg = (ConnectionStyle)comboBoxConnectionStyleOrg.SelectedIndex;
@@ -1056,17 +1057,17 @@ namespace Norritia.DlgFlow
                         l_RoundedCorner
                         );
 
-                LineCap l_StartCap = (LineCap) Enum.Parse(typeof(LineCap) , comboBoxStartCap.Text);
+                LineCap l_StartCap = (comboBoxStartCap.SelectedIndex < 0) ? m_addflow.DefLinkProp.StartCap : (LineCap) Enum.Parse(typeof(LineCap) , comboBoxStartCap.Text);
                 if(m_addflow.DefLinkProp.StartCap != l_StartCap)
                     m_addflow.DefLinkProp.StartCap = l_StartCap;
-                LineCap l_EndCap = (LineCap) Enum.Parse(typeof(LineCap) , comboBoxEndCap.Text);
+                LineCap l_EndCap = (comboBoxEndCap.SelectedIndex < 0) ? m_addflow.DefLinkProp.EndCap : (LineCap) Enum.Parse(typeof(LineCap) , comboBoxEndCap.Text);
                 if(m_addflow.DefLinkProp.EndCap != l_EndCap)
                     m_addflow.DefLinkProp.EndCap = l_EndCap;
                 if (m_addflow.DefLinkProp.Jump != (Jump)comboBoxJump.SelectedIndex)
                     m_addflow.DefLinkProp.Jump = (Jump)comboBoxJump.SelectedIndex;
                 if ((int)m_addflow.DefLinkProp.DashStyle != comboBoxDashStyle.SelectedIndex)
                     m_addflow.DefLinkProp.DashStyle = (DashStyle)comboBoxDashStyle.SelectedIndex;
-                if (m_addflow.DefLinkProp.DrawWidth != comboBoxPenWidth.SelectedIndex)
+                if (comboBoxPenWidth.SelectedIndex >= 0 && m_addflow.DefLinkProp.DrawWidth != comboBoxPenWidth.SelectedIndex)
                     m_addflow.DefLinkProp.DrawWidth = comboBoxPenWidth.SelectedIndex;
                 if (m_addflow.DefLinkProp.ConnectionStyleOrg != (ConnectionStyle)comboBoxConnectionStyleOrg.SelectedIndex)
                     m_addflow.DefLinkProp.ConnectionStyleOrg = (ConnectionStyle)comboBoxConnectionStyleOrg.SelectedIndex;
