@@ -1114,7 +1114,7 @@ namespace Norritia.DlgFlow
 				{
 					m_node.DashStyle = (DashStyle) comboBoxDashStyle.SelectedIndex;
 				}
-				if(m_node.DrawWidth != (int) comboBoxPenWidth.SelectedIndex)
+				if(comboBoxPenWidth.SelectedIndex >= 0 && m_node.DrawWidth != (int) comboBoxPenWidth.SelectedIndex)
 				{
 					m_node.DrawWidth = (int) comboBoxPenWidth.SelectedIndex;
 				}
@@ -1291,7 +1291,7 @@ namespace Norritia.DlgFlow
 				{
 					m_addflow.DefNodeProp.DashStyle = (DashStyle) comboBoxDashStyle.SelectedIndex;
 				}
-				if(m_addflow.DefNodeProp.DrawWidth != (int) comboBoxPenWidth.SelectedIndex)
+				if(comboBoxPenWidth.SelectedIndex >= 0 && m_addflow.DefNodeProp.DrawWidth != (int) comboBoxPenWidth.SelectedIndex)
 				{
 					m_addflow.DefNodeProp.DrawWidth = (int) comboBoxPenWidth.SelectedIndex;
 				}

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Norritia.Flow;
 using Xunit;
@@ -25,6 +26,8 @@ namespace Norritia.Programs.Tests
 		public void TheNodeDialogEditsTheSelectedNodeOrElseTheDefaults()
 		{
 			Node node = flow.Nodes[1];
+			// A width the dialog's list doesn't hold is kept.
+			node.DrawWidth = 20;
 			node.Selected = true;
 			string title = Forms.Answering(() => Forms.Call(form, "menuItemNode_Click"), page =>
 			{
@@ -33,6 +36,7 @@ namespace Norritia.Programs.Tests
 			});
 			Assert.Equal("Node properties", title);
 			Assert.Equal("Renamed", node.Text);
+			Assert.Equal(20, node.DrawWidth);
 
 			flow.SelectedItems.Clear();
 			Forms.Answering(() => Forms.Call(form, "menuItemNode_Click"), page =>
@@ -48,6 +52,9 @@ namespace Norritia.Programs.Tests
 		public void TheArrowPickerOfTheLinkDialogSetsTheLinksArrow()
 		{
 			Link link = Forms.First(flow.Nodes[0].OutLinks);
+			// A width and a cap that the dialog's lists don't hold are kept.
+			link.DrawWidth = 20;
+			link.StartCap = LineCap.NoAnchor;
 			link.Selected = true;
 			string picked = null;
 			Forms.Answering(() => Forms.Call(form, "menuItemLink_Click"), page =>
@@ -66,6 +73,8 @@ namespace Norritia.Programs.Tests
 			Assert.Equal(ArrowStyle.Diamond3, link.ArrowDst.Style);
 			Assert.Equal(ArrowSize.Large, link.ArrowDst.Size);
 			Assert.True(link.ArrowDst.Filled);
+			Assert.Equal(20, link.DrawWidth);
+			Assert.Equal(LineCap.NoAnchor, link.StartCap);
 		}
 
 		[Fact]
