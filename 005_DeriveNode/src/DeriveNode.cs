@@ -78,6 +78,10 @@ public class DeriveNode: Form
 	}
 	void MenuItemFileOpen_Click(System.Object sender, System.EventArgs e)
 	{
+		if (!OkToTrash())
+		{
+			return;
+		}
 		OpenFileDialog FileDialog1 = new OpenFileDialog();
 		FileDialog1.InitialDirectory = Application.StartupPath;
 		FileDialog1.Filter = "AddFlow Diagrams(*.xml)|*.xml|All Files(*.*)|*.*";
