@@ -470,6 +470,9 @@ namespace GraphTest
 
 		private void MenuItemFileOpen_Click(object sender, System.EventArgs e)
 		{
+			if (!OkToTrash ())
+				return;
+
 			OpenFileDialog ofd = new OpenFileDialog ();
 			
 			ofd.InitialDirectory = Application.StartupPath;
