@@ -62,7 +62,8 @@ namespace GestionConcesionarios.Infraestructura.Helpers
 
         public static string GetPropertyParentPath<TSource>(Expression<Func<TSource, object>> property)
         {
-            string[] pathSections = GetFullPropertyPath(property).Split('.');
+            Expression body = property.Body.NodeType == ExpressionType.Convert ? ((UnaryExpression)property.Body).Operand : property.Body;
+            string[] pathSections = body.ToString().Replace(property.Parameters[0] + ".", string.Empty).Split('.');
             int sectionsCount = pathSections.Count();
             // With a single segment the result is an empty string. For example, "Car.Model.Name"
             // gives "Car.Model".
@@ -87,15 +88,14 @@ namespace GestionConcesionarios.Infraestructura.Helpers
                 }
 
                 Type type = obj.GetType();
-                // Strings are IEnumerable too, so a string reached midway through a path goes this
-                // way rather than to the property lookup.
-                if (obj is IEnumerable)
+                // Only an indexer segment on an IEnumerable goes this way; other members, such as
+                // a string's Length or a list's Count, use the property lookup.
+                if (obj is IEnumerable && portion.Contains("("))
                 {
                     type = (obj as IEnumerable).GetType();
                     MethodInfo get_Item = type.GetMethod("get_Item");
                     // Expects an indexer segment in the form shown by Expression.ToString, such as
-                    // "Items.get_Item(2)". A segment without "(" throws IndexOutOfRangeException,
-                    // and a non-numeric index throws FormatException.
+                    // "Items.get_Item(2)". A non-numeric index throws FormatException.
                     int index = int.Parse(portion.Split('(')[1].Replace(")", string.Empty));
                     try
                     {
