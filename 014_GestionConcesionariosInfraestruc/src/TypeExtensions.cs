@@ -8,8 +8,8 @@ namespace GestionConcesionarios.Infraestructura.Helpers
     public static class TypeExtensions
     {
         /// <summary>
-        /// Each cache is a plain Dictionary with no locking. Concurrent first calls for the same
-        /// type can corrupt the dictionary or throw on a duplicate Add.
+        /// Each cache is a plain Dictionary, and every access to it is done while holding a lock
+        /// on that dictionary.
         /// </summary>
         private static readonly Dictionary<Type, PropertyInfo[]> PropertyInfoCache = new Dictionary<Type, PropertyInfo[]>();
         private static readonly Dictionary<Type, PropertyInfo[]> PublicPropertyInfoCache = new Dictionary<Type, PropertyInfo[]>();
@@ -53,45 +53,54 @@ namespace GestionConcesionarios.Infraestructura.Helpers
         {
             // TryGetValue leaves result null on a miss, so the null check below is how a miss is
             // detected. GetFields never returns null, so a cached entry is not refetched.
-            FieldInfoCache.TryGetValue(type, out var result);
-
-            if (result == null)
+            lock (FieldInfoCache)
             {
-                // NonPublic includes private and protected fields declared on the type itself.
-                // Private fields of base types are not returned.
-                result = type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                FieldInfoCache.Add(type, result);
-            }
+                FieldInfoCache.TryGetValue(type, out var result);
 
-            return result;
+                if (result == null)
+                {
+                    // NonPublic includes private and protected fields declared on the type itself.
+                    // Private fields of base types are not returned.
+                    result = type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                    FieldInfoCache.Add(type, result);
+                }
+
+                return result;
+            }
         }
 
         public static PropertyInfo[] GetInstanceProperties(this Type type)
         {
-            PropertyInfoCache.TryGetValue(type, out var result);
-
-            if (result == null)
+            lock (PropertyInfoCache)
             {
-                // The cached array is returned as is, so a caller that modifies it changes every
-                // later result for that type.
-                result = type.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                PropertyInfoCache.Add(type, result);
-            }
+                PropertyInfoCache.TryGetValue(type, out var result);
 
-            return result;
+                if (result == null)
+                {
+                    // The cached array is returned as is, so a caller that modifies it changes every
+                    // later result for that type.
+                    result = type.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                    PropertyInfoCache.Add(type, result);
+                }
+
+                return result;
+            }
         }
 
         public static PropertyInfo[] GetPublicInstanceProperties(this Type type)
         {
-            PublicPropertyInfoCache.TryGetValue(type, out var result);
-
-            if (result == null)
+            lock (PublicPropertyInfoCache)
             {
-                result = type.GetProperties(BindingFlags.Instance | BindingFlags.Public);
-                PublicPropertyInfoCache.Add(type, result);
-            }
+                PublicPropertyInfoCache.TryGetValue(type, out var result);
 
-            return result;
+                if (result == null)
+                {
+                    result = type.GetProperties(BindingFlags.Instance | BindingFlags.Public);
+                    PublicPropertyInfoCache.Add(type, result);
+                }
+
+                return result;
+            }
         }
 
         public static string[] GetPublicInstancePropertyNames(this Type type)
@@ -201,7 +210,7 @@ namespace GestionConcesionarios.Infraestructura.Helpers
                 throw new ArgumentException("interfaceType is not an interface");
             }
 
-            if (interfaceType.IsGenericType)
+            if (interfaceType.IsGenericTypeDefinition)
             {
                 // An open generic definition such as typeof(IEnumerable<>) matches any closed
                 // form. A closed type like IEnumerable<int> needs an exact match on the line
