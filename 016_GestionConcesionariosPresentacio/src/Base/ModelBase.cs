@@ -82,10 +82,11 @@ namespace GestionConcesionarios.Presentacion.Base
         }
 
        /// <summary>
-       /// Only detaches PropertyChanged handlers; DoDispose is not called here.
+       /// Runs DoDispose, then detaches PropertyChanged handlers.
        /// </summary>
        public void Dispose()
        {
+           DoDispose();
            PropertyChanged = null;
        }
 
