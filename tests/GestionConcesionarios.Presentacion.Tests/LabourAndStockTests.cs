@@ -58,6 +58,7 @@ namespace GestionConcesionarios.Presentacion.Tests
         public void AStockEntryIsStoredAndASecondEntryOfTheSameArticleAddsToItsStock()
         {
             var articulo = new Articulo { Id = Guid.NewGuid(), Nombre = "Filtro " + Guid.NewGuid().ToString("N").Substring(0, 8), Descripcion = "Filtro de aceite", CosteActual = 6m };
+            var borrado = new Articulo { Id = Guid.NewGuid(), Nombre = "Junta " + Guid.NewGuid().ToString("N").Substring(0, 8), Descripcion = "Junta", CosteActual = 2m };
             using (var container = ScreenTests.Container())
             using (var scope = container.BeginLifetimeScope())
             using (new MessageBoxes())
@@ -66,18 +67,21 @@ namespace GestionConcesionarios.Presentacion.Tests
                 var form = scope.Resolve<FormEntradaAlAlmacen>();
                 Func<IGestionArticuloAlmacenService> almacen = () => scope.Resolve<IGestionArticuloAlmacenService>();
                 scope.Resolve<IGestionArticuloService>().AddArticulo(articulo);
+                scope.Resolve<IGestionArticuloService>().AddArticulo(borrado);
                 form.Show();
                 try
                 {
-                    foreach (var cantidad in new[] { 5m, 3m })
+                    // The last entry's line is removed with Borrar before it is saved.
+                    foreach (var entrada in new[] { Tuple.Create(articulo, 5m), Tuple.Create(articulo, 3m), Tuple.Create(borrado, 2m) })
                     {
+                        var elegido = entrada.Item1;
                         Screens.Click(form, "barLargeButtonItemNuevo");
                         Screens.Type(form, "lookUpEditEmpleado", new Guid("00000000-0000-0000-0000-000000000002"));
                         Screens.Type(form, "dateEditFechaEntrada", DateTime.Today);
                         // The article is chosen in the article list that Agregar opens.
                         using (Screens.When<FormArticulos>(articulos =>
                         {
-                            Screens.Type(articulos, "textEditNombre", articulo.Nombre);
+                            Screens.Type(articulos, "textEditNombre", elegido.Nombre);
                             // The article is ticked in the list, which takes the focus from the name.
                             var lista = (DataGridView)articulos.Controls.Find("gridControlListaArticulos", true)[0];
                             articulos.ActiveControl = lista;
@@ -86,16 +90,22 @@ namespace GestionConcesionarios.Presentacion.Tests
                             return true;
                         }))
                             Screens.Click(form, "simpleButtonAgregar");
-                        ((DataGridView)form.Controls.Find("gridControlListaEntradas", true)[0]).Rows.Cast<DataGridViewRow>().Single().Cells["colCantidadEntrada"].Value = cantidad;
+                        ((DataGridView)form.Controls.Find("gridControlListaEntradas", true)[0]).Rows.Cast<DataGridViewRow>().Single().Cells["colCantidadEntrada"].Value = entrada.Item2;
+                        if (elegido == borrado)
+                            Screens.Click(form, "simpleButtonBorrar");
                         Screens.Click(form, "barLargeButtonItemGuardar");
                     }
                     Assert.Equal(8m, almacen().BuscarArticuloAlmacenPorIdArticulo(articulo.Id).Single().StockActual);
+                    Assert.Empty(almacen().BuscarArticuloAlmacenPorIdArticulo(borrado.Id));
                 }
                 finally
                 {
-                    foreach (var articuloAlmacen in almacen().BuscarArticuloAlmacenPorIdArticulo(articulo.Id))
-                        almacen().RemoveArticuloAlmacen(articuloAlmacen.Id);
-                    scope.Resolve<IGestionArticuloService>().RemoveArticulo(articulo.Id);
+                    foreach (var elegido in new[] { articulo, borrado })
+                    {
+                        foreach (var articuloAlmacen in almacen().BuscarArticuloAlmacenPorIdArticulo(elegido.Id))
+                            almacen().RemoveArticuloAlmacen(articuloAlmacen.Id);
+                        scope.Resolve<IGestionArticuloService>().RemoveArticulo(elegido.Id);
+                    }
                     form.Close();
                 }
             }

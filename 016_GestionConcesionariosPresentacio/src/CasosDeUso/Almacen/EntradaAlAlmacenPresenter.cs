@@ -71,8 +71,10 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Almacen
             // leaves the earlier lines saved and the confirmation message unshown.
             foreach (var linea in _model.LineasDeLaEntradaAlAlmacen)
             {
-                // Persisted lines are either removed or changed; the Borrar flag is only checked
-                // for lines that already have a stored record.
+                // Persisted lines are either removed or changed; lines without a stored record
+                // that are marked Borrar are skipped.
+                if (!linea.HasBeenPersisted() && linea.Borrar)
+                    continue;
                 if (!linea.HasBeenPersisted())
                 {
                     var idArticuloAlmacen = linea.IdArticuloAlmacen = Guid.NewGuid();
@@ -154,7 +156,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Almacen
         {
             // The timer is disabled on its first tick, so the message goes out once per call to
             // MostrarFormArticulos.
-            _timerAlAsignarArticuloDesdeFormArticulosAñadirloALasEntradasAlAlmacen.Enabled = false;
+            ((Timer)sender).Enabled = false;
             _mediatorManager[MediatorEnumerator.FormArticulos].NotifyColleagues("FormArticulos.AlAsignarArticuloDesdeFormArticulosAñadirloALasEntradasAlAlmacen");
         }
     }
