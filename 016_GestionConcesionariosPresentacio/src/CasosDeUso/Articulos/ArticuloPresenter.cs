@@ -247,7 +247,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Articulos
         private void TimerAlGuardarElProveedorOSeleccionarloAñadirloAlArticulo_Tick(object sender, EventArgs e)
         {
             // Disabled first so the message is sent only once per timer.
-            _timerAlGuardarElProveedorOSeleccionarloAñadirloAlArticulo.Enabled = false;
+            ((Timer)sender).Enabled = false;
             _mediatorManager[MediatorEnumerator.FormProveedor].NotifyColleagues("FormProveedor.AlGuardarElProveedorOSeleccionarloAñadirloAlArticulo");
         }
     }
