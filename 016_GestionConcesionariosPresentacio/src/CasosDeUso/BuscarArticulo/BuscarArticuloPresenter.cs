@@ -100,7 +100,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarArticulo
         private void TimerAlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion_Tick(object sender, EventArgs e)
         {
             // Turned off first so the notification is sent once per arming, not every second.
-            _timerAlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion.Enabled = false;
+            ((Timer)sender).Enabled = false;
             _mediatorManager[MediatorEnumerator.FormArticulo].NotifyColleagues(
                 "FormArticulos.AlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion");
         }
