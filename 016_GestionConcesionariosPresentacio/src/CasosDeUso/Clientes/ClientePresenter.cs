@@ -303,7 +303,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Clientes
         {
             // The timer is disabled on its first tick so the notification is sent only once per
             // opening of the vehicle screen.
-            _timerAlGuardarElVehiculoOSeleccionarloAñadirloAlCliente.Enabled = false;
+            ((Timer)sender).Enabled = false;
             _mediatorManager[MediatorEnumerator.FormVehiculos].
                 NotifyColleagues("FormVehiculo.AlGuardarElVehiculoOSeleccionarloNotificarYCerrarLaVista");
         }
