@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo;
 using GestionConcesionarios.Presentacion.Base;
 using GestionConcesionarios.Presentacion.CasosDeUso.Proveedores;
@@ -70,7 +71,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Login
 		/// </summary>
 		public bool AutentificarUsuario()
 		{
-			var empleado = _gestionEmpleadoService.BuscarEmpleadoPorId(Model.IdEmpleado)[0];
+			var empleado = _gestionEmpleadoService.BuscarEmpleadoPorId(Model.IdEmpleado).FirstOrDefault();
 			// Equals is called on the stored code, so an employee whose code is null throws here.
 			if ((empleado != null) && (empleado.Codigo.Equals(_model.Codigo)))
 			{
