@@ -324,6 +324,43 @@ namespace GestionConcesionarios.Presentacion.Tests
         }
 
         [Fact]
+        public void ANewReceptionIsSavedWithARepairOrderCarryingItsAmounts()
+        {
+            using (var container = ScreenTests.Container())
+            using (var scope = container.BeginLifetimeScope())
+            using (var taller = new Taller(scope))
+            using (new MessageBoxes())
+            {
+                var form = scope.Resolve<FormRecepcionVehiculo>();
+                var presenter = Mostrar<RecepcionVehiculoPresenter>(scope, form);
+                presenter.NuevaRecepcionVehiculo();
+                var recepcion = presenter.Model;
+                recepcion.IdCliente = taller.Cliente.Id;
+                recepcion.IdVehiculo = taller.Vehiculo.Id;
+                recepcion.IdEmpleadoRecibe = JefeTaller;
+                recepcion.Fecha = DateTime.Today;
+                recepcion.SubTotal = 100;
+                recepcion.ImporteIva = 18;
+                recepcion.ImporteTotal = 118;
+                presenter.GuardarRecepcionVehiculo();
+                var ordenes = scope.Resolve<IGestionOrdenDeReparacionService>();
+                try
+                {
+                    var orden = ordenes.BuscarOrdenReparacionPorRecepcionId(recepcion.Id).Single();
+                    Assert.Equal(100m, orden.SubTotal);
+                    Assert.Equal(18m, orden.ImporteIva);
+                }
+                finally
+                {
+                    foreach (var orden in ordenes.BuscarOrdenReparacionPorRecepcionId(recepcion.Id))
+                        ordenes.RemoveOrdenReparacion(orden.Id);
+                    scope.Resolve<IGestionRecepcionVehiculoService>().RemoveRecepcion(recepcion.Id);
+                    form.Close();
+                }
+            }
+        }
+
+        [Fact]
         public void ACustomerCreatedFromTheReceptionIsSetOnIt()
         {
             using (var container = ScreenTests.Container())

@@ -111,7 +111,8 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             viewModel.IdEstado = 0;
             viewModel.IdPersonalAsignado = recepcionVehiculoViewModel.IdPersonalAsignado;
             viewModel.SubTotal = recepcionVehiculoViewModel.SubTotal;
-            viewModel.ImporteIva = recepcionVehiculoViewModel.ImporteTotal;
+            viewModel.ImporteIva = recepcionVehiculoViewModel.ImporteIva;
+            viewModel.ImporteTotal = recepcionVehiculoViewModel.ImporteTotal;
             viewModel.Prediagnostico = recepcionVehiculoViewModel.PreDiagnostico;
 
             viewModel.IdRecepcion = recepcionVehiculoViewModel.Id;
