@@ -1284,7 +1284,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
             // lookUpEditMarca
             //
             this.lookUpEditMarca.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSourceModel, "Marca", true));
-            this.lookUpEditMarca.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceModel, "Marca", true));
+            this.lookUpEditMarca.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceModel, "Marca", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.lookUpEditMarca.EditValue = "";
             this.lookUpEditMarca.Location = new System.Drawing.Point(64, 55);
             this.lookUpEditMarca.MenuManager = this.barManagerFormRecepcion;
@@ -1304,7 +1304,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.RecepcionVehiculo
             // lookUpEditModelo
             //
             this.lookUpEditModelo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSourceModel, "Modelo", true));
-            this.lookUpEditModelo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceModel, "Modelo", true));
+            this.lookUpEditModelo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceModel, "Modelo", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.lookUpEditModelo.EditValue = "";
             this.lookUpEditModelo.Location = new System.Drawing.Point(64, 81);
             this.lookUpEditModelo.MenuManager = this.barManagerFormRecepcion;
