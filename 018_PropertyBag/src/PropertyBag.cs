@@ -337,6 +337,9 @@ namespace PropertyBag {
         }
 
         private void MenuItemFileOpen_Click(object sender, EventArgs e) {
+            if (!OkToTrash()) {
+                return;
+            }
             System.Windows.Forms.OpenFileDialog dlg = new System.Windows.Forms.OpenFileDialog();
             dlg.InitialDirectory = Application.StartupPath;
             dlg.Filter = "AddFlow Diagrams(*.xml)|*.xml|All Files(*.*)|*.*";
@@ -585,8 +588,8 @@ namespace PropertyBag {
         }
 
         private void LoadFile(String strFileName) {
-            // The file path field is updated only after ReadXml returns, so a failed read keeps
-            // the old name. The changed flag is cleared after loading, so the loaded diagram
+            // The file path field is updated only after ReadXml returns; a failed read is reported
+            // and leaves the diagram untitled. The changed flag is cleared after loading, so the loaded diagram
             // counts as unmodified.
             AddFlow1.ResetUndoRedo();
             AddFlow1.Nodes.Clear();
@@ -595,8 +598,16 @@ namespace PropertyBag {
             // file.
             rd.XmlResolver = null;
             rd.WhitespaceHandling = WhitespaceHandling.None;
-            AddFlow1.ReadXml(rd);
-            rd.Close();
+            try {
+                AddFlow1.ReadXml(rd);
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message, strProgName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.strFileName = "";
+                MakeCaption();
+                return;
+            } finally {
+                rd.Close();
+            }
             AddFlow1.SetChangedFlag(false);
             this.strFileName = strFileName;
             MakeCaption();
