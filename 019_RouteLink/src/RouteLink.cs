@@ -162,6 +162,7 @@ namespace RouteLink
 
 		private void MenuItemFileOpen_Click(System.Object sender, System.EventArgs e)
 		{
+			if (!OkToTrash()) return;
 			OpenFileDialog dlg = new OpenFileDialog();
 			
 			dlg.InitialDirectory = Application.StartupPath;
