@@ -202,6 +202,7 @@ namespace Tables2
 		/// </summary>
 		private void MenuItemFileOpen_Click(object sender, System.EventArgs e)
 		{
+			if (!OkToTrash()) return;
 			OpenFileDialog openDlg = new OpenFileDialog();
 
 			openDlg.InitialDirectory = Application.StartupPath;
@@ -749,10 +750,12 @@ namespace Tables2
                         AddFlow1.ContextMenu = new ContextMenu();
                         EventHandler clickHeader = new EventHandler(OnClickHeader);
                         MenuItem headerItem = new MenuItem("Header...", clickHeader);
+                        headerItem.Tag = node;
                         AddFlow1.ContextMenu.MenuItems.Add(headerItem);
 
                         EventHandler clickAddField = new EventHandler(OnClickAddField);
                         MenuItem addFieldItem = new MenuItem("Add Field...", clickAddField);
+                        addFieldItem.Tag = node;
                         AddFlow1.ContextMenu.MenuItems.Add(addFieldItem);
                         AddFlow1.ContextMenu.Show(this, new Point(e.X, e.Y));
                     }
@@ -782,8 +785,8 @@ namespace Tables2
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 string text = dlg.textBoxHeader.Text;
-                // PointedItem is read after the dialog closes and is expected to be a table node.
-                Item pointed = AddFlow1.PointedItem;
+                // The table node that was right-clicked is kept in the menu item's Tag.
+                Item pointed = ((MenuItem)sender).Tag as Item;
                 if (pointed != null && pointed is Node)
                 {
                     Node tableNode = (Node)pointed;
@@ -799,7 +802,7 @@ namespace Tables2
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 string text = dlg.textBoxField.Text;
-                Item pointed = AddFlow1.PointedItem;
+                Item pointed = ((MenuItem)sender).Tag as Item;
                 if (pointed != null && pointed is Node)
                 {
                     Node tableNode = (Node)pointed;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Norritia.Flow;
 using Xunit;
@@ -116,15 +117,24 @@ namespace Norritia.Programs.Tests
 		public void TheTablesMenuRenamesItsHeaderAndAddsAField()
 		{
 			Forms.Point(flow, table2);
-			Forms.Answering(() => Forms.Call(form, "OnClickHeader", form, EventArgs.Empty), f =>
+			// The right-click's menu waits for a choice; it is taken down once it shows.
+			form.BeginInvoke((MethodInvoker)delegate
 			{
+				typeof(ContextMenu).GetMethod("Hide", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(flow.ContextMenu, null);
+			});
+			Forms.Call(form, "AddFlow1_MouseDown", flow, new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0));
+			MenuItem header = flow.ContextMenu.MenuItems[0], addField = flow.ContextMenu.MenuItems[1];
+			Forms.Answering(() => header.PerformClick(), f =>
+			{
+				// The dialog closes with the mouse over one of the table's fields.
+				Forms.Point(flow, table2.Children[1]);
 				Forms.Get<TextBox>(f, "textBoxHeader").Text = "Dept";
 				f.DialogResult = DialogResult.OK;
 			});
 			Assert.Equal("Dept", table2.Children[0].Text);
 
 			int fields = table2.Children.Count, nodes = flow.Nodes.Count;
-			Forms.Answering(() => Forms.Call(form, "OnClickAddField", form, EventArgs.Empty), f =>
+			Forms.Answering(() => addField.PerformClick(), f =>
 			{
 				Forms.Get<TextBox>(f, "textBoxField").Text = "manager";
 				f.DialogResult = DialogResult.OK;
