@@ -247,6 +247,8 @@ namespace TreeEdit
 
 		private void MenuItemFileOpen_Click(object sender, System.EventArgs e)
 		{
+			if(!OkToTrash())return;
+
 			OpenFileDialog OpenFile = new OpenFileDialog();
 			OpenFile.InitialDirectory = Application.StartupPath;
 			OpenFile.Filter = "AddFlow Diagrams(*.xml)|*.xml|All Files(*.*)|*.*";
