@@ -492,7 +492,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
         private void TimerAlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion_Tick(object sender, EventArgs e)
         {
             // Disabled first so the timer fires only once per form opening.
-            _timerAlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion.Enabled = false;
+            ((Timer)sender).Enabled = false;
             _mediatorManager[MediatorEnumerator.FormArticulo].NotifyColleagues("FormArticulos.AlGuardarElArticuloOSeleccionarloAñadirloALaOrdenDeReparacion");
         }
 
@@ -508,7 +508,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
 
         private void TimerAlGuardarLaManoDeObraOSeleccionarlaAñadirlaALaOrdenDeReparacion_Tick(object sender, EventArgs e)
         {
-            _timerAlGuardarLaManoDeObraOSeleccionarlaAñadirlaALaOrdenDeReparacion.Enabled = false;
+            ((Timer)sender).Enabled = false;
             _mediatorManager[MediatorEnumerator.FormManoDeObra].NotifyColleagues("FormManoDeObra.AlGuardarLaManoDeObraOSeleccionarlaAñadirlaALaOrdenDeReparacion");
         }
 
@@ -522,7 +522,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
 
         private void TimerAlGuardarElPaqueteDeServicioOSeleccionarloAñadirloALaOrdenDeReparacion_Tick(object sender, EventArgs e)
         {
-            _timerAlGuardarElPaqueteDeServicioOSeleccionarloAñadirloALaOrdenDeReparacion.Enabled = false;
+            ((Timer)sender).Enabled = false;
             // Sent through the FormManoDeObra mediator channel even though the message is for the
             // service package form.
             _mediatorManager[MediatorEnumerator.FormManoDeObra].NotifyColleagues("FormPaqueteDeServicio.AlGuardarElPaqueteDeServicioOSeleccionarloAñadirloALaOrdenDeReparacion");

@@ -354,8 +354,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 		{
 			// The timer is disabled first so that the notification is sent only once per opening
 			// of the form.
-			_timerAlGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio.Enabled =
-				false;
+			((Timer)sender).Enabled = false;
 			_mediatorManager[MediatorEnumerator.FormArticulo].NotifyColleagues(
 				"FormArticulos.AlGuardarElArticuloOSeleccionarloAñadirloAlPaqueteDeServicio");
 		}
@@ -385,8 +384,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.PaquetesDeServicio
 			object sender,
 			EventArgs e)
 		{
-			_timerAlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio.
-				Enabled = false;
+			((Timer)sender).Enabled = false;
 			_mediatorManager[MediatorEnumerator.FormManoDeObra].NotifyColleagues(
 				"FormManosDeObra.AlGuardarLaManoDeObraOSeleccionarlaAñadirlaAlPaqueteDeServicio");
 		}

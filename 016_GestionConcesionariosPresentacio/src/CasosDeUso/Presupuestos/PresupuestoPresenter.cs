@@ -290,7 +290,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
         private void TimerAlGuardarElVehiculoOSeleccionarloAñadirloAlPresupuesto_Tick(object sender, EventArgs e)
         {
             // The timer is disabled on the first tick, so the request goes out only once.
-            _timerAlGuardarElVehiculoOSeleccionarloAñadirloAlPresupuesto.Enabled = false;
+            ((Timer)sender).Enabled = false;
 
             _mediatorManager[MediatorEnumerator.FormVehiculosVenta].NotifyColleagues(
                 "FormVehiculoVenta.AlGuardarElVehiculoDeVentaOSeleccionarloAñadirloAlPresupuestoOFactura");
@@ -310,7 +310,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
         private void TimerAlGuardarElClienteOSeleccionarloAñadirloAlPresupuesto_Tick(object sender, EventArgs e)
         {
             // The timer is disabled on the first tick, so the request goes out only once.
-            _timerAlGuardarElClienteOSeleccionarloAñadirloAlPresupuesto.Enabled = false;
+            ((Timer)sender).Enabled = false;
 
             _mediatorManager[MediatorEnumerator.FormCliente].NotifyColleagues(
                "FormCliente.AlGuardarElClienteOSeleccionarloAñadirloAlPresupuestoOFactura");

@@ -273,7 +273,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
         private void TimerAlGuardarElVehiculoOSeleccionarloAñadirloAlFactura_Tick(object sender, EventArgs e)
         {
             // Stopped on the first tick so the notification is sent only once.
-            _timerAlGuardarElVehiculoOSeleccionarloAñadirloAlFactura.Enabled = false;
+            ((Timer)sender).Enabled = false;
 
             _mediatorManager[MediatorEnumerator.FormVehiculosVenta]
                 .NotifyColleagues("FormVehiculoVenta.AlGuardarElVehiculoDeVentaOSeleccionarloAñadirloAlPresupuestoOFactura");
@@ -289,7 +289,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
 
         private void TimerAlGuardarElClienteOSeleccionarloAñadirloAlFactura_Tick(object sender, EventArgs e)
         {
-            _timerAlGuardarElClienteOSeleccionarloAñadirloAlFactura.Enabled = false;
+            ((Timer)sender).Enabled = false;
 
             // Tells the client form to hand the saved or selected client back, which arrives
             // through AñadirClienteALaFactura.
