@@ -375,8 +375,21 @@ public class DeriveNode: Form
 		Reader.XmlResolver = null;
 		Reader.WhitespaceHandling = WhitespaceHandling.None;
 		// follow the events to see that diagram reading is handled differently
-		AddFlow1.ReadXml(Reader);
-		Reader.Close();
+		try
+		{
+			AddFlow1.ReadXml(Reader);
+		}
+		catch (Exception ex)
+		{
+			MessageBox.Show(ex.Message, strProgName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			this.strFileName = "";
+			MakeCaption();
+			return;
+		}
+		finally
+		{
+			Reader.Close();
+		}
 		AddFlow1.SetChangedFlag( false);
 		// don't forget to update the variable and the caption
 		this.strFileName = strFileName;

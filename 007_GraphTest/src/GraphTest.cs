@@ -800,8 +800,21 @@ namespace GraphTest
 			XmlTextReader reader = new XmlTextReader(strFileName);
 			reader.XmlResolver = null;
 			reader.WhitespaceHandling = System.Xml.WhitespaceHandling.None;
-			AddFlow1.ReadXml (reader);
-			reader.Close ();
+			try
+			{
+				AddFlow1.ReadXml (reader);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, strProgName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				this.strFileName = "";
+				MakeCaption();
+				return;
+			}
+			finally
+			{
+				reader.Close ();
+			}
 			// Cleared after the read, so a freshly loaded diagram counts as unchanged.
 			AddFlow1.SetChangedFlag(false);
 			// The parameter hides the field; this line stores the loaded name in the field.

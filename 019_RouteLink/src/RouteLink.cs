@@ -371,12 +371,25 @@ namespace RouteLink
 			AddFlow1.Nodes.Clear();
 			XmlTextReader r = new XmlTextReader(strFileName);
 			r.WhitespaceHandling = System.Xml.WhitespaceHandling.None;
-			AddFlow1.ReadXml(r);
-			r.Close();
+			try
+			{
+				AddFlow1.ReadXml(r);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, strProgName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				this.strFileName = "";
+				MakeCaption();
+				return;
+			}
+			finally
+			{
+				r.Close();
+			}
 			// Reset after reading so loading itself doesn't count as an unsaved change.
 			AddFlow1.SetChangedFlag(false);
-			// The field is updated only after ReadXml returns, so a failed read leaves the
-			// previous name and caption.
+			// The field is updated only after ReadXml returns; a failed read leaves the diagram
+			// untitled.
 			this.strFileName = strFileName;
 			MakeCaption();
 		}

@@ -487,13 +487,26 @@ namespace Tables2
             iFile.WhitespaceHandling = WhitespaceHandling.None;
             iFile.XmlResolver = null;
             // Each node's Type property is restored through ReadXMLNodeExtraData during this call.
-            AddFlow1.ReadXml(iFile);
-			iFile.Close();
+			try
+			{
+				AddFlow1.ReadXml(iFile);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, strProgName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				this.strFileName = "";
+				MakeCaption();
+				return;
+			}
+			finally
+			{
+				iFile.Close();
+			}
 			// The changed flag is cleared after reading, so a freshly opened diagram does not
 			// prompt on close.
 			AddFlow1.SetChangedFlag(false);
-			// The field is set only after the read returns, so a read that throws leaves the
-			// previous file name in place.
+			// The field is set only after the read returns; a read that fails leaves the diagram
+			// untitled.
 			this.strFileName = strFileName;
 			MakeCaption();
 		}

@@ -574,18 +574,29 @@ namespace TreeEdit
 			AddFlow1.Nodes.Clear();
 
 			//Read File
-			Serial.XMLToFlow(inXml, AddFlow1);
+			try
+			{
+				Serial.XMLToFlow(inXml, AddFlow1);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, strProgName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				this.strFileName = "";
+				MakeCaption();
+				return;
+			}
+			finally
+			{
+				fs.Close();
+			}
 
 			//Update
 			AddFlow1.SetChangedFlag(false);
 
-			//Close
-			fs.Close();
-
 			//Update caption
 			this.strFileName = strFileName;
-			// The field is set only after XMLToFlow returns, so a failed read keeps the old file
-			// name.
+			// The field is set only after XMLToFlow returns; a failed read leaves the diagram
+			// untitled.
 			MakeCaption();
 		}
 
