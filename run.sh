@@ -3,17 +3,17 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 case "${1:-}" in
-  afEdit) project=001_afEdit/afEdit.csproj; assembly=afEdit ;;
-  DeriveNode) project=005_DeriveNode/DeriveNode.csproj; assembly=DeriveNode ;;
-  DlgFlow) project=004_NorritiaDlgFlow/example/DlgFlow.csproj; assembly=DlgFlow ;;
-  GraphTest) project=007_GraphTest/GraphTest.csproj; assembly=GraphTest ;;
-  Lists) project=008_Lists/Lists.csproj; assembly=Lists ;;
-  Pins) project=017_Pins/Pins.csproj; assembly=Pins ;;
-  PropertyBag) project=018_PropertyBag/PropertyBag.csproj; assembly=PropertyBag ;;
-  RouteLink) project=019_RouteLink/RouteLink.csproj; assembly=RouteLink ;;
-  Tables2) project=020_Tables2/Tables2.csproj; assembly=Tables2 ;;
-  TreeEdit) project=021_TreeEdit/TreeEdit.csproj; assembly=TreeEdit ;;
-  GestionConcesionarios) project=006_GestionConcesionariosEjecutable/GestionConcesionariosEjecutable.csproj; assembly=GestionConcesionariosEjecutable; bash setup.sh ;;
+  afEdit) project=afEdit/afEdit.csproj; assembly=afEdit ;;
+  DeriveNode) project=DeriveNode/DeriveNode.csproj; assembly=DeriveNode ;;
+  DlgFlow) project=Norritia.DlgFlow/example/DlgFlow.csproj; assembly=DlgFlow ;;
+  GraphTest) project=GraphTest/GraphTest.csproj; assembly=GraphTest ;;
+  Lists) project=Lists/Lists.csproj; assembly=Lists ;;
+  Pins) project=Pins/Pins.csproj; assembly=Pins ;;
+  PropertyBag) project=PropertyBag/PropertyBag.csproj; assembly=PropertyBag ;;
+  RouteLink) project=RouteLink/RouteLink.csproj; assembly=RouteLink ;;
+  Tables2) project=Tables2/Tables2.csproj; assembly=Tables2 ;;
+  TreeEdit) project=TreeEdit/TreeEdit.csproj; assembly=TreeEdit ;;
+  GestionConcesionarios) project=GestionConcesionariosEjecutable/GestionConcesionariosEjecutable.csproj; assembly=GestionConcesionariosEjecutable; bash setup.sh ;;
   *) echo "usage: bash run.sh NAME, NAME one of: afEdit DeriveNode DlgFlow GraphTest Lists Pins PropertyBag RouteLink Tables2 TreeEdit GestionConcesionarios" >&2; exit 2 ;;
 esac
 dotnet build -v q -nologo "$project" >&2

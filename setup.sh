@@ -32,5 +32,5 @@ psql_admin() { $AS_PG psql -v ON_ERROR_STOP=1 -qtA "$@"; }
   psql_admin -c "create database $PGDB_NAME owner $PGUSER_NAME"
 # The dealership program's tables and catalogues, owned by its user.
 psql_admin -d $PGDB_NAME -c "set role $PGUSER_NAME" -c "set client_min_messages = warning" \
-  -f - < 013_GestionConcesionariosInfraestruc/sql/schema.sql
+  -f - < GestionConcesionarios.Infraestructura.Data.ModuloPrincipal/sql/schema.sql
 
