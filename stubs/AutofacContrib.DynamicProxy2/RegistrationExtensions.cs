@@ -1,7 +1,7 @@
 // A small working replacement of the Autofac extension for class interception through Castle
-// DynamicProxy, which is not served: only the two calls of 016's model module. Each scanned type is
+// DynamicProxy, which is not served: only the two calls of the dealership screens' model module. Each scanned type is
 // built as a DynamicProxy subclass whose virtual members go through the interceptors named by
-// InterceptedBy; those are kept in the registration's metadata, where 016's ProxyCreator reads them.
+// InterceptedBy; those are kept in the registration's metadata, where the dealership screens' ProxyCreator reads them.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // A small working replacement, on plain Windows Forms, of the outside WinForms control suite that the
-// dealership forms (016) use and that can't be had: only the types and members those forms call.
+// dealership forms use and that can't be had: only the types and members those forms call.
 // This file: shared settings objects, look-and-feel switches (kept, they change only the look) and the
 // list reading that the grid and the look-up editor share.
 using System;

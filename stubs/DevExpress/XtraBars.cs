@@ -1,5 +1,5 @@
 // A small working replacement, on plain Windows Forms, of the outside WinForms control suite that the
-// dealership forms (016) use and that can't be had: only the types and members those forms call.
+// dealership forms use and that can't be had: only the types and members those forms call.
 // This file: tool bars and menus (BarManager puts each visible Bar as a strip in the BarDockControl of its
 // side; its items show caption and glyph and raise ItemClick), auto-hide dock panels, and the backstage view.
 using System;

@@ -1,5 +1,5 @@
 // A small working replacement, on plain Windows Forms, of the outside WinForms control suite that the
-// dealership forms (016) use and that can't be had: only the types and members those forms call.
+// dealership forms use and that can't be had: only the types and members those forms call.
 // This file: the editors. Each shows and edits its EditValue, raises EditValueChanged, and can be
 // data-bound both ways through DataBindings ("EditValue", and "Text" for the text editors).
 using System;

@@ -1,5 +1,5 @@
 // A small working replacement, on plain Windows Forms, of the outside WinForms control suite that the
-// dealership forms (016) use and that can't be had: only the types and members those forms call.
+// dealership forms use and that can't be had: only the types and members those forms call.
 // This file: the layout control (its controls stay where the designer put them; each item's text is drawn
 // as the control's label, and a group's or item's Visibility and Enabled act on its controls) and the tabs.
 using System;

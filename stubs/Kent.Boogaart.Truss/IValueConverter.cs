@@ -1,5 +1,5 @@
 // A replacement of the binding library's value-converter contract, which can't be had: the one
-// interface that 016's BoolToLayoutVisibilityValueConverter implements.
+// interface that the dealership screens' BoolToLayoutVisibilityValueConverter implements.
 using System;
 
 namespace Kent.Boogaart.Truss

@@ -1,5 +1,5 @@
 // Small working replacement of the diagram control's tree-layout add-on, which can't be had.
-// Written from its one caller (021 TreeEdit): Layout places the nodes of each tree of the
+// Written from its one caller (TreeEdit): Layout places the nodes of each tree of the
 // diagram (the links go from parent to child), in layers or in circles around the root.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Small working replacement of the diagram control's link-routing add-on, which can't be had.
-// Written from its one caller (019 RouteLink): FindRoute searches a grid of Grain steps (A*) for
+// Written from its one caller (RouteLink): FindRoute searches a grid of Grain steps (A*) for
 // a path from a link's origin to its destination that keeps MinDistance away from the other
 // nodes, and writes that path into the link's points.
 using System;

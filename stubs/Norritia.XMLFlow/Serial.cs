@@ -1,5 +1,5 @@
 // Small working replacement of the diagram control's XML serializer add-on, which can't be had.
-// Written from its one caller (021 TreeEdit): it hands on to AddFlow's own WriteXml and ReadXml,
+// Written from its one caller (TreeEdit): it hands on to AddFlow's own WriteXml and ReadXml,
 // so TreeEdit's files and clipboard data have the same format as the other programs'.
 using System.Xml;
 using Norritia.Flow;

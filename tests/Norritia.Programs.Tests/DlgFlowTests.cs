@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Norritia.Programs.Tests
 {
-	/// <summary>The 004 dialogs opened from the DlgFlow example's Properties menu.</summary>
+	/// <summary>The Norritia.DlgFlow dialogs opened from the DlgFlow example's Properties menu.</summary>
 	public class DlgFlowTests : IDisposable
 	{
 		readonly Norritia.DlgFlow.Example.DlgFlow form = Forms.Open<Norritia.DlgFlow.Example.DlgFlow>();

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Norritia.Tests
 {
-	/// <summary>The SVG export (003) and the capability page (004) run on the Norritia.Flow control.</summary>
+	/// <summary>The SVG export and the capability page run on the Norritia.Flow control.</summary>
 	public class FlowLibraryTests
 	{
 		[Fact]
