@@ -1,5 +1,5 @@
 // Small working replacement of the diagram control's printing add-on, which can't be had.
-// Written from its callers (001 afEdit, 021 TreeEdit): page setup, the printable page size,
+// Written from its callers (afEdit, TreeEdit): page setup, the printable page size,
 // print preview and printing of a diagram over as many pages as it needs, left to right and
 // then down. Where no printer is installed the page is a Letter sheet with one-inch margins,
 // and the preview is a plain window of page images, because the framework's preview dialog
