@@ -9,6 +9,7 @@ using GestionConcesionarios.Presentacion.Base;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarArticulo;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarManoDeObra;
 using GestionConcesionarios.Presentacion.CasosDeUso.BuscarPaqueteDeServicio;
+using GestionConcesionarios.Presentacion.CasosDeUso.Login;
 
 namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
 {
@@ -532,7 +533,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.OrdenesDeReparacion
             SubTotal = subTotal;
             // VAT is a fixed 18% of the subtotal; a subtotal of 200 gives 36 VAT and a total of
             // 236. No rounding is applied, so fractional cents are kept.
-            ImporteIva = subTotal*18/100;
+            ImporteIva = subTotal*InformacionUsuario.PorcentajeIva/100;
             ImporteTotal = SubTotal + ImporteIva;
         }
         #endregion

@@ -47,7 +47,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
             presupuestoViewModel.Fecha = null;
             presupuestoViewModel.BaseImponible = 0;
             // New quotes default to 18 percent VAT while every amount is 0.
-            presupuestoViewModel.PorcentajeIva = 18;
+            presupuestoViewModel.PorcentajeIva = InformacionUsuario.PorcentajeIva;
             presupuestoViewModel.ImporteIva = 0;
             presupuestoViewModel.ImporteTotal = 0;
             presupuestoViewModel.IdEmpleado = Guid.Empty;

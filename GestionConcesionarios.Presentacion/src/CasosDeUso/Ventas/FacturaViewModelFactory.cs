@@ -49,7 +49,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Ventas
             viewModelFactura.BaseImponible = 0;
             // A blank invoice starts at 18 percent VAT. The quote path takes the quote's
             // percentage instead.
-            viewModelFactura.PorcentajeIva = 18;
+            viewModelFactura.PorcentajeIva = InformacionUsuario.PorcentajeIva;
             viewModelFactura.ImporteIva = 0;
             viewModelFactura.ImporteTotal = 0;
             viewModelFactura.IdEmpleado = Guid.Empty;
