@@ -38,8 +38,7 @@ namespace GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Repositorio
                 // Only the unit of work's Reparaciones set is queried; the specification's
                 // expression runs against it, and ToList executes the query once so the caller
                 // gets a materialized list, not a deferred query.
-                var results = context.Reparaciones.Where(specification.SatisfiedBy()).ToList();
-                return results;
+                return context.Reparaciones.Where(specification.SatisfiedBy()).ToList();
             }
             
             throw new InvalidOperationException(

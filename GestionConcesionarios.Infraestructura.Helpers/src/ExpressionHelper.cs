@@ -68,8 +68,7 @@ namespace GestionConcesionarios.Infraestructura.Helpers
             // With a single segment the result is an empty string. For example, "Car.Model.Name"
             // gives "Car.Model".
             IEnumerable<string> parentPathSections = pathSections.Take(sectionsCount - 1);
-            string parentPath = string.Join(".", parentPathSections);
-            return parentPath;
+            return string.Join(".", parentPathSections);
         }
 
         private static object GetValue<TSource, TResult>(Expression<Func<TSource, TResult>> expression, TSource source)

@@ -131,9 +131,7 @@ namespace GestionConcesionarios.Infraestructura.Helpers
             {
                 throw new ArgumentException($"The type {type.FullName} has not a generic interface", nameof(type));
             }
-            Type firstGenericArgumentType = interfaceType.GetGenericArguments().FirstOrDefault();
-
-            return firstGenericArgumentType;
+            return interfaceType.GetGenericArguments().FirstOrDefault();
         }
 
         public static string GetFirstGenericInterfaceArgumentTypeFullName(this Type type)
@@ -194,8 +192,7 @@ namespace GestionConcesionarios.Infraestructura.Helpers
 
             // The parameter type must match exactly. A method whose parameter is a base type or
             // interface of parameterType is not found. Returns null when no method matches.
-            MethodInfo result = type.GetMethods(BindingFlags.Instance | BindingFlags.Public).FirstOrDefault(t => t.Name == methodName && t.GetParameters().Count() == 1 && MethodHasAParameterOfType(t, parameterType));
-            return result;
+            return type.GetMethods(BindingFlags.Instance | BindingFlags.Public).FirstOrDefault(t => t.Name == methodName && t.GetParameters().Count() == 1 && MethodHasAParameterOfType(t, parameterType));
         }
 
         public static bool ImplementsInterface(this Type type, Type interfaceType)

@@ -1114,9 +1114,9 @@ namespace Norritia.DlgFlow
 				{
 					m_node.DashStyle = (DashStyle) comboBoxDashStyle.SelectedIndex;
 				}
-				if(comboBoxPenWidth.SelectedIndex >= 0 && m_node.DrawWidth != (int) comboBoxPenWidth.SelectedIndex)
+				if(comboBoxPenWidth.SelectedIndex >= 0 && m_node.DrawWidth != comboBoxPenWidth.SelectedIndex)
 				{
-					m_node.DrawWidth = (int) comboBoxPenWidth.SelectedIndex;
+					m_node.DrawWidth = comboBoxPenWidth.SelectedIndex;
 				}
 				if(m_node.ImagePosition != (ImagePosition) comboBoxImagePosition.SelectedIndex)
 				{
@@ -1291,9 +1291,9 @@ namespace Norritia.DlgFlow
 				{
 					m_addflow.DefNodeProp.DashStyle = (DashStyle) comboBoxDashStyle.SelectedIndex;
 				}
-				if(comboBoxPenWidth.SelectedIndex >= 0 && m_addflow.DefNodeProp.DrawWidth != (int) comboBoxPenWidth.SelectedIndex)
+				if(comboBoxPenWidth.SelectedIndex >= 0 && m_addflow.DefNodeProp.DrawWidth != comboBoxPenWidth.SelectedIndex)
 				{
-					m_addflow.DefNodeProp.DrawWidth = (int) comboBoxPenWidth.SelectedIndex;
+					m_addflow.DefNodeProp.DrawWidth = comboBoxPenWidth.SelectedIndex;
 				}
 				if(m_addflow.DefNodeProp.ImagePosition != (ImagePosition) comboBoxImagePosition.SelectedIndex)
 				{

@@ -1016,7 +1016,7 @@ namespace Norritia.Flow.SVG
             {
                 float vectx = dx/len;
                 float vecty = dy/len;
-                theta = (int)((180.0/3.14159)*Math.Acos((double)vectx));
+                theta = (int)((180.0/3.14159)*Math.Acos(vectx));
                 if (vecty < 0)  
                     theta = -theta;
                 if (vectx < 0)
@@ -1056,7 +1056,7 @@ namespace Norritia.Flow.SVG
                     h = 0;
                     break;
             }
-            return new SizeF((float)w, (float)h);
+            return new SizeF(w, h);
         }
 
         private static string GetFontStyle(Font font)

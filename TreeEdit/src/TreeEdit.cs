@@ -406,8 +406,8 @@ namespace TreeEdit
 				Serial.XMLToFlow(inXml, AddFlow1,true, false);
 
 				//move
-				float dx=(float)AddFlow1.Grid.Size.Width;
-				float dy=(float)AddFlow1.Grid.Size.Height;
+				float dx=AddFlow1.Grid.Size.Width;
+				float dy=AddFlow1.Grid.Size.Height;
 				// Each selected item moves by one grid cell. With a 10 x 10 grid, a node at
 				// (100,50) lands at (110,60).
 				foreach(Item it in AddFlow1.SelectedItems)

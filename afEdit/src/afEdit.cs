@@ -1040,20 +1040,20 @@ namespace afEdit
 			// Paste, 6 Delete, 8 Export as metafile. Reordering that menu requires changing them
 			// here.
 			MenuItem Medit=this.Menu.MenuItems[1];
-			Medit.MenuItems[(int)0].Enabled=addFlow1.CanUndo;
-			Medit.MenuItems[(int)1].Enabled=addFlow1.CanRedo;
+			Medit.MenuItems[0].Enabled=addFlow1.CanUndo;
+			Medit.MenuItems[1].Enabled=addFlow1.CanRedo;
 			// The label is rewritten only while the item is enabled, so a disabled item keeps its
 			// previous text.
-			if(Medit.MenuItems[(int)1].Enabled==true) Medit.MenuItems[(int)1].Text="Redo "+ActionName(addFlow1.RedoCode);
-			if(Medit.MenuItems[(int)0].Enabled==true) Medit.MenuItems[(int)0].Text="Undo "+ActionName(addFlow1.UndoCode);
-			Medit.MenuItems[(int)3].Enabled=HaveSelectedItems;
-			Medit.MenuItems[(int)4].Enabled=HaveSelectedItems;
+			if(Medit.MenuItems[1].Enabled==true) Medit.MenuItems[1].Text="Redo "+ActionName(addFlow1.RedoCode);
+			if(Medit.MenuItems[0].Enabled==true) Medit.MenuItems[0].Text="Undo "+ActionName(addFlow1.UndoCode);
+			Medit.MenuItems[3].Enabled=HaveSelectedItems;
+			Medit.MenuItems[4].Enabled=HaveSelectedItems;
 			// The format name must match the one used by Copy and Paste.
-			Medit.MenuItems[(int)5].Enabled=Clipboard.ContainsData("AddFlow.XMLFormat");
-			Medit.MenuItems[(int)6].Enabled=HaveSelectedItems;
+			Medit.MenuItems[5].Enabled=Clipboard.ContainsData("AddFlow.XMLFormat");
+			Medit.MenuItems[6].Enabled=HaveSelectedItems;
 			// Index 8 is assigned again below from the selection, and that later value is the one
 			// that takes effect.
-			Medit.MenuItems[(int)8].Enabled=HaveItem;
+			Medit.MenuItems[8].Enabled=HaveItem;
 	
 			MenuItemEditUngroup.Enabled=HaveSelectedNode;
 			MenuItemEditZOrderBack.Enabled=HaveSelectedNode||HaveSelectedLink;

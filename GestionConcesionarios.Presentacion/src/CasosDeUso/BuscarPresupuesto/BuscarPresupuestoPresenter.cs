@@ -42,8 +42,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarPresupuesto
         /// </summary>
         public void PresupuestoSeleccionado(Guid vehiculoVentaId)
         {
-            var buscarPresupuestoSeleccionada = (IMediatorBase) _mediator;
-            buscarPresupuestoSeleccionada.NotifyColleagues("BuscarPresupuesto.PresupuestoSeleccionado", vehiculoVentaId);
+            _mediator.NotifyColleagues("BuscarPresupuesto.PresupuestoSeleccionado", vehiculoVentaId);
         }
 
         /// <summary>

@@ -42,8 +42,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarProveedor
         /// </summary>
         public void ProveedorSeleccionado(Guid proveedorId)
         {
-            var buscarProveedorSelecionado = (IMediatorBase) _mediator;
-            buscarProveedorSelecionado.NotifyColleagues("BuscarProveedor.ProveedorSeleccionado", proveedorId);
+            _mediator.NotifyColleagues("BuscarProveedor.ProveedorSeleccionado", proveedorId);
         }
 
         /// <summary>

@@ -48,8 +48,7 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarVenta
         /// </summary>
         public void FacturaSeleccionado(Guid facturaId)
         {
-            var buscarFacturaSeleccionada = (IMediatorBase) _mediator;
-            buscarFacturaSeleccionada.NotifyColleagues("BuscarFactura.FacturaSeleccionada", facturaId);
+            _mediator.NotifyColleagues("BuscarFactura.FacturaSeleccionada", facturaId);
         }
 
         /// <summary>

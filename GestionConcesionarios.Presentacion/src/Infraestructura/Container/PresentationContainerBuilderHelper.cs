@@ -27,8 +27,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Container
                                                 buildPresentationContainerParams.PresenterAssembliesToScan, 
                                                 buildPresentationContainerParams.Namespaces);
 
-            var container = containerBuilder.Build();
-            return container;
+            return containerBuilder.Build();
         }
 
         #endregion

@@ -87,8 +87,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Container
             });
 
 
-            Assembly[] assemblies = _assemblies;
-            foreach (Assembly assembly in assemblies)
+            foreach (Assembly assembly in _assemblies)
             {
                 builder
                     .RegisterAssemblyTypes(assembly)
