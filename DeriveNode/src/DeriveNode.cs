@@ -328,15 +328,15 @@ public class DeriveNode: Form
 			{
 				MyNode MyNode;
 				MyNode = (MyNode) Node;
-				NodeData Temp;
-				Temp = new NodeData();
-				Temp.MyNode = MyNode;
-				if (Temp.ShowDialog() == DialogResult.OK)
+				NodeData dialog;
+				dialog = new NodeData();
+				dialog.MyNode = MyNode;
+				if (dialog.ShowDialog() == DialogResult.OK)
 				{
 					//use a Task to makes it undoable if needed
 					AddFlow1.SubmitTask(new MyTask(MyNode));
-					MyNode.Author = Temp.TextBoxAuthor.Text;
-					MyNode.Comment = Temp.textBoxComment.Text;
+					MyNode.Author = dialog.TextBoxAuthor.Text;
+					MyNode.Comment = dialog.textBoxComment.Text;
 				}
 			}
 		}

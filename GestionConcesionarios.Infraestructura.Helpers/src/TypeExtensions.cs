@@ -111,7 +111,7 @@ namespace GestionConcesionarios.Infraestructura.Helpers
             }
 
             // Not cached, unlike GetPublicInstanceProperties, so every call runs reflection again.
-            return type.GetProperties(BindingFlags.Instance | BindingFlags.Public).Select(l => l.Name).ToArray();
+            return type.GetProperties(BindingFlags.Instance | BindingFlags.Public).Select(p => p.Name).ToArray();
         }
 
         public static Type GetFirstGenericInterfaceArgumentType(this Type type)
@@ -192,7 +192,7 @@ namespace GestionConcesionarios.Infraestructura.Helpers
 
             // The parameter type must match exactly. A method whose parameter is a base type or
             // interface of parameterType is not found. Returns null when no method matches.
-            return type.GetMethods(BindingFlags.Instance | BindingFlags.Public).FirstOrDefault(t => t.Name == methodName && t.GetParameters().Count() == 1 && MethodHasAParameterOfType(t, parameterType));
+            return type.GetMethods(BindingFlags.Instance | BindingFlags.Public).FirstOrDefault(m => m.Name == methodName && m.GetParameters().Count() == 1 && MethodHasAParameterOfType(m, parameterType));
         }
 
         public static bool ImplementsInterface(this Type type, Type interfaceType)
@@ -213,7 +213,7 @@ namespace GestionConcesionarios.Infraestructura.Helpers
                 // form. A closed type like IEnumerable<int> needs an exact match on the line
                 // below.
                 return type.GetInterfaces()
-                    .Any(l => l.IsGenericType && l.GetGenericTypeDefinition() == interfaceType);
+                    .Any(i => i.IsGenericType && i.GetGenericTypeDefinition() == interfaceType);
             }
 
             // A type passed in that is itself an interface does not list itself in GetInterfaces,
@@ -248,13 +248,13 @@ namespace GestionConcesionarios.Infraestructura.Helpers
         {
             return type.Assembly.GetTypes()
                 .Where(p => type.IsAssignableFrom(p) && !p.IsInterface)
-                .Where(presenterType => !typesToExclude.Any(t => t == presenterType));
+                .Where(implementationType => !typesToExclude.Any(t => t == implementationType));
         }
 
         public static PropertyInfo[] GetInstancePropertiesImplementingBaseType(this Type type, Type baseType)
         {
             PropertyInfo[] instanceProperties = type.GetInstanceProperties();
-            return instanceProperties.Where(t => baseType.IsAssignableFrom(t.PropertyType)).ToArray();
+            return instanceProperties.Where(p => baseType.IsAssignableFrom(p.PropertyType)).ToArray();
         }
 
         public static string GenericTypeFullNameToString(this Type type)

@@ -1039,21 +1039,21 @@ namespace afEdit
 			// These indexes follow the order of the Edit submenu: 0 Undo, 1 Redo, 3 Cut, 4 Copy, 5
 			// Paste, 6 Delete, 8 Export as metafile. Reordering that menu requires changing them
 			// here.
-			MenuItem Medit=this.Menu.MenuItems[1];
-			Medit.MenuItems[0].Enabled=addFlow1.CanUndo;
-			Medit.MenuItems[1].Enabled=addFlow1.CanRedo;
+			MenuItem editMenu=this.Menu.MenuItems[1];
+			editMenu.MenuItems[0].Enabled=addFlow1.CanUndo;
+			editMenu.MenuItems[1].Enabled=addFlow1.CanRedo;
 			// The label is rewritten only while the item is enabled, so a disabled item keeps its
 			// previous text.
-			if(Medit.MenuItems[1].Enabled==true) Medit.MenuItems[1].Text="Redo "+ActionName(addFlow1.RedoCode);
-			if(Medit.MenuItems[0].Enabled==true) Medit.MenuItems[0].Text="Undo "+ActionName(addFlow1.UndoCode);
-			Medit.MenuItems[3].Enabled=HaveSelectedItems;
-			Medit.MenuItems[4].Enabled=HaveSelectedItems;
+			if(editMenu.MenuItems[1].Enabled==true) editMenu.MenuItems[1].Text="Redo "+ActionName(addFlow1.RedoCode);
+			if(editMenu.MenuItems[0].Enabled==true) editMenu.MenuItems[0].Text="Undo "+ActionName(addFlow1.UndoCode);
+			editMenu.MenuItems[3].Enabled=HaveSelectedItems;
+			editMenu.MenuItems[4].Enabled=HaveSelectedItems;
 			// The format name must match the one used by Copy and Paste.
-			Medit.MenuItems[5].Enabled=Clipboard.ContainsData("AddFlow.XMLFormat");
-			Medit.MenuItems[6].Enabled=HaveSelectedItems;
+			editMenu.MenuItems[5].Enabled=Clipboard.ContainsData("AddFlow.XMLFormat");
+			editMenu.MenuItems[6].Enabled=HaveSelectedItems;
 			// Index 8 is assigned again below from the selection, and that later value is the one
 			// that takes effect.
-			Medit.MenuItems[8].Enabled=HaveItem;
+			editMenu.MenuItems[8].Enabled=HaveItem;
 	
 			MenuItemEditUngroup.Enabled=HaveSelectedNode;
 			MenuItemEditZOrderBack.Enabled=HaveSelectedNode||HaveSelectedLink;

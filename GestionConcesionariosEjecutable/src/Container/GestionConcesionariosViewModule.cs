@@ -48,28 +48,28 @@ namespace GestionConcesionariosEjecutable.Container
             // Every type in the application assembly that implements IAplicacionService is exposed
             // both as its interfaces and as its own class, so screens can depend on either.
             builder.RegisterAssemblyTypes(new[] {typeof (GestionClienteService).Assembly})
-                .Where(l =>l.ImplementsInterface(typeof(IAplicacionService)))
+                .Where(t => t.ImplementsInterface(typeof(IAplicacionService)))
                 .AsImplementedInterfaces()
                 .AsSelf();
 
             // Domain repository types, matched through the open generic IRepository<> so any
             // entity's repository qualifies.
             builder.RegisterAssemblyTypes(new[] { typeof(IClienteRepository).Assembly })
-               .Where(l => l.ImplementsInterface(typeof(IRepository<>)))
+               .Where(t => t.ImplementsInterface(typeof(IRepository<>)))
                .AsImplementedInterfaces()
                .AsSelf();
 
             // Same scan over the infrastructure assembly, where the concrete repositories such as
             // ClienteRepository live.
             builder.RegisterAssemblyTypes(new[] { typeof(ClienteRepository).Assembly })
-               .Where(l => l.ImplementsInterface(typeof(IRepository<>)))
+               .Where(t => t.ImplementsInterface(typeof(IRepository<>)))
                .AsImplementedInterfaces()
                .AsSelf();
 
 
             // Unit-of-work types are scanned from the same assembly as the repositories.
             builder.RegisterAssemblyTypes(new[] { typeof(ClienteRepository).Assembly })
-               .Where(l => l.ImplementsInterface(typeof(IMainModuleUnitOfWork)))
+               .Where(t => t.ImplementsInterface(typeof(IMainModuleUnitOfWork)))
                .AsImplementedInterfaces()
                .AsSelf();
 

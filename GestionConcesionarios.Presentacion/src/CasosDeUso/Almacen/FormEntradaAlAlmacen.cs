@@ -142,10 +142,10 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Almacen
         {
             // The cast gives null when no row is focused or the focused row is of another type;
             // then the button does nothing.
-            var g = gridViewListaEntradas.GetFocusedRow() as EntradaAlAlmacenViewModel.LineaEntradaAlAlmacenViewModel;
-            if (g != null)
+            var linea = gridViewListaEntradas.GetFocusedRow() as EntradaAlAlmacenViewModel.LineaEntradaAlAlmacenViewModel;
+            if (linea != null)
             {
-                _entradaAlAlmacenPresenter.EliminarArticuloDeLasEntradasAlAlmacen(g);
+                _entradaAlAlmacenPresenter.EliminarArticuloDeLasEntradasAlAlmacen(linea);
             }
         }
 

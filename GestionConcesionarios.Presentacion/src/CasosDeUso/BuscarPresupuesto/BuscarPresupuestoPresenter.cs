@@ -40,9 +40,9 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.BuscarPresupuesto
         /// The parameter is sent as the selected quote id. Colleagues listen for
         /// "BuscarPresupuesto.PresupuestoSeleccionado".
         /// </summary>
-        public void PresupuestoSeleccionado(Guid vehiculoVentaId)
+        public void PresupuestoSeleccionado(Guid presupuestoId)
         {
-            _mediator.NotifyColleagues("BuscarPresupuesto.PresupuestoSeleccionado", vehiculoVentaId);
+            _mediator.NotifyColleagues("BuscarPresupuesto.PresupuestoSeleccionado", presupuestoId);
         }
 
         /// <summary>

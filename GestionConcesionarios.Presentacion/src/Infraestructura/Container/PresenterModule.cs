@@ -58,15 +58,15 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Container
 
             foreach (var assembly in _presenterAssemblies)
             {
-                var typesInAssrmbly = assembly.GetTypes();
+                var typesInAssembly = assembly.GetTypes();
 
-                foreach (var type in typesInAssrmbly.Where(t => IsNamespaceToScan(t.Namespace) && t.ImplementsInterface(typeof (IPresenter))))
+                foreach (var type in typesInAssembly.Where(t => IsNamespaceToScan(t.Namespace) && t.ImplementsInterface(typeof (IPresenter))))
                 {
                     var registerInMediatorsAttributes =
                         type.GetCustomAttributes(typeof(RegisterInMediatorAttribute), true).Cast
                             <RegisterInMediatorAttribute>();
                     
-                    mediators.AddRange(registerInMediatorsAttributes.Select(l => l.Mediator));
+                    mediators.AddRange(registerInMediatorsAttributes.Select(a => a.Mediator));
                 }
             }
             
@@ -95,12 +95,12 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Container
                         {
                             Console.WriteLine("Activating: {0}", obj.Instance.GetType());
                         })
-                        .OnActivated(t =>
+                        .OnActivated(e =>
                         {
                             // Runs on every activation, so each new presenter instance is
                             // registered with the shared manager before it is used.
-                            var mediatorManager = t.Context.Resolve<IMediatorManager>();
-                            mediatorManager.Register(t.Instance);
+                            var mediatorManager = e.Context.Resolve<IMediatorManager>();
+                            mediatorManager.Register(e.Instance);
                         })
                         .AsSelf()
                         .AsImplementedInterfaces();

@@ -92,19 +92,19 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Container
                 builder
                     .RegisterAssemblyTypes(assembly)
                     .Where(
-                        l =>
-                            IsNamespaceToScan(l.Namespace) &&
-                            l.ImplementsInterface(typeof(IView)));
+                        t =>
+                            IsNamespaceToScan(t.Namespace) &&
+                            t.ImplementsInterface(typeof(IView)));
 
                 // Configurators are keyed by the full name of the last generic argument of their
                 // base type; a configurator whose base type is not generic would get a null key
                 // argument and fail here.
                 builder.RegisterAssemblyTypes(assembly)
                     .Where(
-                        l =>
-                        IsNamespaceToScan(l.Namespace) &&
-                            l.ImplementsInterface(typeof(IViewConfigurator)) &&
-                            !l.IsAbstract)
+                        t =>
+                        IsNamespaceToScan(t.Namespace) &&
+                            t.ImplementsInterface(typeof(IViewConfigurator)) &&
+                            !t.IsAbstract)
                     .Keyed<IViewConfigurator>(t => t.BaseType.GetGenericArguments().LastOrDefault().FullName)
                     .AsImplementedInterfaces()
                     .AsSelf()

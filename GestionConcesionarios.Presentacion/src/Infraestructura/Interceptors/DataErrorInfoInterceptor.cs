@@ -73,7 +73,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Interceptors
                 // The proxy's target, not the proxy, is what gets validated.
                 var result = validator.Validate(new ValidationContext<object>(invocation.InvocationTarget));
                 var propertyValidationResult =
-                    result.Errors.Where(l => l.PropertyName == columnName);
+                    result.Errors.Where(failure => failure.PropertyName == columnName);
 
                 // Si no hay errores, se devuelve un array vacio, para no tener
                 // que mirar si es nulo cuando se hace el concat
@@ -82,7 +82,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Interceptors
                     return new string[]{};
                 }
 
-                return propertyValidationResult.Select(l => l.ErrorMessage).ToArray();
+                return propertyValidationResult.Select(failure => failure.ErrorMessage).ToArray();
             }
 
             return new string[] {};

@@ -9,12 +9,12 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Mediator
     internal class MediatorRegistration : IDisposable
     {
         MessageToActionMap _invocationList;
-        IEnumerable<KeyValuePair<string, WeakAction>> _actionRegistereds;
+        IEnumerable<KeyValuePair<string, WeakAction>> _registeredActions;
 
-        public MediatorRegistration(MessageToActionMap invocationList, IEnumerable<KeyValuePair<string, WeakAction>> actionRegistereds)
+        public MediatorRegistration(MessageToActionMap invocationList, IEnumerable<KeyValuePair<string, WeakAction>> registeredActions)
         {
             _invocationList = invocationList;
-            _actionRegistereds = actionRegistereds;
+            _registeredActions = registeredActions;
         }
 
         #region IDisposable Members
@@ -22,11 +22,10 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Mediator
         public void Dispose()
         {
             // Remove the registered actions.
-            foreach (var actionInvocation in _actionRegistereds)
+            foreach (var actionInvocation in _registeredActions)
                 _invocationList.RemoveAction(actionInvocation.Key, actionInvocation.Value);
-            // Dropping the references makes a second Dispose a no-op, since the loop then throws
-            // on null.
-            _actionRegistereds = null;
+            // The references are dropped, so a second Dispose throws on the null list.
+            _registeredActions = null;
             _invocationList = null;
         }
 
