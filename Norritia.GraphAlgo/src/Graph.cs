@@ -475,6 +475,7 @@ namespace Norritia.GraphAlgo
 			{
 				return ;
 			}
+			ResetGraph() ;
 			// Candidate edges that touch the tree; an edge whose far end is already in the tree is
 			// dropped when scanned.
 			System.Collections.ArrayList a = new System.Collections.ArrayList() ;
@@ -544,6 +545,7 @@ namespace Norritia.GraphAlgo
 			{
 				return ;
 			}
+			ResetGraph() ;
 			System.Collections.ArrayList a = new System.Collections.ArrayList() ;
 			a.Add(root) ;
 			root.dist = 0 ;

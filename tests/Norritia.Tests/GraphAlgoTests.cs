@@ -12,13 +12,20 @@ namespace Norritia.Tests
 		};
 
 		// a-b-c-d with a dearer shortcut a-c, and e-f apart from the rest.
-		static List<string> PathTree(string root)
+		static Graph Diagram(out Dictionary<char, Vertex> v)
 		{
 			Graph g = new Graph();
-			var v = new Dictionary<char, Vertex>();
+			v = new Dictionary<char, Vertex>();
 			foreach (char name in "abcdef") v[name] = g.AddVertex(name);
 			foreach (var edge in Costs)
 				g.AddEdge(v[edge.Key[0]], v[edge.Key[1]], edge.Key, edge.Value).Tag = edge.Key;
+			return g;
+		}
+
+		static List<string> PathTree(string root)
+		{
+			Dictionary<char, Vertex> v;
+			Graph g = Diagram(out v);
 			g.FindShortestPath(v[root[0]]);
 			var marked = new List<string>();
 			foreach (Edge e in g.Edges)
@@ -42,6 +49,21 @@ namespace Norritia.Tests
 		{
 			Assert.DoesNotContain("ef", PathTree("a"));
 			Assert.Equal(new[] { "ef" }, PathTree("e"));
+		}
+
+		[Fact]
+		public void ASecondRunFromAnotherRootForgetsTheFirst()
+		{
+			Dictionary<char, Vertex> v;
+			Graph g = Diagram(out v);
+			g.FindSpanningTree(v['a']);
+			g.FindSpanningTree(v['e']);
+			foreach (Edge e in g.Edges)
+				Assert.Equal((string)e.Tag == "ef", e.InSpanningTree);
+			g.FindShortestPath(v['a']);
+			g.FindShortestPath(v['e']);
+			foreach (Edge e in g.Edges)
+				Assert.Equal((string)e.Tag == "ef", e.InPathTree);
 		}
 
 		[Fact]
