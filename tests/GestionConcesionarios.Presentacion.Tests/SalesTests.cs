@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Autofac;
@@ -109,6 +110,7 @@ namespace GestionConcesionarios.Presentacion.Tests
                 Func<IGestionVehiculoVentaService> vehiculosVenta = () => scope.Resolve<IGestionVehiculoVentaService>();
                 scope.Resolve<IGestionClienteService>().AddCliente(cliente);
                 vehiculos.ForEach(v => vehiculosVenta().AddVehiculoVenta(v));
+                var antes = DateTime.Now.AddSeconds(-1);
                 var form = scope.Resolve<FormPresupuesto>();
                 var presenter = scope.Resolve<PresupuestoPresenter>();
                 form.Show();
@@ -128,6 +130,8 @@ namespace GestionConcesionarios.Presentacion.Tests
                 };
                 try
                 {
+                    // The quote's number is the time it was made, each field padded to its width.
+                    Assert.InRange(DateTime.ParseExact(presenter.Model.Numero, "yyyyMMddHHmmss", CultureInfo.InvariantCulture), antes, DateTime.Now);
                     elegirCliente();
                     foreach (var vehiculo in vehiculos)
                         using (Screens.When<FormVehículoVenta>(lista =>

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Linq;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionPresupuestos;
@@ -134,13 +135,12 @@ namespace GestionConcesionarios.Presentacion.CasosDeUso.Presupuestos
         }
 
         //El número de presupuesto se creará siguiendo este formato: 
-        //Cuando un usuario del taller #### cree un presupuesto. "####2015010710581" 
+        //Cuando un usuario del taller #### cree un presupuesto. "####20150107105801" 
         private string CrearNumeroDePresupuesto()
         {
-            // The left operand is a string, so each number is appended as text, not summed. Fields
-            // are unpadded: hour 9, minute 5, second 3 append "953". A null workshop code adds
-            // nothing.
-            return _informacionUsuario.CodigoTaller + DateTime.Now.Year + DateTime.Now.Month + DateTime.Now.Day + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second;
+            // The clock is read once and each field padded to its width: 7 January 2015 at
+            // 10:58:01 appends "20150107105801". A null workshop code adds nothing.
+            return _informacionUsuario.CodigoTaller + DateTime.Now.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture);
         }
 
         #endregion Private methods
