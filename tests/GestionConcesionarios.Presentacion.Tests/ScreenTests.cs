@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Autofac;
 using GestionConcesionarios.Aplicacion.ModuloPrincipal.GestionClientes;
@@ -8,6 +9,7 @@ using GestionConcesionarios.Infraestructura.Data.ModuloPrincipal.Modelo;
 using GestionConcesionarios.Infraestructura.Presentacion;
 using GestionConcesionarios.Presentacion.CasosDeUso.Clientes;
 using GestionConcesionarios.Presentacion.CasosDeUso.Proveedores;
+using GestionConcesionarios.Presentacion.Infraestructura.Mediator;
 using Xunit;
 
 // The screens share Windows Forms' message loop and the one database.
@@ -120,6 +122,27 @@ namespace GestionConcesionarios.Presentacion.Tests
 
                 form.Close();
                 Assert.True(form.IsDisposed);
+            }
+        }
+
+        [RegisterInMediator(MediatorEnumerator.FormArticulo)]
+        private class Oyente
+        {
+            [MediatorMessageSink("Prueba.Fallo")]
+            public void Fallar() { throw new InvalidOperationException("fallo"); }
+        }
+
+        [Fact]
+        public void AListenersFailureReachesTheSenderOfTheMessage()
+        {
+            using (var container = Container())
+            {
+                var mediatorManager = container.Resolve<IMediatorManager>();
+                var oyente = new Oyente();
+                mediatorManager.Register(oyente);
+                var error = Assert.Throws<TargetInvocationException>(() => mediatorManager[MediatorEnumerator.FormArticulo].NotifyColleagues("Prueba.Fallo"));
+                Assert.Equal("fallo", error.InnerException.Message);
+                GC.KeepAlive(oyente);
             }
         }
     }

@@ -41,8 +41,9 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Mediator
         }
 
         /// <summary>
-        /// Every listener of the message is invoked in turn; an exception from one is swallowed so
-        /// the rest still run.
+        /// Every listener of the message is invoked in turn; one whose parameter does not take the
+        /// argument is skipped, so the rest still run. An exception thrown by a listener reaches
+        /// the sender, wrapped in a TargetInvocationException.
         /// </summary>
         public void NotifyColleagues<T>(string message, T parameter)
         {
@@ -55,6 +56,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Mediator
                     {
                         action.DynamicInvoke(parameter);
                     }
+                    catch (TargetInvocationException) { throw; }
                     catch (Exception) { }
                 });
         }
@@ -69,6 +71,7 @@ namespace GestionConcesionarios.Presentacion.Infraestructura.Mediator
                     {
                         action.DynamicInvoke();
                     }
+                    catch (TargetInvocationException) { throw; }
                     catch (Exception) { }
                 });
         }
