@@ -93,6 +93,8 @@ namespace GestionConcesionarios.Presentacion.Tests
                         ((DataGridView)form.Controls.Find("gridControlListaEntradas", true)[0]).Rows.Cast<DataGridViewRow>().Single().Cells["colCantidadEntrada"].Value = entrada.Item2;
                         if (elegido == borrado)
                             Screens.Click(form, "simpleButtonBorrar");
+                        // Guardar pressed twice stores the entry once.
+                        Screens.Click(form, "barLargeButtonItemGuardar");
                         Screens.Click(form, "barLargeButtonItemGuardar");
                     }
                     Assert.Equal(8m, almacen().BuscarArticuloAlmacenPorIdArticulo(articulo.Id).Single().StockActual);
